@@ -1,0 +1,124 @@
+using System;
+using System.Runtime;
+using Drawing = System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Windows.Forms;
+
+namespace Xceed.Chart.GraphicsGL
+{
+	/// <summary>
+	/// Batches the points of one continuous polyline and draws them as GL_LINE_STRIP.
+	/// </summary>
+	public class GLLineStrip : GLPrimitive, IDisposable
+	{
+		internal Chart.GraphicsCore.Vector[]	m_pArrVertexGC;
+		internal unsafe GLInternalVector*		m_pArrVertex;
+		internal int				m_nVertexCount;
+		internal int				m_nMaxVertices;
+
+		public virtual void Dispose()
+		{
+			GC.SuppressFinalize(this);
+		}
+		public override unsafe void RenderBorder()
+		{
+			{
+				// Two-stage mode draws colour without depth writes, then depth without colour
+				// writes.
+				if(m_pDevice.m_bRenderLinesOnTwoStages)
+				{
+					Module1.glDepthMask((byte)Gl.GL_FALSE);
+					Module1.glColorMask((byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE);
+
+                    Module1.glVertexPointer(3, Gl.GL_FLOAT, 0, (void*)m_pArrVertex);
+
+					Module1.glDrawArrays(Gl.GL_LINE_STRIP  ,0 , m_nVertexCount);
+
+					Module1.glDepthMask((byte)Gl.GL_TRUE);
+					Module1.glColorMask((byte)Gl.GL_FALSE, (byte)Gl.GL_FALSE, (byte)Gl.GL_FALSE, (byte)Gl.GL_FALSE);
+				}
+
+				{
+					Module1.glVertexPointer(3, Gl.GL_FLOAT, 0, (void*)m_pArrVertex);
+
+					Module1.glDrawArrays(Gl.GL_LINE_STRIP  ,0 , m_nVertexCount);
+				}
+
+				// The buffer is treated as empty after drawing; AddPoint refills it from the
+				// start.
+				m_nVertexCount=0;
+			}
+		}
+
+		public void Init(GLDevice pDevice, int nMaxVertices)
+		{
+			m_pArray=null;
+			m_pDevice=pDevice;
+			m_nMaxVertices=nMaxVertices;
+			m_nVertexCount=0;
+			m_pArrVertexGC=new Chart.GraphicsCore.Vector[nMaxVertices];
+		}
+
+		public unsafe void AddPoint(float x,float y,float z)
+		{
+			GLInternalVector* pLineVertex;
+			GLInternalVector* pLineVertexB;
+			GLInternalVector* pLineVertexE;
+
+			// When the buffer is full it is drawn. Its last vertex is then copied to slot 0, so
+			// the next batch starts where the previous one ended and the strip shows no gap.
+			if(m_nVertexCount == m_nMaxVertices)
+			{
+				RenderBorder();
+
+				pLineVertexB=pLineVertex=m_pArrVertex;
+				// The last vertex sits at byte (m_nMaxVertices-1)*12.
+				pLineVertexE=(GLInternalVector*)((nint)pLineVertexB + (m_nMaxVertices-1)*(3*4));
+
+				*(float*)pLineVertex=*(float*)pLineVertexE;
+				*(float*)((nint)pLineVertex+4)=*(float*)((nint)pLineVertexE+4);
+				*(float*)((nint)pLineVertex+8)=*(float*)((nint)pLineVertexE+8);
+
+				// Slot 0 now holds the carried-over vertex, so new points start at index 1.
+				m_nVertexCount=1;
+			}
+
+			pLineVertex=(GLInternalVector*)((nint)m_pArrVertex + (m_nVertexCount*(3*4)));
+			*(float*)pLineVertex=x;
+			*(float*)((nint)pLineVertex+4)=y;
+			*(float*)((nint)pLineVertex+8)=z;
+
+			m_nVertexCount++;
+		}
+
+		public unsafe void AddPoint(ref Chart.GraphicsCore.Vector v)
+		{
+			GLInternalVector* pLineVertex;
+			GLInternalVector* pLineVertexB;
+			GLInternalVector* pLineVertexE;
+
+			// Same rollover as the other overload: the last vertex is kept so the strip stays
+			// joined.
+			if(m_nVertexCount == m_nMaxVertices)
+			{
+				RenderBorder();
+
+				pLineVertexB=pLineVertex=m_pArrVertex;
+				pLineVertexE=(GLInternalVector*)((nint)pLineVertexB + (m_nMaxVertices-1)*(3*4));
+
+				*(float*)pLineVertex=*(float*)pLineVertexE;
+				*(float*)((nint)pLineVertex+4)=*(float*)((nint)pLineVertexE+4);
+				*(float*)((nint)pLineVertex+8)=*(float*)((nint)pLineVertexE+8);
+
+				m_nVertexCount=1;
+			}
+
+			pLineVertex=(GLInternalVector*)((nint)m_pArrVertex + (m_nVertexCount*(3*4)));
+			*(float*)pLineVertex=v.x;
+			*(float*)((nint)pLineVertex+4)=v.y;
+			*(float*)((nint)pLineVertex+8)=v.z;
+
+			m_nVertexCount++;
+		}
+	}
+}

@@ -1,0 +1,264 @@
+using System;
+using System.Runtime;
+using Drawing = System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Windows.Forms;
+
+namespace Xceed.Chart.GraphicsGL
+{
+	/// <summary>
+	/// Pie slice with rounded edges, built from torus segments between m_fBeginAngle and
+	/// m_fEndAngle.
+	/// </summary>
+	public class GLSmoothEdgePie : GLTorusSegment
+	{
+		public float m_fRadius;
+		public float m_fDepth;
+		protected int m_nEdgePercent;
+
+		public GLSmoothEdgePie() : base()
+		{
+			m_fDepth=1;
+			m_fRadius=1;
+			m_nEdgePercent=25;
+		}
+
+		/// <summary>
+		/// Clamped to 0..50; for example, 70 becomes 50 and -5 becomes 0.
+		/// </summary>
+		public int EdgePercent
+		{
+			set
+			{
+				if(value<0)
+				{
+					value=0;
+				}
+				else
+				{
+					if(value>50)
+					{
+						value=50;
+					}
+				}
+				m_nEdgePercent=value;
+			}
+			get
+			{
+				return m_nEdgePercent;
+			}
+		}
+
+		/// <summary>
+		/// Splits the arc into steps of fIncrementAngle. The last step is clipped to m_fEndAngle,
+		/// so it may be shorter. If one step already reaches the end, the arc is drawn as a single
+		/// segment. A step of zero or less would never reach the end.
+		/// </summary>
+		protected void DrawSmoothEdge(float fIncrementAngle)
+		{
+			float end;
+			float begin; 
+
+			begin=m_fBeginAngle;
+			end=(float)(m_fBeginAngle+fIncrementAngle);
+
+			if(end < m_fEndAngle)
+			{
+				do
+				{
+					DrawSegmentQuads(begin, end);
+
+					begin=end;
+					end=end+fIncrementAngle;
+				} 
+				while (end<m_fEndAngle);
+			}
+
+			DrawSegmentQuads(begin, m_fEndAngle);
+		}
+        
+		/// <summary>
+		/// Fills the flat side at the begin angle. It is made of three bands from the centre to
+		/// radius m_fRadius1 (top, middle, bottom), plus the middle strip out to m_fRadius.
+		/// </summary>
+		protected void DrawBeginAngleInnerSides()
+		{
+			float x2,x3;
+			float y2,y1;
+			float fHalfDepth=m_fDepth*0.5f;
+			double halfy1;
+
+			float cos=(float)Math.Cos(m_fBeginAngle);
+			float sin=(float)Math.Sin(m_fBeginAngle);
+
+			double midy1;
+			float topz, midz1, midz2, botz;
+
+			topz=(float)(Center.z + fHalfDepth);
+
+			// The middle band reaches to m_fRadius2 below the top and above the bottom; for
+			// example, depth 2 with m_fRadius2 0.25 gives midz = Center.z ± 0.75.
+			halfy1=fHalfDepth - m_fRadius2;
+			midz1=(float)(Center.z + halfy1);
+			midz2=(float)(Center.z - halfy1);
+			botz=(float)(Center.z - fHalfDepth);
+
+			x3=(float) (Center.x+ m_fRadius1*cos);
+			y2=(float) (Center.y+ m_fRadius1*sin);
+			x2=(float) (Center.x+ m_fRadius*cos);
+			y1=(float) (Center.y+ m_fRadius*sin);
+
+			// The normal is the begin direction turned back by 90 degrees, facing out of the cut
+			// side.
+			midy1=(float)(m_fBeginAngle-(float)Math.PI*0.5);
+			Module1.glNormal3f((float)Math.Cos(midy1), (float)Math.Sin(midy1), 0);
+			Module1.glBegin(Gl.GL_QUADS);
+
+			Module1.glVertex3f(Center.x, Center.y, midz1);
+			Module1.glVertex3f(x3, y2, midz1);
+			Module1.glVertex3f(x3, y2, topz);
+			Module1.glVertex3f(Center.x, Center.y, topz);
+
+			Module1.glVertex3f(Center.x, Center.y, midz2);
+			Module1.glVertex3f(x3, y2, midz2);
+			Module1.glVertex3f(x3, y2, midz1);
+			Module1.glVertex3f(Center.x, Center.y, midz1);
+
+			Module1.glVertex3f(Center.x, Center.y, botz);
+			Module1.glVertex3f(x3, y2, botz);
+			Module1.glVertex3f(x3, y2, midz2);
+			Module1.glVertex3f(Center.x, Center.y, midz2);
+
+			Module1.glVertex3f(x3, y2, midz2);
+			Module1.glVertex3f(x2, y1, midz2);
+			Module1.glVertex3f(x2, y1, midz1);
+			Module1.glVertex3f(x3, y2, midz1);
+
+			Module1.glEnd();
+
+		}
+
+		/// <summary>
+		/// Mirror of the begin side. Its normal is turned forward by 90 degrees and its vertices
+		/// run in the opposite order, so the face points outward.
+		/// </summary>
+		protected void DrawEndAngleInnerSides()
+		{
+			float x3,x4;
+			float y2,y3;
+			float fHalfDepth=m_fDepth*0.5f;
+			double halfy1;
+
+			float cos=(float)Math.Cos(m_fEndAngle);
+			float sin=(float)Math.Sin(m_fEndAngle);
+
+			float topz, midz1, midz2, botz;
+
+			double midy1;
+
+			topz=(float)(Center.z + fHalfDepth);
+
+			halfy1=fHalfDepth - m_fRadius2;
+			midz1=(float)(Center.z + halfy1);
+			midz2=(float)(Center.z - halfy1);
+			botz=(float)(Center.z - fHalfDepth);
+
+			x4=(float) (Center.x+ m_fRadius1*cos);
+			y3=(float) (Center.y+ m_fRadius1*sin);
+
+			x3=(float) (Center.x+ m_fRadius*cos);
+			y2=(float) (Center.y+ m_fRadius*sin);
+
+			midy1=(float)(m_fEndAngle+(float)Math.PI*0.5);
+			Module1.glNormal3f((float)Math.Cos(midy1), (float)Math.Sin(midy1), 0);
+			Module1.glBegin(Gl.GL_QUADS);
+
+			Module1.glVertex3f(Center.x, Center.y, topz);
+			Module1.glVertex3f(x4, y3, topz);
+			Module1.glVertex3f(x4, y3, midz1);
+			Module1.glVertex3f(Center.x, Center.y, midz1);
+
+			Module1.glVertex3f(Center.x, Center.y, midz1);
+			Module1.glVertex3f(x4, y3, midz1);
+			Module1.glVertex3f(x4, y3, midz2);
+			Module1.glVertex3f(Center.x, Center.y, midz2);
+
+			Module1.glVertex3f(Center.x, Center.y, midz2);
+			Module1.glVertex3f(x4, y3, midz2);
+			Module1.glVertex3f(x4, y3, botz);
+			Module1.glVertex3f(Center.x, Center.y, botz);
+			
+			Module1.glVertex3f(x4, y3, midz1);
+			Module1.glVertex3f(x3, y2, midz1);
+			Module1.glVertex3f(x3, y2, midz2);
+			Module1.glVertex3f(x4, y3, midz2);
+			
+			Module1.glEnd();
+
+		}
+
+
+		/// <summary>
+		/// Changes its arguments: v2 becomes v1 raised by half the depth, and v1 and v3 are lowered
+		/// by half the depth. The three points then set the texture planes across the full depth.
+		/// </summary>
+		protected unsafe void SetOuterSidesTextureFace(GLInternalVector* v1, GLInternalVector* v2, GLInternalVector* v3)
+		{
+			float fHalfZ=m_fDepth*0.5f;
+
+			*(float *)v2 = *(float *)v1;
+			*(float *)((nint)v2 + 4) = *(float *)((nint)v1 +  4);
+			*(float *)((nint)v2 +  8) = fHalfZ + (*(float *)((nint)v1 + 8));
+
+			*(float *)((nint)v1 +  8) = (*(float *)((nint)v1 + 8)) - fHalfZ;
+			*(float *)((nint)v3 +  8) = (*(float *)((nint)v3 + 8)) - fHalfZ;
+
+			m_pDevice.CurrentTexture.SetTextureGenerationPlanes(v1,v2,v3);
+		}
+
+		/// <summary>
+		/// Point on the m_fRadius1 circle at fAngle, in the plane of Center.z.
+		/// </summary>
+		protected unsafe void GetFaceVectorFromAngle(GLInternalVector *v, float fAngle)
+		{
+			double d1;
+			d1=Center.x;
+			*(float *)v = (float) ((float)Math.Cos(fAngle) * m_fRadius1 + d1);
+
+			d1=Center.y;
+			*(float *)((nint)v + 4) = (float) ((float)Math.Sin(fAngle) * m_fRadius1 + d1);
+
+			*(float *)((nint)v +  8) = Center.z;
+		}
+
+		/// <summary>
+		/// Same as GetFaceVectorFromAngle but on the m_fRadius circle.
+		/// </summary>
+		protected unsafe void GetVectorFromAngle(GLInternalVector *v, float fAngle)
+		{
+			double d1;
+			d1=Center.x;
+			*(float *)v = (float) ((float)Math.Cos(fAngle) * m_fRadius + d1);
+
+			d1=Center.y;
+			*(float *)((nint)v + 4) = (float) ((float)Math.Sin(fAngle) * m_fRadius + d1);
+
+			*(float *)((nint)v +  8) = Center.z;
+		}
+
+		/// <summary>
+		/// The top edge uses elevation angles 1.5π to 2π; the bottom edge uses 0 to π/2.
+		/// </summary>
+		protected void SetTopEdgeElevations()
+		{
+			m_fElevationAngleBegin=(float)(Math.PI*1.5);
+			m_fElevationAngleEnd=(float)(Math.PI*2);
+		}
+
+		protected void SetBottomEdgeElevations()
+		{
+			m_fElevationAngleBegin=0;
+			m_fElevationAngleEnd=(float) (Math.PI*0.5);
+		}
+	}
+}

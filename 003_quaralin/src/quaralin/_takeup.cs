@@ -1,0 +1,102 @@
+namespace quaralin
+{
+    public class _takeup
+    {
+        public float clearance;
+        public float displacement;
+        public float hysteresis;
+        public float tension;
+        public float preTension;
+        public int type;
+        public int reevingRatio;
+        public int reevingRatio_X;
+        public int reevingRatio_Y;
+        public int spliceTensionMethod;
+
+        public float cableDiameter;
+        public float cableSF;
+        public int cableType;
+        public float cableSheaveDiameter;
+        public string winchType;
+        public string equipmentTag;
+        public string commodityCode;
+
+        public _takeup()
+        {
+        }
+
+        public void Initialize()
+        {
+            clearance = 76.2f;
+            displacement = 614;
+            hysteresis = 0;
+            tension = 0;
+            preTension = 50.0e3f;
+            type = 0;
+            reevingRatio = 2;
+            reevingRatio_X = 2;
+            reevingRatio_Y = 1;
+            spliceTensionMethod = 0;
+
+            cableDiameter = 12.7f;
+            cableSF = 4;
+            cableType = 0;
+            cableSheaveDiameter = 610;
+            winchType = "None";
+            equipmentTag = "-";
+            commodityCode = "-";
+        }
+
+        /// <summary>
+        /// Remaps type codes from files saved before version 267. It changes only the type already
+        /// in memory, so it must run after readwrite has loaded it.
+        /// </summary>
+        public void UpdateOldTakeupTypes(float version)
+        {
+            if (version < 267.0f)  // new takeups were added before this version
+            { 
+                // This runs first, so a file older than 262 with type 1 becomes 2 here and then 3
+                // in the check below. For example, version 250 with type 1 ends as 3.
+                if (type == 1) // HEA1->HEA3
+                {
+                    type = 2;
+                }  
+
+                if (version < 262)
+                {
+                    if (type == 2)  // old HHA3-> HHA4
+                    {
+                        type = 3;
+                    }
+                }
+            }
+        }
+
+
+        /// <summary>
+        /// Call order is the file layout, shared by read and write.
+        /// </summary>
+        public void readwrite(BinaryReadWrite e, float o)
+        {
+            e.rw_float(ref clearance);
+            e.rw_float(ref displacement);
+            e.rw_float(ref hysteresis);
+            e.rw_float(ref tension);
+            e.rw_float(ref preTension);
+            e.rw_int(ref type);
+            e.rw_int(ref reevingRatio);
+            e.rw_int(ref reevingRatio_X);
+            e.rw_int(ref reevingRatio_Y);
+            e.rw_int(ref spliceTensionMethod);
+
+            e.rw_float(ref cableDiameter);
+            e.rw_float(ref cableSF);
+            e.rw_int(ref cableType);
+            e.rw_float(ref cableSheaveDiameter);
+            e.rw_string(ref winchType);
+            e.rw_string(ref equipmentTag);
+            e.rw_string(ref commodityCode);
+
+        }
+    }
+}

@@ -1,0 +1,57 @@
+namespace quaralin
+{
+    public class _transition
+    {
+        public float[] length;
+        public float[] ElevationSpacing;
+        public float[] elevation;
+        public int[] elevationBeckley;
+        public int solverMethod;
+        public bool useEqualIdlerSpacing;
+        public float edgeSafetyFactorRun;
+        public float edgeSafetyFactorMomentary;
+        public bool transitionNextToConvex;
+
+        public _transition()
+        {
+        }
+
+        public void Initialize()
+        {
+            // Only the first of the fifteen slots gets a non-zero default. readwrite exchanges all
+            // fifteen of each array and all five elevationBeckley values, so its literal counts
+            // must match these sizes.
+            length = new float[15];
+            length[0] = 1510;
+            ElevationSpacing = new float[15];
+            ElevationSpacing[0] = 1410;
+            elevation = new float[15];
+            elevation[0] = -1400;
+            elevationBeckley = new int[5];
+            // Bounded by Length here, while readwrite uses the literal 5.
+            int num = elevationBeckley.Length;
+            for (int i = 0; i < num; i++)
+            {
+                elevationBeckley[i] = 0;
+            }
+            solverMethod = 0;
+            useEqualIdlerSpacing = false;
+            edgeSafetyFactorRun = 1;
+            edgeSafetyFactorMomentary = 1;
+            transitionNextToConvex = false;
+        }
+
+        public void readwrite(BinaryReadWrite e, float o)
+        {
+            for (int i = 0; i < 15; i++) { e.rw_float(ref length[i]); }
+            for (int i = 0; i < 15; i++) { e.rw_float(ref ElevationSpacing[i]); }
+            for (int i = 0; i < 15; i++) { e.rw_float(ref elevation[i]); }
+            for (int i = 0; i < 5; i++) { e.rw_int(ref elevationBeckley[i]); }
+            e.rw_int(ref solverMethod);
+            e.rw_bool(ref useEqualIdlerSpacing);
+            e.rw_float(ref edgeSafetyFactorRun);
+            e.rw_float(ref edgeSafetyFactorMomentary);
+            e.rw_bool(ref transitionNextToConvex);
+        }
+    }
+}
