@@ -10,6 +10,26 @@ namespace Xceed.Chart.GraphicsGL
 	/// </summary>
 	public class GLCutEdgeBar : GLEdgeBar
 	{
+		/// <summary>
+		/// Draws the six faces and the four cut vertical edges in one GL_QUADS block.
+		/// </summary>
+		public override unsafe void Render()
+		{
+			GLEdgeBarRenderInfo r;
+
+			InitRenderInfo(&r);
+
+			Module1.glBegin(Gl.GL_QUADS);
+			TopFace(&r);
+			BottomFace(&r);
+			FrontFace(&r);
+			BackFace(&r);
+			LeftFace(&r);
+			RightFace(&r);
+			FrontMiddleEdges(&r);
+			BackMiddleEdges(&r);
+			Module1.glEnd();
+		}
 
 		protected unsafe void InitRenderInfo(GLEdgeBarRenderInfo* r)
 		{

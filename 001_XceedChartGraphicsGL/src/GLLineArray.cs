@@ -24,6 +24,7 @@ namespace Xceed.Chart.GraphicsGL
 
 			if(m_pArrVertex != null)
 			{
+				System.Runtime.InteropServices.Marshal.FreeHGlobal((IntPtr)m_pArrVertex);
 				m_pArrVertex=null;
 			}
 		}
@@ -64,7 +65,7 @@ namespace Xceed.Chart.GraphicsGL
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public void Init(GLDevice pDevice, int nMaxLines)
+		public unsafe void Init(GLDevice pDevice, int nMaxLines)
 		{
 			m_pArray=null;
 			m_pDevice=pDevice;
@@ -72,6 +73,7 @@ namespace Xceed.Chart.GraphicsGL
 			m_nLinesCount=0;
 			// Holds nMaxLines*2 vectors, two per line.
 			m_pArrVertexGC=new Chart.GraphicsCore.Vector[nMaxLines*2];
+			m_pArrVertex=(GLInternalVector*)System.Runtime.InteropServices.Marshal.AllocHGlobal(nMaxLines*2*(3*4));
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -131,6 +133,7 @@ namespace Xceed.Chart.GraphicsGL
 		{
 			if (m_pArrVertex != null)
 			{
+				System.Runtime.InteropServices.Marshal.FreeHGlobal((IntPtr)m_pArrVertex);
 				m_pArrVertex=null;
 			}
 		}

@@ -16,9 +16,11 @@ namespace Xceed.Chart.GraphicsGL
 		internal int				m_nVertexCount;
 		internal int				m_nMaxVertices;
 
-		public virtual void Dispose()
+		public virtual unsafe void Dispose()
 		{
 			GC.SuppressFinalize(this);
+			System.Runtime.InteropServices.Marshal.FreeHGlobal((IntPtr)m_pArrVertex);
+			m_pArrVertex=null;
 		}
 		public override unsafe void RenderBorder()
 		{
@@ -50,13 +52,14 @@ namespace Xceed.Chart.GraphicsGL
 			}
 		}
 
-		public void Init(GLDevice pDevice, int nMaxVertices)
+		public unsafe void Init(GLDevice pDevice, int nMaxVertices)
 		{
 			m_pArray=null;
 			m_pDevice=pDevice;
 			m_nMaxVertices=nMaxVertices;
 			m_nVertexCount=0;
 			m_pArrVertexGC=new Chart.GraphicsCore.Vector[nMaxVertices];
+			m_pArrVertex=(GLInternalVector*)System.Runtime.InteropServices.Marshal.AllocHGlobal(nMaxVertices*(3*4));
 		}
 
 		public unsafe void AddPoint(float x,float y,float z)

@@ -50,6 +50,33 @@ namespace Xceed.Chart.GraphicsGL
 		}
 
 		/// <summary>
+		/// The rounding radius m_fRadius2 is EdgePercent percent of the smaller of m_fRadius and
+		/// m_fDepth. The top and bottom edges are torus segments around a ring m_fRadius2 inside the
+		/// rim, drawn in 5-degree steps after the flat sides.
+		/// </summary>
+		public override void Render()
+		{
+			float fCenterZ=Center.z;
+			float fHalfDepth=m_fDepth*0.5f;
+
+			m_fRadius2=Math.Min(m_fRadius, m_fDepth)*m_nEdgePercent/100f;
+			m_fRadius1=m_fRadius-m_fRadius2;
+
+			DrawBeginAngleInnerSides();
+			DrawEndAngleInnerSides();
+
+			Center.z=fCenterZ+fHalfDepth-m_fRadius2;
+			SetTopEdgeElevations();
+			DrawSmoothEdge((float)(Math.PI/36));
+
+			Center.z=fCenterZ-fHalfDepth+m_fRadius2;
+			SetBottomEdgeElevations();
+			DrawSmoothEdge((float)(Math.PI/36));
+
+			Center.z=fCenterZ;
+		}
+
+		/// <summary>
 		/// Splits the arc into steps of fIncrementAngle. The last step is clipped to m_fEndAngle,
 		/// so it may be shorter. If one step already reaches the end, the arc is drawn as a single
 		/// segment. A step of zero or less would never reach the end.

@@ -282,6 +282,32 @@ public partial class McsForm : System.Windows.Forms.Form
     }
 
     /// <summary>
+    /// Reads one case file, one summary value a line in cell order, into a new row of the summary
+    /// grid, which dataRow3 then refers to, and records the file.
+    /// </summary>
+    public void OpenMcs(string fileName)
+    {
+        if (!System.IO.File.Exists(fileName))
+        {
+            OperationResult("Case file not found: " + fileName, Color.LightSalmon);
+            return;
+        }
+        string[] values = System.IO.File.ReadAllLines(fileName);
+        this.dataRow3 = this.gcSummaryResults.DataRows.AddNew();
+        for (int c = 0; c < values.Length && c < this.dataRow3.Cells.Count; ++c)
+        {
+            this.dataRow3.Cells[c].Value = values[c].Trim();
+        }
+        this.dataRow3.EndEdit();
+
+        Array.Resize(ref this.mcsFilenames, this.totalFiles + 1);
+        this.mcsFilenames[this.totalFiles] = fileName;
+        this.cb_Filenames[this.totalFiles] = fileName;
+        ++this.totalFiles;
+        OperationResult("Opened " + fileName, SystemColors.Control);
+    }
+
+    /// <summary>
     /// Fills cells left to right and ignores values beyond the row's cell count; a shorter list
     /// leaves the later cells unset. EndEdit commits the new row.
     /// </summary>

@@ -210,7 +210,9 @@ namespace quaralin
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void LayoutPlayBack()
-        {  
+        {
+            oDynamicsPlayback.MdiParent = guiFormPointer;
+            oDynamicsPlayback.Show();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -271,6 +273,11 @@ namespace quaralin
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void LayoutMcs(MainForm a)
         {
+            McsWindow.mainFormPointer = a;
+            McsWindow.MdiParent = a;
+            McsWindow.Show();
+            McsWindow.GetData();
+            McsWindow.Labels();
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -281,6 +288,8 @@ namespace quaralin
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void LayoutCutFill()
         {
+            icutFill.MdiParent = guiFormPointer;
+            icutFill.Show();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

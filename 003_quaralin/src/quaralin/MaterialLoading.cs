@@ -283,6 +283,11 @@ namespace quaralin
         /// </summary>
         public class RollPosition
         {
+            public enum _IdlerType
+            {
+                single
+            }
+
             public float beltThickness;
             public int numRoll;
             public _IdlerType idler;

@@ -77,6 +77,11 @@ namespace quaralin
 			stationAbs	= new float[nElements];
 			height		= new float[nElements];
 
+			fileName	= new string[nElements];
+			fileLabel	= new string[nElements];
+			fileInfo1	= new string[nElements];
+			fileInfo2	= new string[nElements];
+
 			tension		= new float[nTimeSteps, nElements];
 			wmPrecent	= new int[nTimeSteps, nElements];
 			tensionMax	= new float[nTimeSteps, nElements];
@@ -135,15 +140,25 @@ namespace quaralin
 
 			brw.Value(ref revision);
 
-			// Files older than revision 2.2005 start straight with the counts, so the header
-			// strings, overall ranges and timing values keep whatever they held before the read.
+			brw.Value(ref nElements);
+			brw.Value(ref nTimeSteps);
+			brw.Value(ref unitsIsMetric);
+
+			// On read, the arrays are sized from the counts just read, so this must come after
+			// nElements and nTimeSteps. On write, the arrays must already match those counts.
+			if( brw.isWrite() == false )
+			{
+				ReDimArrays();
+			}
+
+			// Files older than revision 2.2005 go straight on to the tape data, so the header
+			// strings, overall ranges and timing values keep whatever they held before the read
+			// (fileName, fileLabel, fileInfo1 and fileInfo2 come back as null entries).
 			if( revision >= 2.2005f )
 			{
 				brw.Value(ref playbackFile);
 				brw.Value(ref fileDirectory);
 
-				// fileName, fileLabel, fileInfo1 and fileInfo2 must already hold at least
-				// nElements entries, because ReDimArrays does not allocate them.
 				for( int i = 0; i < nElements; i++ )
 				{
 					brw.Value(ref fileName[i]);
@@ -167,17 +182,6 @@ namespace quaralin
 				brw.Value(ref endTime);
 				brw.Value(ref TimeStep);
 				brw.Value(ref tapelength);
-			}
-
-			brw.Value(ref nElements);
-			brw.Value(ref nTimeSteps);
-			brw.Value(ref unitsIsMetric);
-
-			// On read, the arrays are sized from the counts just read, so this must come after
-			// nElements and nTimeSteps. On write, the arrays must already match those counts.
-			if( brw.isWrite() == false )
-			{
-				ReDimArrays();
 			}
 
 			//	copy tape file
@@ -212,6 +216,12 @@ namespace quaralin
 			}
 
 			brw.Value(ref nMotorPulleys);
+			if( brw.isWrite() == false )
+			{
+				motorElement	= new int[nMotorPulleys];
+				motorTR			= new float[nTimeSteps, nMotorPulleys];
+				motorTRMax		= new float[nTimeSteps, nMotorPulleys];
+			}
 
 			for( int j = 0; j < nMotorPulleys; j++ )
 			{
@@ -234,6 +244,12 @@ namespace quaralin
 			}
 
 			brw.Value(ref nBrakes);
+			if( brw.isWrite() == false )
+			{
+				brakeElement	= new int[nBrakes];
+				brakeTR			= new float[nTimeSteps, nBrakes];
+				brakeTRMax		= new float[nTimeSteps, nBrakes];
+			}
 
 			for( int j = 0; j < nBrakes; j++ )
 			{

@@ -118,6 +118,20 @@ namespace quaralin
 		public c_Feeder[] feeder;
 		public c_Backstop[] backstop;
 		public c_LoadOnOff loadOnOff;
+		public float FOS;
+		public float PowerTransferred;
+		public float TensionLooseSide;
+		public float TensionTightSide;
+		public float NormalForce;
+		public float DriveHP;
+		public float MotorSize;
+		public string Msg;
+		public float[] DriveFOS = new float[6];
+		public float[] DriveMotorSize = new float[6];
+		public float[] DriveHPAdj = new float[6];
+		public float CogHpAdj;
+		public float CogFOS;
+		public float CogMotorSize;
 
 		public _Case(int e)
 		{

@@ -108,7 +108,7 @@ namespace quaralin
                             {
                                 file.WriteLine(i + "\t" +
                                     String.Format("{0:0}", MainForm.pointXPixel[MainForm.SWGRAPHTRIGHT, i]) + "\t" +
-                                    String.Format("{0:F1}", MainForm.pointTarSR[MainForm.SWGRAPHTRIGHT, i]) + "\t" +
+                                    String.Format("{0:F1}", MainForm.pointTarSR[i, MainForm.SWGRAPHTRIGHT]) + "\t" +
                                     String.Format("{0:F1}", MainForm.pointCurSR[MainForm.SWGRAPHTRIGHT, i])
                                     );
                             }
@@ -159,12 +159,12 @@ namespace quaralin
             // Set the Text property of the ChartLabel object.
             newChartLabel.Text = "";
 
-            lineSeriesSLS.Visible = false;
-            lineSeriesTL.Visible = false;
-            lineSeriesTR.Visible = false;
-            lineSeriesSis0.Visible = false;
-            lineSeriesSis90.Visible = false;
-            lineSeriesCoM.Visible = false;
+            lineSeriesSLS.Visible = true;
+            lineSeriesTL.Visible = true;
+            lineSeriesTR.Visible = true;
+            lineSeriesSis0.Visible = true;
+            lineSeriesSis90.Visible = true;
+            lineSeriesCoM.Visible = true;
 
             #endregion
 
@@ -287,6 +287,59 @@ namespace quaralin
 
         }
 
+
+        private Timer playbackTimer;
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            if (Directory.Exists("../../Graph Files/"))
+            {
+                LoadFiles();
+            }
+        }
+
+        private void _oDynamicPlayback_Resize(object sender, EventArgs e)
+        {
+            // The panels dock and anchor themselves; the charts only need redrawing.
+            chartAllTensionValues.Invalidate();
+        }
+
+        /// <summary>
+        /// Loads the selected playback file and, when play is set, advances a frame at each tick
+        /// of the playback timer while playback is not paused.
+        /// </summary>
+        public void PlaybackLoadData(bool play)
+        {
+            if (cbSelectFrame.SelectedIndex < 0)
+                return;
+
+            ((MainForm)this.MdiParent).dataFilename = cbSelectFrame.SelectedItem.ToString();
+            LoadData(0);
+            LoadFrame(0);
+            pausePlayback = !play;
+            BtnPause.Text = play ? "⏸" : "▶";
+
+            if (playbackTimer == null)
+            {
+                playbackTimer = new Timer(components) { Interval = 100 };
+                playbackTimer.Tick += (s, a) =>
+                {
+                    if (!pausePlayback && currentPlaybackFrame + 1 < MainForm.nTotalCount)
+                        LoadFrame(currentPlaybackFrame + 1);
+                };
+            }
+            playbackTimer.Enabled = play;
+        }
+
+        /// <summary>
+        /// Makes frame the current one and redraws the tension plot up to it.
+        /// </summary>
+        public void LoadFrame(int frame)
+        {
+            currentPlaybackFrame = frame;
+            TensionPlotInit();
+            chartAllTensionValues.Refresh();
+        }
 
         void trackBarPlayback_Scroll(object sender, EventArgs e)
         {
