@@ -40,6 +40,7 @@ public partial class McsForm
         this.gcSummaryResults.Dock = System.Windows.Forms.DockStyle.Fill;
         this.gcSummaryResults.Name = "gcSummaryResults";
         this.gcSummaryResults.ReadOnly = true;
+        this.gcSummaryResults.FixedHeaderRows.Add(new Xceed.Grid.ColumnManagerRow());
         //
         // gcLabelTable: two label sets a row
         //
@@ -53,6 +54,7 @@ public partial class McsForm
             new Column("tag2", typeof(string)) { Title = "Tag", Width = 100 }
         });
         this.gcLabelTable.Name = "gcLabelTable";
+        this.gcLabelTable.FixedHeaderRows.Add(new Xceed.Grid.ColumnManagerRow());
         //
         // tabControl1
         //
@@ -71,6 +73,7 @@ public partial class McsForm
             this.plotPage_4, this.labelsPage_5, this.hardwarePage_6
         });
         this.tabControl1.Name = "tabControl1";
+        this.tabControl1.Size = new System.Drawing.Size(900, 560);
         //
         // labelhideTQItemsText: status line under the tabs
         //

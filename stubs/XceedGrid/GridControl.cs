@@ -33,8 +33,7 @@ namespace Xceed.Grid
 				AllowUserToAddRows = false,
 				AllowUserToDeleteRows = false,
 				RowHeadersVisible = false,
-				ColumnHeadersVisible = false,
-				ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize
+				ColumnHeadersVisible = false
 			};
 			view.CellValueNeeded += (s, e) =>
 			{
@@ -97,7 +96,7 @@ namespace Xceed.Grid
 			rows.Add(row);
 			if (initCount > 0)
 				return;
-			if (view.Columns.Count != Columns.Count)
+			if (view.Columns.Count != Columns.Count || Columns.Count == 0)
 			{
 				Sync();
 				return;
@@ -118,8 +117,11 @@ namespace Xceed.Grid
 				return;
 			ColumnManagerRow header = FixedHeaderRows.Count > 0 ? FixedHeaderRows[0] : null;
 			view.ColumnHeadersVisible = header != null;
-			if (header != null && header.Font != null)
+			if (header != null)
+			{
 				view.ColumnHeadersDefaultCellStyle.Font = header.Font;
+				view.ColumnHeadersHeight = (header.Font ?? view.Font).Height + 8;
+			}
 			view.RowCount = 0;
 			view.Columns.Clear();
 			for (int i = 0; i < Columns.Count; i++)

@@ -277,7 +277,9 @@ namespace quaralin
             McsWindow.MdiParent = a;
             McsWindow.Show();
             McsWindow.GetData();
-            McsWindow.Labels();
+            // The label counts come from the last case opened; with none there is nothing to label.
+            if (McsWindow.totalFiles > 0)
+                McsWindow.Labels();
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]

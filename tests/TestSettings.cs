@@ -1,0 +1,4 @@
+using Xunit;
+
+// The tests build WinForms windows and some change the working folder: run them one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
