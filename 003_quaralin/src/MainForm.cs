@@ -50,8 +50,20 @@ public class MainForm : Form
 		MainMenuStrip = menu;
 		Controls.Add(menu);
 
-		// The first touch of AppState builds every window.
+		// The first touch of AppState builds every window. They are built once, so closing one
+		// of the menu's windows hides it, to be shown again from the menu.
 		AppState.guiFormPointer = this;
+		foreach (Form window in new Form[] { AppState.McsWindow, AppState.oDynamicsPlayback, AppState.icutFill })
+		{
+			window.FormClosing += (s, e) =>
+			{
+				if (e.CloseReason == CloseReason.UserClosing)
+				{
+					e.Cancel = true;
+					((Form)s).Hide();
+				}
+			};
+		}
 	}
 
 	private void ShowDialog(Form dialog)
