@@ -67,6 +67,7 @@ private Panel optionsPanel;
 private Panel filePanel;
 private TextBox filePathTextBox;
 private Label filePathLabel;
+private Button acceptButton;
 public DxfDialogWindow()
 		{
 			InitializeComponent();
@@ -350,6 +351,11 @@ openFileButton.Size = new Size(104, 20);
 openFileButton.TabIndex = 16;
 openFileButton.Text = "Open File";
 openFileButton.Click += OnOpenFileClick;
+acceptButton = new Button();
+acceptButton.Location = new Point(608, 8);
+acceptButton.Size = new Size(104, 20);
+acceptButton.Text = "Accept";
+acceptButton.Click += OnAcceptClick;
 insertAtBeginningRadioButton.Dock = DockStyle.None;
 insertAtBeginningRadioButton.Checked = true;
 insertAtBeginningRadioButton.ForeColor = SystemColors.WindowText;
@@ -504,6 +510,8 @@ filePanel.Dock = DockStyle.None;
 filePanel.Controls.Add(filePathTextBox);
 filePanel.Controls.Add(abortRadioButton);
 filePanel.Controls.Add(filePathLabel);
+filePanel.Controls.Add(openFileButton);
+filePanel.Controls.Add(acceptButton);
 filePanel.Enabled = true;
 filePanel.Location = new Point(8, 8);
 filePanel.Name = "filePanel";
