@@ -1,0 +1,69 @@
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using quaralin;
+using Xunit;
+
+namespace Tests
+{
+	public class DxfDialogTests
+	{
+		// A POLYLINE's own 10/20 point and a LINE's points are not vertices.
+		const string Polyline = "0\nSECTION\n2\nENTITIES\n0\nLINE\n10\n7\n20\n7\n0\nPOLYLINE\n66\n1\n10\n0\n20\n0\n"
+			+ "0\nVERTEX\n8\n0\n10\n1.5\n20\n2\n30\n0\n0\nVERTEX\n10\n3\n20\n-4.25\n0\nSEQEND\n0\nENDSEC\n0\nEOF\n";
+		const string LwPolyline = "  0\r\nSECTION\r\n  2\r\nENTITIES\r\n  0\r\nLWPOLYLINE\r\n100\r\nAcDbPolyline\r\n 90\r\n3\r\n"
+			+ " 10\r\n1.5\r\n 20\r\n2\r\n 10\r\n3\r\n 20\r\n-4.25\r\n 10\r\n1E+02\r\n 20\r\n5\r\n  0\r\nENDSEC\r\n  0\r\nEOF\r\n";
+
+		[Theory]
+		[InlineData(Polyline, "1.5,2 3,-4.25")]
+		[InlineData(LwPolyline, "1.5,2 3,-4.25 100,5")]
+		public void ReadDXFReturnsThePolylineVertices(string text, string expected)
+		{
+			string file = Path.GetTempFileName();
+			try
+			{
+				File.WriteAllText(file, text);
+				DxfDocument.Vertex2[] vertices = new DxfDocument().ReadDXF(file);
+				Assert.Equal(expected, string.Join(" ", vertices.Select(v => string.Format(CultureInfo.InvariantCulture, "{0},{1}", v.X, v.Y))));
+			}
+			finally
+			{
+				File.Delete(file);
+			}
+		}
+
+		static T Control<T>(DxfDialogWindow dialog, string name)
+		{
+			return (T)typeof(DxfDialogWindow).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+		}
+
+		[Theory]
+		[InlineData("run.link", "feetRadioButton", "insertAtEndRadioButton", true, 304.8035f, 1, true, false)]
+		[InlineData("", "millimetersRadioButton", "insertAlternatingRadioButton", false, 25.4f, 2, true, true)]
+		// The unit and export buttons share one group: with No Export checked (as the dialog opens under
+		// Mono) no unit is checked, so scaleX keeps its 0.
+		[InlineData("run.link", "noExportRadioButton", "insertAtBeginningRadioButton", false, 0f, 0, false, false)]
+		public void AcceptCopiesTheOptionsAndClosesOnlyWithAPath(string path, string option, string insert, bool horzCurve,
+			float scaleX, int mode, bool reorder, bool staysOpen)
+		{
+			using (DxfDialogWindow dialog = new DxfDialogWindow())
+			{
+				dialog.Show();
+				Control<TextBox>(dialog, "filePathTextBox").Text = path;
+				Control<RadioButton>(dialog, option).Checked = true;
+				Control<RadioButton>(dialog, insert).Checked = true;
+				Control<CheckBox>(dialog, "horzCurveCheckBox").Checked = horzCurve;
+				Control<Button>(dialog, "acceptButton").PerformClick();
+				Assert.Equal(scaleX, dialog.scaleX);
+				Assert.Equal(mode, dialog.elementInsertMode);
+				Assert.Equal(horzCurve, dialog.horzCurveImporting);
+				Assert.Equal(reorder, dialog.reorder);
+				Assert.Equal(path, dialog.fileToOpen);
+				Assert.False(dialog.cancel);
+				Assert.Equal(staysOpen, dialog.Visible);
+			}
+		}
+	}
+}
