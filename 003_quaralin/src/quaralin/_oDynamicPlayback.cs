@@ -292,6 +292,8 @@ namespace quaralin
 
         private void Form1_Load(object sender, EventArgs e)
         {
+            // The designer stacks the empty velocity chart over the tension chart the playback fills.
+            chartAllTensionValues.BringToFront();
             if (Directory.Exists("../../Graph Files/"))
             {
                 LoadFiles();

@@ -27,8 +27,8 @@ namespace quaralin
         private Xceed.Chart.ChartControl chartAllTensionValues;
         private Xceed.Chart.Core.Chart chartAllTension;
         /// <summary>
-        /// All eight are designed hidden. TensionPlotInit hides the first six again before
-        /// refilling them.
+        /// All eight are designed hidden. TensionPlotInit shows the first six when it refills
+        /// them.
         /// </summary>
         private Xceed.Chart.Core.LineSeries lineSeriesSLS, lineSeriesTL, lineSeriesTR, lineSeriesSis0, lineSeriesSis90;
         private Xceed.Chart.Core.LineSeries lineSeriesCoM, lineSeriesFeedRate, lineSeriesTransverseMotion;
