@@ -168,8 +168,8 @@ namespace quaralin
 
             #endregion
 
-            // Wraps to 0 at or past nTotalCount, which leaves the series empty.
-            if (currentPlaybackFrame >= MainForm.nTotalCount)
+            // Wraps to 0 past nTotalCount, which leaves the series empty; nTotalCount shows every frame.
+            if (currentPlaybackFrame > MainForm.nTotalCount)
                 currentPlaybackFrame = 0;
 
             Int32 i = currentPlaybackFrame;
@@ -289,6 +289,7 @@ namespace quaralin
 
 
         private Timer playbackTimer;
+        private int shownFrame;
 
         private void Form1_Load(object sender, EventArgs e)
         {
@@ -326,8 +327,11 @@ namespace quaralin
                 playbackTimer = new Timer(components) { Interval = 100 };
                 playbackTimer.Tick += (s, a) =>
                 {
-                    if (!pausePlayback && currentPlaybackFrame + 1 < MainForm.nTotalCount)
+                    // While paused, a tick redraws only a frame that Reset or Pause has moved.
+                    if (!pausePlayback && currentPlaybackFrame < MainForm.nTotalCount)
                         LoadFrame(currentPlaybackFrame + 1);
+                    else if (currentPlaybackFrame != shownFrame)
+                        LoadFrame(currentPlaybackFrame);
                 };
             }
             playbackTimer.Enabled = play;
@@ -340,6 +344,7 @@ namespace quaralin
         {
             currentPlaybackFrame = frame;
             TensionPlotInit();
+            shownFrame = currentPlaybackFrame;
             chartAllTensionValues.Refresh();
         }
 
