@@ -51,8 +51,10 @@ namespace Xceed.Chart
 			if (initCount > 0)
 				return;
 			Graphics g = e.Graphics;
+			// The built-in chart is drawn unless it is empty and the control was given others.
 			foreach (Xceed.Chart.Core.Chart chart in Charts)
-				chart.Draw(g, ClientRectangle, Font, ForeColor);
+				if (chart != Charts[0] || chart.Series.Count > 0 || Charts.Count == 1)
+					chart.Draw(g, ClientRectangle, Font, ForeColor);
 			foreach (ChartLabel label in Labels)
 				label.Draw(g, ClientRectangle, Font);
 			if (Legends.Count > 0 && Legends[0].Visible)
