@@ -87,6 +87,7 @@ namespace Xceed.Chart
 			using (var pen = new Pen(ForeColor))
 			using (var brush = new SolidBrush(ForeColor))
 			{
+				g.FillRectangle(SystemBrushes.Window, box);
 				g.DrawRectangle(pen, box.X, box.Y, box.Width, box.Height);
 				for (int i = 0; i < names.Count; i++)
 				{
