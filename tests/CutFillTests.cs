@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using quaralin;
 using Xceed.Chart.Core;
 using Xceed.Grid;
@@ -53,7 +52,7 @@ namespace Tests
 
 			cutFill.PutData();
 
-			GridControl grid = (GridControl)typeof(CutFill).GetField("gridControl1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(cutFill);
+			GridControl grid = Private.Field<GridControl>(cutFill, "gridControl1");
 			Assert.Equal(new[] { "Distance", "Cut / Fill" }, grid.Columns.Select(c => c.Title));
 			Assert.All(grid.Columns, c => Assert.Equal("F1", c.FormatSpecifier));
 			Assert.Equal(new object[] { 0f, 0f, 25f, 1f, 75f, -1f }, grid.DataRows.SelectMany(r => new[] { r.Cells[0].Value, r.Cells[1].Value }));

@@ -1,7 +1,6 @@
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using quaralin;
 using Xunit;
@@ -34,10 +33,6 @@ namespace Tests
 			}
 		}
 
-		static T Control<T>(DxfDialogWindow dialog, string name)
-		{
-			return (T)typeof(DxfDialogWindow).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
-		}
 
 		[Theory]
 		[InlineData("run.link", "feetRadioButton", "insertAtEndRadioButton", true, 304.8035f, 1, true, false)]
@@ -51,11 +46,11 @@ namespace Tests
 			using (DxfDialogWindow dialog = new DxfDialogWindow())
 			{
 				dialog.Show();
-				Control<TextBox>(dialog, "filePathTextBox").Text = path;
-				Control<RadioButton>(dialog, option).Checked = true;
-				Control<RadioButton>(dialog, insert).Checked = true;
-				Control<CheckBox>(dialog, "horzCurveCheckBox").Checked = horzCurve;
-				Control<Button>(dialog, "acceptButton").PerformClick();
+				Private.Field<TextBox>(dialog, "filePathTextBox").Text = path;
+				Private.Field<RadioButton>(dialog, option).Checked = true;
+				Private.Field<RadioButton>(dialog, insert).Checked = true;
+				Private.Field<CheckBox>(dialog, "horzCurveCheckBox").Checked = horzCurve;
+				Private.Field<Button>(dialog, "acceptButton").PerformClick();
 				Assert.Equal(scaleX, dialog.scaleX);
 				Assert.Equal(mode, dialog.elementInsertMode);
 				Assert.Equal(horzCurve, dialog.horzCurveImporting);

@@ -43,7 +43,7 @@ namespace Tests
 
 		T Get<T>(string field)
 		{
-			return (T)typeof(_oDynamicPlayback).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window);
+			return Private.Field<T>(window, field);
 		}
 
 		void Click(string handler)

@@ -8,11 +8,6 @@ namespace Tests
 {
 	public class WindowTests
 	{
-		private static T Field<T>(object owner, string name)
-		{
-			return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-		}
-
 		[Fact]
 		public void MainFormBuildsEveryWindowOfAppState()
 		{
@@ -33,10 +28,10 @@ namespace Tests
 		{
 			About about = new About();
 			about.Show();
-			ToolTip tip = Field<System.ComponentModel.IContainer>(about, "components").Components.OfType<ToolTip>().Single();
+			ToolTip tip = Private.Field<System.ComponentModel.IContainer>(about, "components").Components.OfType<ToolTip>().Single();
 			Assert.EndsWith(" v7.22", tip.GetToolTip(about));
 
-			Field<Button>(about, "Button1").PerformClick();
+			Private.Field<Button>(about, "Button1").PerformClick();
 
 			Assert.True(about.IsDisposed);
 		}
@@ -46,21 +41,21 @@ namespace Tests
 		{
 			CleanProfile dialog = new CleanProfile();
 			dialog.Show();
-			CheckBox spacing = Field<CheckBox>(dialog, "spacing");
-			CheckBox elementonly = Field<CheckBox>(dialog, "elementonly");
+			CheckBox spacing = Private.Field<CheckBox>(dialog, "spacing");
+			CheckBox elementonly = Private.Field<CheckBox>(dialog, "elementonly");
 
 			elementonly.Checked = true;
-			Assert.Equal(new[] { "ele", "" }, new[] { Field<TextBox>(dialog, "elementext").Text, Field<TextBox>(dialog, "datalinesext").Text });
+			Assert.Equal(new[] { "ele", "" }, new[] { Private.Field<TextBox>(dialog, "elementext").Text, Private.Field<TextBox>(dialog, "datalinesext").Text });
 			spacing.Checked = false;
 			spacing.Checked = true;
-			Assert.Equal(new[] { "ele", "dat" }, new[] { Field<TextBox>(dialog, "elementext").Text, Field<TextBox>(dialog, "datalinesext").Text });
+			Assert.Equal(new[] { "ele", "dat" }, new[] { Private.Field<TextBox>(dialog, "elementext").Text, Private.Field<TextBox>(dialog, "datalinesext").Text });
 
 			spacing.Checked = false;
 			elementonly.Checked = false;
-			Field<Button>(dialog, "cmdok").PerformClick();
+			Private.Field<Button>(dialog, "cmdok").PerformClick();
 			Assert.False(dialog.IsDisposed);
 			elementonly.Checked = true;
-			Field<Button>(dialog, "cmdok").PerformClick();
+			Private.Field<Button>(dialog, "cmdok").PerformClick();
 			Assert.True(dialog.IsDisposed);
 		}
 
@@ -70,7 +65,7 @@ namespace Tests
 			SetCurves dialog = new SetCurves();
 			dialog.Show();
 
-			Field<Button>(dialog, "cmdok").PerformClick();
+			Private.Field<Button>(dialog, "cmdok").PerformClick();
 
 			Assert.True(dialog.IsDisposed);
 		}
@@ -80,9 +75,9 @@ namespace Tests
 		{
 			demoInfo dialog = new demoInfo();
 			dialog.Show();
-			ComboBox count = Field<ComboBox>(dialog, "ComboBox1");
+			ComboBox count = Private.Field<ComboBox>(dialog, "ComboBox1");
 			string[] shown() => new[] { "Label2", "Label3", "Label4", "PictureBox2", "PictureBox4" }
-				.Where(name => Field<Control>(dialog, name).Visible).ToArray();
+				.Where(name => Private.Field<Control>(dialog, name).Visible).ToArray();
 
 			Assert.Equal(4, count.Items.Count);
 			Assert.Empty(shown());
@@ -92,7 +87,7 @@ namespace Tests
 			Assert.Equal(new[] { "Label2", "Label4", "PictureBox2", "PictureBox4" }, shown());
 			count.SelectedIndex = 3;
 			Assert.Equal(new[] { "Label3", "Label4", "PictureBox4" }, shown());
-			Assert.Equal("Pathname #1", Field<Label>(dialog, "Label3").Text);
+			Assert.Equal("Pathname #1", Private.Field<Label>(dialog, "Label3").Text);
 			dialog.Close();
 		}
 	}
