@@ -34,6 +34,16 @@ namespace Tests
 		}
 
 		[Fact]
+		public void StationBeforeTheGroundLineIsExtendedFromTheFirstSegment()
+		{
+			CutFill cutFill = Profile(new float[] { -10, 25 }, new float[] { 100, 101 });
+
+			cutFill.GroundSurfaceHeightDifference();
+
+			Assert.Equal(new float[] { 99.2f, 102 }, cutFill.groundE);
+		}
+
+		[Fact]
 		public void NoConveyorElevationsGiveNoDifference()
 		{
 			CutFill cutFill = Profile(new float[] { 0, 25, 50 }, new float[0]);

@@ -1,6 +1,8 @@
+using System;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using quaralin;
 using Xunit;
@@ -35,29 +37,75 @@ namespace Tests
 
 
 		[Theory]
-		[InlineData("run.link", "feetRadioButton", "insertAtEndRadioButton", true, 304.8035f, 1, true, false)]
-		[InlineData("", "millimetersRadioButton", "insertAlternatingRadioButton", false, 25.4f, 2, true, true)]
-		// The unit and export buttons share one group: with No Export checked (as the dialog opens under
-		// Mono) no unit is checked, so scaleX keeps its 0.
-		[InlineData("run.link", "noExportRadioButton", "insertAtBeginningRadioButton", false, 0f, 0, false, false)]
-		public void AcceptCopiesTheOptionsAndClosesOnlyWithAPath(string path, string option, string insert, bool horzCurve,
-			float scaleX, int mode, bool reorder, bool staysOpen)
+		[InlineData("run.link", "feetRadioButton", "insertAtEndRadioButton", true, 304.8035f, 1, false)]
+		[InlineData("", "millimetersRadioButton", "insertAlternatingRadioButton", false, 1f, 2, true)]
+		[InlineData("run.link", "inchesRadioButton", "insertAtBeginningRadioButton", false, 25.4f, 0, false)]
+		public void AcceptCopiesTheOptionsAndClosesOnlyWithAPath(string path, string unit, string insert, bool horzCurve,
+			float scale, int mode, bool staysOpen)
 		{
 			using (DxfDialogWindow dialog = new DxfDialogWindow())
 			{
 				dialog.Show();
 				Private.Field<TextBox>(dialog, "filePathTextBox").Text = path;
-				Private.Field<RadioButton>(dialog, option).Checked = true;
+				Private.Field<RadioButton>(dialog, unit).Checked = true;
 				Private.Field<RadioButton>(dialog, insert).Checked = true;
 				Private.Field<CheckBox>(dialog, "horzCurveCheckBox").Checked = horzCurve;
 				Private.Field<Button>(dialog, "acceptButton").PerformClick();
-				Assert.Equal(scaleX, dialog.scaleX);
+				Assert.Equal(new[] { scale, scale }, new[] { dialog.scaleX, dialog.scaleY });
 				Assert.Equal(mode, dialog.elementInsertMode);
 				Assert.Equal(horzCurve, dialog.horzCurveImporting);
-				Assert.Equal(reorder, dialog.reorder);
+				Assert.False(dialog.reorder);
 				Assert.Equal(path, dialog.fileToOpen);
 				Assert.False(dialog.cancel);
 				Assert.Equal(staysOpen, dialog.Visible);
+			}
+		}
+
+		[Fact]
+		public void ClosingWithoutAcceptOrThroughAbortCancels()
+		{
+			using (DxfDialogWindow dialog = new DxfDialogWindow())
+			{
+				dialog.Show();
+				dialog.Close();
+				Assert.True(dialog.cancel);
+			}
+			using (DxfDialogWindow dialog = new DxfDialogWindow())
+			{
+				dialog.Show();
+				dialog.cancel = false;
+				RadioButton abort = Private.Field<RadioButton>(dialog, "abortRadioButton");
+				Assert.True(abort.Enabled);
+				abort.PerformClick();
+				Assert.True(dialog.cancel);
+			}
+		}
+
+		// A click on a check box as the user makes it: it toggles the box and raises Click.
+		static void Click(CheckBox box)
+		{
+			typeof(CheckBox).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+		}
+
+		[Fact]
+		public void NoExportTurnsTheExportModesOffAndOnAgainAndKeepsTheUnit()
+		{
+			using (DxfDialogWindow dialog = new DxfDialogWindow())
+			{
+				dialog.Show();
+				Private.Field<TextBox>(dialog, "filePathTextBox").Text = "run.link";
+				Private.Field<RadioButton>(dialog, "feetRadioButton").Checked = true;
+				CheckBox noExport = Private.Field<CheckBox>(dialog, "noExportRadioButton");
+				CheckBox append = Private.Field<CheckBox>(dialog, "appendExportRadioButton");
+				Click(noExport);
+				Click(noExport);
+				Assert.False(append.Enabled);
+				Click(noExport);
+				Assert.True(append.Enabled);
+				Click(append);
+				Private.Field<Button>(dialog, "acceptButton").PerformClick();
+				Assert.True(dialog.reorder);
+				Assert.Equal(304.8035f, dialog.scaleX);
 			}
 		}
 	}

@@ -87,5 +87,18 @@ namespace Tests
 
 			Assert.Equal(new[] { new[] { 0, 1 }, new[] { 0, 2 }, new[] { 0, 5 }, new[] { 1, 1 }, new[] { 1, 2 } }, LabelIds(form, 5));
 		}
+
+		[Fact]
+		public void LabelsNumbersMoreThanThirtyRows()
+		{
+			WriteCase("long.msc", 20, 25, 1, 0, 0);
+			McsForm form = new McsForm();
+			form.OpenMcs("long.msc");
+
+			form.Labels();
+
+			Assert.Equal(36, form.labelID.GetLength(0));
+			Assert.Equal(new[] { new[] { 1, 25 }, new[] { 2, 1 } }, LabelIds(form, 36).Skip(34));
+		}
 	}
 }

@@ -47,6 +47,10 @@ namespace Tests
 			Assert.Same(tri, seg.GetTriangle(0));
 			Assert.Same(seg, tri.subsegs[0]);
 			Assert.Null(seg.GetTriangle(1));
+			var other = new Triangle();
+			new Osub { subSegment = seg, orientation = 1 }.SetTriangle(other);
+			Assert.Same(tri, seg.GetTriangle(0));
+			Assert.Same(other, seg.GetTriangle(1));
 			Assert.Throws<IndexOutOfRangeException>(() => seg.GetTriangle(2));
 		}
 

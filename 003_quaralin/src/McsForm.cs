@@ -323,8 +323,8 @@ public partial class McsForm : System.Windows.Forms.Form
     }
 
     /// <summary>
-    /// Appends rows without clearing the table, so each call adds a full new set of rows. labelID
-    /// row i describes grid row i only while the table starts empty.
+    /// Appends rows without clearing the table, so each call adds a full new set of rows. labelID is
+    /// sized to this set, and its row i describes grid row i only while the table starts empty.
     /// </summary>
     public void Labels()
     {
@@ -349,6 +349,7 @@ public partial class McsForm : System.Windows.Forms.Form
         // Idlers
         //
         temp = nIdlerCount / 2;
+        labelID = new int[temp + (nIdlerCount & 1) + nPulleyCount + nMotorsCount + nBackstopsCount + nBrakesCount, 2];
         // Idlers fill two columns: row i holds idler i+1 on the left and idler i+1+temp on the
         // right. With 7 idlers, temp is 3 and the rows are 1|4, 2|5, 3|6, then 7 alone.
         while (i < temp)

@@ -140,12 +140,12 @@ namespace quaralin
 		public void GroundSurfaceHeightDifference()
 		{
 			// Stations beyond the last centerline coordinate are never reached by the loop, so
-			// their groundE stays 0.
+			// their groundE stays 0; stations before the first one are extended from the first span.
 			groundE = new float[nPoints];
 			var index = 0;
 			heightDiff = new float[nPoints];
 			float value;
-			for (int i = 0; i < Form1.centerLineCBGCoordinates.Count; i++)
+			for (int i = 1; i < Form1.centerLineCBGCoordinates.Count; i++)
           	{
 				// Each station is handled once, inside the first span whose end lies past it.
 				while (index < station.Length && station[index] < Form1.centerLineCBGCoordinates[i].Item1)

@@ -10,7 +10,7 @@ namespace quaralin
 	/// </summary>
 	public class DxfDialogWindow : Form
 	{
-public bool cancel;
+public bool cancel = true;
 public string fileToOpen;
 public bool reverse;
 public bool reorder;
@@ -54,11 +54,11 @@ private Label infoLabel1;
 private Label infoLabel2;
 private OpenFileDialog openFileDialog;
 private Label exportLabel;
-private RadioButton noExportRadioButton;
+private CheckBox noExportRadioButton;
 private Button unitButton;
 private Label toleranceLabel;
-private RadioButton overwriteExportRadioButton;
-private RadioButton appendExportRadioButton;
+private CheckBox overwriteExportRadioButton;
+private CheckBox appendExportRadioButton;
 private CheckBox roundDataCheckBox;
 private ValidationProvider validationProvider;
 private DataTypeCriterion elevationCriterion;
@@ -92,20 +92,20 @@ reorder = true;
 }
 if (inchesRadioButton.Checked)
 {
-reorder = true;
-}
-// With Inches selected, scaleX keeps its previous value (0 on first use).
-if (millimetersRadioButton.Checked)
-{
 scaleX = 25.4f;
 scaleY = 25.4f;
+}
+if (millimetersRadioButton.Checked)
+{
+scaleX = 1f;
+scaleY = 1f;
 }
 if (feetRadioButton.Checked)
 {
 scaleX = 304.8035f;
 scaleY = 304.8035f;
 }
-scaleY = ParseValue(resolutionTextBox.Text, 1);
+scaleY = ParseValue(resolutionTextBox.Text, scaleY);
 pulleyTolerance = ParseValue(toleranceTextBox.Text, 1);
 totalLength = ParseValue(separatorPanel2.Text, 1);
 totalHeight = ParseValue(separatorPanel1.Text, 1);
@@ -203,11 +203,11 @@ unitsPanel = new Panel();
 infoLabel1 = new Label();
 infoLabel2 = new Label();
 exportLabel = new Label();
-noExportRadioButton = new RadioButton();
+noExportRadioButton = new CheckBox();
 unitButton = new Button();
 toleranceLabel = new Label();
-overwriteExportRadioButton = new RadioButton();
-appendExportRadioButton = new RadioButton();
+overwriteExportRadioButton = new CheckBox();
+appendExportRadioButton = new CheckBox();
 roundDataCheckBox = new CheckBox();
 structurePanel.SuspendLayout();
 unitsPanel.SuspendLayout();
@@ -270,9 +270,9 @@ separatorPanel2.Name = "separatorPanel2";
 separatorPanel2.Size = new Size(285, 2);
 separatorPanel2.TabIndex = 12;
 abortRadioButton.Dock = DockStyle.None;
-abortRadioButton.Enabled = false;
+abortRadioButton.Enabled = true;
 abortRadioButton.ForeColor = SystemColors.WindowText;
-abortRadioButton.Location = new Point(496, 32);
+abortRadioButton.Location = new Point(720, 8);
 abortRadioButton.Name = "abortRadioButton";
 abortRadioButton.Size = new Size(104, 20);
 abortRadioButton.TabIndex = 10;

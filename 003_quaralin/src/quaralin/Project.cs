@@ -47,7 +47,7 @@ namespace quaralin
             Array.Resize(ref this.reqdRadiusForMaxStress_dr, e); Array.Resize(ref this.reqdRadiusForMinStress_dr, e);
             Array.Resize(ref this.minAllowStressForReqdRadius_dr, e);
             Array.Resize(ref this.reqdRadiusLiftOffwithMatAndBelt_dr, e); Array.Resize(ref this.reqdRadiusLiftOffwith100Belt_dr, e);
-            Array.Resize(ref this.reqdRadiusLiftOffwithRedBelt_dr, e);
+            Array.Resize(ref this.reqdRadiusLiftOffwithRedBelt_dr, e); Array.Resize(ref this.reqdRadiusLiftOffwith15MatAndBelt_dr, e);
             }
 
         public void Initialize()
@@ -100,10 +100,9 @@ namespace quaralin
                         this.reqdRadiusLiftOffwith100Belt_dr = e.Read_floatArray("reqdRadiusLiftOffwith100Belt_dr", this.reqdRadiusLiftOffwith100Belt_dr);
                         this.reqdRadiusLiftOffwithRedBelt_dr = e.Read_floatArray("reqdRadiusLiftOffwithRedBelt_dr", this.reqdRadiusLiftOffwithRedBelt_dr);
                         this.reqdRadiusLiftOffwith15MatAndBelt_dr = e.Read_floatArray("reqdRadiusLiftOffwith15MatAndBelt_dr", this.reqdRadiusLiftOffwith15MatAndBelt_dr);
-                        // This call comes straight after the reads, so each array it covers is cut
-                        // back to its first element. An array that came back null or empty becomes
-                        // a single zero.
-                        this.Resize_dr(1);
+                        // Every array takes the length of tensionMax_dr, at least one element; an
+                        // array that came back null or shorter is filled out with zeros.
+                        this.Resize_dr(this.tensionMax_dr == null ? 1 : Math.Max(1, this.tensionMax_dr.Length));
                         }
                     }
                 // This check runs for every version from 1044.6 on, not only after a stage 1 read,
@@ -984,7 +983,7 @@ namespace quaralin
                     }
                 }
             // This read happens in stage 7, while transferBeltSpeed above is read in stage 8.
-            if (o >= 1034.0999755859380)
+            if (o >= 1034.0999755859375)
                 {
                 if (e.Stage == 7)
                     {
@@ -1105,16 +1104,16 @@ namespace quaralin
                         // place when the cleat height is tested below.
                         this.BeltSidewall.Initialize();
                         // This runs after both cleat read blocks, so for any nonzero version a
-                        // positive cleat height leaves cleatType at 2, the Simple cleat in the
-                        // field's legend, replacing whatever type was just read.
-                        if (this.BeltSidewall.cleatHeight > 0)
+                        // positive cleat height with no cleat type read gives cleatType 2, the
+                        // Simple cleat in the field's legend.
+                        if (this.BeltSidewall.cleatHeight > 0 && this.BeltSidewall.cleatType == 0)
                             {
                             this.BeltSidewall.cleatType = 2;
                             }
                         }
                     }
                 }
-            if (o >= 1037.0999755859380)
+            if (o >= 1037.0999755859375)
                 {
                 if (e.Stage == 7)
                     {

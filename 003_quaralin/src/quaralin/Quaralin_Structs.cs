@@ -869,8 +869,9 @@ namespace quaralin
             i.Float(capstanOffTime);
             i.Float(capstanLagTime);
             i.Float(capstanActuationTime);
-            // Files older than 949 reuse the actuation time for release.
-            if (version >= 949f || !i.isRead())
+            // Files older than 949 reuse the actuation time for release. Like the other
+            // whole-number versions, 949 is one of QuaralinMain.sys.version.
+            if (QuaralinMain.sys.version >= 949 || !i.isRead())
             {
                 i.Float(capstanReleaseActuationTime);
             }

@@ -78,13 +78,18 @@ namespace quaralin
             tonToton = 1;
 
             CelciusToFarenheight1 = 0;
-            CelciusToFarenheight2 = 0;
+            CelciusToFarenheight2 = 1;
+
+            MPaToksi = 1;
+            MPaTopsi = 1;
+            PaTopsi = 1;
+            Nmm2Topsi = 1;
 
             m3Toft3 = 1;
             m2Toft2 = 1;
             cm4Toin4 = 1;
             kWsToHPs = 1;
-            min_inPerin = min_inPerin;
+            min_inPerin = 1;
             
         }
 
@@ -104,9 +109,9 @@ namespace quaralin
             kg_m3Tolbf_ft3 = 0.062428f; 
             kg_m2Tolbf_ft2 = 0.204817f;
             kgmm2Tolbsin2 = 3417.629f; 
-            NmTolbfFt = 10.0f;
+            NmTolbfFt = 0.737562f;
             N_mmTolb_in = 110.0f;
-            NmmTolbin = 10.0f;
+            NmmTolbin = 0.00885075f;
             kN_mTolb_in = 8.85075f;
             N_mTolb_ft = 0.737562f;
             mTPHTosTPH = 1.102311f;
@@ -136,7 +141,7 @@ namespace quaralin
             // Cube of mToft: 3.28084^3 = 35.3147; m2Toft2 is its square, 10.7639.
             m3Toft3 = 35.3147f;
             m2Toft2 = 10.7639f;
-            cm4Toin4 = 0.00024025f;
+            cm4Toin4 = 0.024025f;
 
             kWsToHPs = 1.34102f;
             // One sixtieth, 1 / 60.

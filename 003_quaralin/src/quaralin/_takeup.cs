@@ -55,14 +55,14 @@ namespace quaralin
         {
             if (version < 267.0f)  // new takeups were added before this version
             { 
-                // This runs first, so a file older than 262 with type 1 becomes 2 here and then 3
-                // in the check below. For example, version 250 with type 1 ends as 3.
+                // Each type is remapped once: a file older than 262 with type 1 ends as 2, and
+                // with type 2 as 3.
                 if (type == 1) // HEA1->HEA3
                 {
                     type = 2;
                 }  
 
-                if (version < 262)
+                else if (version < 262)
                 {
                     if (type == 2)  // old HHA3-> HHA4
                     {

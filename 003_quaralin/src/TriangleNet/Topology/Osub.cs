@@ -169,7 +169,7 @@ namespace TriangleNet.Topology
         /// <param name="tri"></param>
         internal void SetTriangle(Triangle tri)
         {
-            subSegment.triangles[0].triangle = tri;
+            subSegment.triangles[orientation].triangle = tri;
             tri.subsegs[0] = subSegment;
         }
     }
