@@ -60,14 +60,26 @@ namespace Tests
 		}
 
 		[Fact]
-		public void SetCurvesOkCloses()
+		public void SetCurvesShowsItsCaptionsAndOkCloses()
 		{
 			SetCurves dialog = new SetCurves();
 			dialog.Show();
+			Assert.Equal(System.Drawing.Color.White, Private.Field<Label>(dialog, "Label1").ForeColor);
 
 			Private.Field<Button>(dialog, "cmdok").PerformClick();
 
 			Assert.True(dialog.IsDisposed);
+		}
+
+		[Fact]
+		public void SolverOutputReleasesItsWindowWhenDisposed()
+		{
+			SolverOutput window = new SolverOutput();
+			window.Show();
+
+			window.Dispose();
+
+			Assert.True(window.IsDisposed);
 		}
 
 		[Fact]

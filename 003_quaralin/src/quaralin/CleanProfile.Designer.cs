@@ -99,11 +99,11 @@ namespace quaralin
             this.datalinesext.Location = new System.Drawing.Point(424, 119);
             this.datalinesext.Name = "datalinesext";
             this.datalinesext.TabStop = false;
-            this.datalinesext.Text = "ele";
+            this.datalinesext.Text = "dat";
             this.elementext.Location = new System.Drawing.Point(424, 143);
             this.elementext.Name = "elementext";
             this.elementext.TabStop = false;
-            this.elementext.Text = "dat";
+            this.elementext.Text = "ele";
             this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
             this.ClientSize = new System.Drawing.Size(424, 302);
             this.Controls.Add(this.cmdcancel);

@@ -247,7 +247,7 @@ namespace quaralin
         public static Font fontLabelsLarge = new Font("Arial", 30, FontStyle.Regular);
 
         public static Font fontLabels6pt = new Font("Arial", 6, FontStyle.Regular);
-        public static Font fontLabels7pt = new Font("Arial", 6, FontStyle.Regular);
+        public static Font fontLabels7pt = new Font("Arial", 7, FontStyle.Regular);
         public static Font fontLabels8pt = new Font("Arial", 8, FontStyle.Regular);
         public static Font fontLabels9pt = new Font("Arial", 9, FontStyle.Regular);
         public static Font fontLabels10pt = new Font("Arial", 10, FontStyle.Regular);

@@ -83,7 +83,7 @@ namespace quaralin
             this.Controls.Add(this.rdgearoil);
             this.Controls.Add(this.Label1);
             this.Controls.Add(this.TempRange);
-            this.ForeColor = System.Drawing.Color.Black;
+            this.ForeColor = System.Drawing.Color.White;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Set Curves";

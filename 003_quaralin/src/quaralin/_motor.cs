@@ -218,6 +218,7 @@ namespace quaralin
                                     ". Please choose a valid NEMA motor torque Type A, B, C, D, E, F, or G."
                         };
                         msg.ShowDialog();
+                        msg.Dispose();
                         break;
                 }
             }

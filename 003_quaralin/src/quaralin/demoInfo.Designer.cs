@@ -127,7 +127,7 @@ namespace quaralin
 			//
 			this.Label2.AutoSize = true;
 			this.Label2.BackColor = Color.White;
-			this.Label2.Font = new Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, Convert.ToByte(2));
+			this.Label2.Font = new Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, Convert.ToByte(0));
 			this.Label2.ForeColor = Color.Black;
 			this.Label2.Location = new Point(283, 37);
 			this.Label2.Name = "Label2";
@@ -139,7 +139,7 @@ namespace quaralin
 			//
 			this.Label3.AutoSize = true;
 			this.Label3.BackColor = Color.White;
-			this.Label3.Font = new Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, Convert.ToByte(2));
+			this.Label3.Font = new Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, Convert.ToByte(0));
 			this.Label3.ForeColor = Color.Black;
 			this.Label3.Location = new Point(283, 81);
 			this.Label3.Name = "Label3";
@@ -152,7 +152,7 @@ namespace quaralin
 			//
 			this.Label4.AutoSize = true;
 			this.Label4.BackColor = Color.White;
-			this.Label4.Font = new Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, Convert.ToByte(2));
+			this.Label4.Font = new Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, Convert.ToByte(0));
 			this.Label4.ForeColor = Color.Black;
 			this.Label4.Location = new Point(283, 203);
 			this.Label4.Name = "Label4";
