@@ -487,32 +487,38 @@ namespace quaralin
 		public static float Min3NoZero(float float_0, float float_1, float float_2)
 		{
 		    float num = Math.Min(Math.Min(float_0, float_1), float_2);
-		    return !(num == 0.0 && float_0 != (double)num && float_1 != (double)num && float_2 != (double)num)
+		    // A zero minimum with a nonzero input left gives the smallest nonzero input: each zero
+		    // stands in as a value above all inputs. (0, 5, 2) gives 2, and all zeros give 0.
+		    float big = Convert.ToSingle(99.0 + 100.0*Math.Max(Math.Max(float_0, float_1), float_2));
+		    return !(num == 0.0 && (float_0 != (double)num || float_1 != (double)num || float_2 != (double)num))
 		        ? num
-		        : Convert.ToSingle(99.0 + 100.0*Math.Max(Math.Max(float_0, float_1), float_2));
+		        : Math.Min(Math.Min(float_0 == 0f ? big : float_0, float_1 == 0f ? big : float_1), float_2 == 0f ? big : float_2);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static float Min4NoZero(float float_0, float float_1, float float_2, float float_3)
 		{
 		    float val1 = Math.Min(Math.Min(float_0, float_1), Math.Min(float_2, float_3));
-		    return !(val1 == 0.0 && float_0 != (double)val1 && float_1 != (double)val1 && float_2 != (double)val1 &&
-		             float_3 != (double)val1)
+		    float big = Convert.ToSingle(99.0 + 100.0*Math.Max(Math.Max(float_0, float_1), Math.Max(float_2, float_3)));
+		    return !(val1 == 0.0 && (float_0 != (double)val1 || float_1 != (double)val1 || float_2 != (double)val1 ||
+		             float_3 != (double)val1))
 		        ? val1
-		        : Convert.ToSingle(99.0 + 100.0*Math.Max(Math.Max(float_0, float_1), Math.Max(float_2, float_3)));
+		        : Math.Min(Math.Min(float_0 == 0f ? big : float_0, float_1 == 0f ? big : float_1),
+		            Math.Min(float_2 == 0f ? big : float_2, float_3 == 0f ? big : float_3));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static float Min2NoZero(float float_0, float float_1)
 		{
 		    float val1 = Math.Min(float_0, float_1);
-		    return val1 == 0.0 && float_0 != (double)val1 && float_1 != (double)val1
-		        ? Convert.ToSingle(99.0 + 100.0*Math.Max(float_0, float_1))
+		    return val1 == 0.0 && (float_0 != (double)val1 || float_1 != (double)val1)
+		        ? Math.Max(float_0, float_1)
 		        : val1;
 		}
 
 		/// <summary>
-		/// A zero float_0 is replaced before each comparison. For example, (0, -2, -5) ends at -2.
+		/// A zero float_0 is replaced before each comparison. For example, (0, -2, -5, -7) ends at
+		/// -2, and (1, 2, 3, 9) ends at 9.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void SetMax3(ref float float_0, float float_1, float float_2, float float_3)
@@ -521,11 +527,14 @@ namespace quaralin
 		    {
 		        float_0 = float_1;
 		    }
-		    if ((double)float_0 >= (double)float_2 && (double)float_0 != 0.0)
+		    if ((double)float_0 < (double)float_2 || (double)float_0 == 0.0)
 		    {
-		        return;
+		        float_0 = float_2;
 		    }
-		    float_0 = float_2;
+		    if ((double)float_0 < (double)float_3 || (double)float_0 == 0.0)
+		    {
+		        float_0 = float_3;
+		    }
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1459,15 +1468,14 @@ namespace quaralin
 		/// <summary>
 		/// Multiplies double_0 (int_0 rows, with as many columns as double_0 has) by the vector
 		/// double_1 into double_2. The product is built in a separate buffer first, so double_2 may
-		/// be the same array as double_1. The clearing loop writes index int_0, so double_2 needs
-		/// at least int_0 + 1 entries.
+		/// be the same array as double_1. double_2 needs at least int_0 entries.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void MatdotAb(int int_0, double[,] double_0, double[] double_1, double[] double_2)
 		{
 			double[] array = new double[double_2.GetUpperBound(0) + 1];
 		    var num = (uint) int_0;
-			for (uint num2 = 0u; num2 <= num; num2 += 1u)
+			for (uint num2 = 0u; num2 < num; num2 += 1u)
 			    array[(int) num2] = 0;
 
 			int num4 = double_0.GetLength(1);
@@ -1503,18 +1511,17 @@ namespace quaralin
 		/// <summary>
 		/// Multiplies double_0 (int_0 rows) by double_1 (int_2 columns). The inner size comes from
 		/// the column count of double_0. The result is buffered, so double_2 may share an array
-		/// with an input whose size fits. The clearing loop reaches row int_0 and column int_2, so
-		/// double_2 needs one more row and one more column than the product.
+		/// with an input whose size fits. double_2 needs at least int_0 rows and int_2 columns.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void Matdotdifsize(int int_0, int int_1, int int_2, double[,] double_0, double[,] double_1, double[,] double_2)
 		{
 			double[,] array = new double[double_2.GetUpperBound(0) + 1, double_2.GetUpperBound(1) + 1];
 			uint num = (uint)int_0;
-			for (uint i = 0u; i <= num; i += 1u)
+			for (uint i = 0u; i < num; i += 1u)
 			{
 				uint num2 = (uint)int_2;
-				for (uint num3 = 0u; num3 <= num2; num3 += 1u)
+				for (uint num3 = 0u; num3 < num2; num3 += 1u)
 				{
 					array[(int)i, (int)num3] = 0.0;
 				}
@@ -1669,13 +1676,13 @@ namespace quaralin
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void Sort(double[] double_0, double[] double_1)
 		{
-			Array.Sort<double>(double_0);
+			Array.Sort<double, double>(double_0, double_1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void Sort(float[] float_0, float[] float_1)
 		{
-			Array.Sort<float>(float_0);
+			Array.Sort<float, float>(float_0, float_1);
 		}
 
 		/// <summary>
@@ -1740,9 +1747,8 @@ namespace quaralin
 					var num2 = double_0.Length/double_0.GetLength(0) - 1;
 					for (var j = 0; j <= num2; j += 1)
 					{
-						// double.ToString uses the current culture. Where the decimal separator is
-						// a comma, values run into the field commas.
-						text = text + double_0[i, j].ToString() + ",";
+						// Invariant culture, so a decimal comma never runs into the field commas.
+						text = text + double_0[i, j].ToString(CultureInfo.InvariantCulture) + ",";
 					}
 					streamWriter.WriteLine(text.Substring(0, text.Length - 1));
 				}
@@ -2035,28 +2041,32 @@ namespace quaralin
 		        float num13 = num10;
 		        float num14 = num11;
 		        float num15 = num12;
+		        // Normalises array[0] and array[1] as the bool_0 branch does, each with its own flag,
+		        // and hands them back as num10 and num11.
 		        for (int i = 0; i <= 1; i++)
 		        {
-		            if (num10 >= 3.1415926535897931 && num11 <= 6.2831853071795862)
+		            if (array[i] >= 3.1415926535897931 && array2[i] <= 6.2831853071795862)
 		            {
 		                array2[i + 3] = 1f;
-		                num10 -= (float) System.Math.PI;
+		                array[i] -= (float) System.Math.PI;
 		            }
-		            if (num10 >= 0.0 && num10 <= 3.1415926535897931/2.0)
+		            if (array[i] >= 0.0 && array[i] <= 3.1415926535897931/2.0)
 		            {
 		                array2[i + 3] = 2f;
 		            }
-		            if (num10 >= 3.1415926535897931/2.0 && num10 <= 3.1415926535897931)
+		            if (array[i] >= 3.1415926535897931/2.0 && array[i] <= 3.1415926535897931)
 		            {
 		                array2[i + 3] = 1f;
-		                num10 -= (float) System.Math.PI;
+		                array[i] -= (float) System.Math.PI;
 		            }
-		            if (num10 >= 6.2831853071795862)
+		            if (array[i] >= 6.2831853071795862)
 		            {
 		                array2[i + 3] = 2f;
-		                num10 -= 6.28318548f;
+		                array[i] -= 6.28318548f;
 		            }
 		        }
+		        num10 = array[0];
+		        num11 = array[1];
 		        int num16 = 0;
 		        if (array2[3] != array2[4])
 		        {
@@ -2259,7 +2269,7 @@ namespace quaralin
 		    float_10 = (float) (float_2 + Math.Cos((double) num31*Math.PI/180.0)*float_5);
 		    float num32 = GeneralUtilities.ToRadians(array[0]);
 		    float_11 = (float) (float_3 + Math.Sin((double) num32*Math.PI/180.0)*float_5);
-		    float_13 = (float) (float_2 + Math.Cos((double) num32*Math.PI/180.0)*float_5);
+		    float_12 = (float) (float_2 + Math.Cos((double) num32*Math.PI/180.0)*float_5);
 		}
 
 		/// <summary>
@@ -2392,10 +2402,10 @@ namespace quaralin
 		            }
 		            else
 		            {
-		                // When int_1 is nonzero, the header counts 101 extra nodes. For int_1 = 2,
-		                // the block below writes exactly 101 rows: the first point, 99 rows in
-		                // between, and the last point.
-		                streamWriter.WriteLine("No of Nodes = " + Convert.ToString(int_0 + 101));
+		                // The header counts the extra rows the block below writes: 101 for int_1 = 2
+		                // (the first point, 99 rows in between, and the last point), 2 for int_1 = 1,
+		                // and none for other values.
+		                streamWriter.WriteLine("No of Nodes = " + Convert.ToString(int_0 + (int_1 == 2 ? 101 : int_1 == 1 ? 2 : 0)));
 		            }
 		            streamWriter.WriteLine("          Y             X             R");
 		            var num = int_0 - 1;
@@ -2465,10 +2475,10 @@ namespace quaralin
 		                {
 		                    // Reads float_2[num3] and float_3[num3], so both arrays need num3 + 1
 		                    // entries.
-		                    var v = (float_2[0] + float_2[num3])/(num3 - 1);
-		                    var v2 = (float_3[0] + float_3[num3])/(num3 - 1);
-		                    text = v* Convert.ToSingle(i) + " ";
-		                    text2 = v2*Convert.ToSingle(i) + " ";
+		                    var v = (float_2[num3] - float_2[0])/num3;
+		                    var v2 = (float_3[num3] - float_3[0])/num3;
+		                    text = float_2[0] + v* Convert.ToSingle(i) + " ";
+		                    text2 = float_3[0] + v2*Convert.ToSingle(i) + " ";
 		                    text3 = " 9999 ";
 		                    for (var j = 1; j <= 13 - text.Length; j += 1)
 		                    {
