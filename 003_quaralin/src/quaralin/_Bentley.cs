@@ -19,7 +19,7 @@ namespace quaralin
         public string[,] tStr;
         public float[,] tData;
         /// <summary>
-        /// Last row index written by WriteFile, inclusive.
+        /// Last row index stored by ImportElementData; WriteFile writes rows 0 to this, inclusive.
         /// </summary>
         private int maxData;
         private int nElementLine;
@@ -34,7 +34,7 @@ namespace quaralin
         public bool ReadFile(string fullpath)
         {
             string str;
-            InputReader = new StreamReader(fullpath);
+            using (InputReader = new StreamReader(fullpath))
             {
                 // Must run before any pulley record so that tpTypes and the type names exist.
                 AddVCData();
@@ -50,7 +50,7 @@ namespace quaralin
                         if (str != "pulley")
                         {
                             MessageBox.Show("Unrecognized data while reading: " + str, "Error ID=29)");
-                            OutputWriter.Close();
+                            OutputWriter?.Close();
                             InputReader.Close();
                             return false;
                         }
@@ -172,7 +172,7 @@ namespace quaralin
                             else if (tpStr[index, num3] == "center")
                             {
                                 tpData[index, 8] = DataFromString(num3 + 1, tpStr[index, num3 + 1].Split(new string[] { "X=", "*", "Y=" }, StringSplitOptions.RemoveEmptyEntries));
-                                tpData[index, 9] = DataFromString(num3 + 2, tpStr[index, num3 + 1].Split(new string[] { "X=", "*", "Y=" }, StringSplitOptions.RemoveEmptyEntries));
+                                tpData[index, 9] = DataFromString(num3 + 2, tpStr[index, num3 + 1].Substring(tpStr[index, num3 + 1].IndexOf("Y=")).Split(new string[] { "X=", "*", "Y=" }, StringSplitOptions.RemoveEmptyEntries));
                             }
                             else if (tpStr[index, num3] == "angle")
                             {
@@ -212,7 +212,7 @@ namespace quaralin
                 if (parts[i].Contains(";"))
                 {
                     n = parts[i].IndexOf(';');
-                    temp = (temp == "") ? parts[i].Substring(0, n) : (temp + " " + parts[i].Substring(0, n - 1));
+                    temp = (temp == "") ? parts[i].Substring(0, n) : (temp + " " + parts[i].Substring(0, n));
                     break;
                 }
                 temp = (temp == "") ? parts[i] : (temp + " " + parts[i]);
@@ -223,7 +223,7 @@ namespace quaralin
             }
             MessageBox.Show("Error=32 cannot convert this to a float: " + temp + ", When reading line:" + line.ToString());
             InputReader.Close();
-            OutputWriter.Close();
+            OutputWriter?.Close();
             return 0;
         }
 
@@ -241,7 +241,7 @@ namespace quaralin
             InputReader.ReadLine();
             string input = InputReader.ReadLine();
             float tFloat;
-            while (input != "END_DEFINITION")
+            while (input != null && input != "END_DEFINITION")
             {
                 input = input.Remove(input.IndexOf(">"), 21);
                 input = input.Remove(input.IndexOf("<"), 22);
@@ -265,12 +265,12 @@ namespace quaralin
                 str3 = parts[2];
                 num4 = num4 + 1;
                 tStr[index, 0] = str;
-                // A Load Profile line ends the import after skipping through END_DEFINITION; rows
-                // already read are kept.
+                // A Load Profile line ends the import after skipping through END_DEFINITION or to
+                // the end of the file; rows already read are kept.
                 if (parts[1] == "Load Profile")
                 {
                     input = InputReader.ReadLine();
-                    while (input != "END_DEFINITION")
+                    while (input != null && input != "END_DEFINITION")
                     {
                         input = InputReader.ReadLine();
                     }
@@ -279,10 +279,11 @@ namespace quaralin
                 tStr[index, 1] = str2;
                 try
                 {
-                    // The third token is a tpStr row number. The type name from column 2 of that
-                    // row is stored, and a non-numeric or out-of-range number ends the import
-                    // through the catch.
-                    tStr[index, 2] = tpStr[Convert.ToInt32(str3), 2];
+                    // The third token is a tpStr row number, stored as the element's type for the
+                    // writers. Reading that row checks it: a non-numeric or out-of-range number
+                    // ends the import through the catch.
+                    tStr[index, 2] = Convert.ToInt32(str3).ToString();
+                    tpStr.GetValue(Convert.ToInt32(str3), 2);
                 }
                 catch (Exception)
                 {
@@ -318,11 +319,12 @@ namespace quaralin
                     }
                 }
                 // FORWARD overrides whatever token 2 put in column 2.
-                if (parts[3] == "FORWARD")
+                if (parts.Length > 3 && parts[3] == "FORWARD")
                 {
                     tData[index, 2] = 2f;
                 }
 
+                maxData = index;
                 input = InputReader.ReadLine();
                 index = index + 1;
             }
@@ -350,18 +352,19 @@ namespace quaralin
             {
                 MessageBox.Show("File read error during reading string. If file was saved and still exists, try moving it to the CVTApp directory" + Environment.NewLine + " error=13" + exception.Message, "Error in while reading input file in Bentley.Cls.ReadDataString");
                 InputReader.Close();
-                OutputWriter.Close();
+                OutputWriter?.Close();
             }
             currdataline = instr;
             while (true)
             {
+                // A line that ends in '*' continues on the next line.
                 int num = instr.LastIndexOf("*") + 1;
-                if (num == 0)
+                if (!instr.EndsWith("*"))
                 {
                     break;
                 }
 
-                currdataline = InputReader.ReadLine();
+                currdataline = InputReader.ReadLine() ?? "";
 
                 while (currdataline.Length == 0 && !InputReader.EndOfStream)
                 {
@@ -372,16 +375,14 @@ namespace quaralin
                     MessageBox.Show("Error=26 incomplete line: " + instr + "\n", "Unexpected end of input file");
                     break;
                 }
-                // A continuation line that does not start with "* " gets a '*' prefix, so the
-                // two-character removal below drops only its first character. For example "xy"
-                // becomes "*xy", then "y".
+                // A continuation line that does not start with "* " gets that prefix, so the
+                // two-character removal below drops only the prefix.
                 if (currdataline.IndexOf("* ") != 0)
                 {
-                    currdataline = "*" + currdataline;
+                    currdataline = "* " + currdataline;
                 }
-                // From here on only the text from the last '*' onward is kept; everything before
-                // it is dropped.
-                instr = instr.Substring(num - 1);
+                // The trailing '*' is dropped and the continuation is joined in its place.
+                instr = instr.Substring(0, num - 1);
                 currdataline = currdataline.Remove(0, 2);
                 // If the continuation held only its prefix, the next raw line is used as it
                 // stands, with no blank skipping and no prefix removal.
@@ -394,7 +395,7 @@ namespace quaralin
                 {
                     MessageBox.Show("File read error during ReadData", "Error while reading input file");
                     InputReader.Close();
-                    OutputWriter.Close();
+                    OutputWriter?.Close();
                     break;
                 }
             }
@@ -413,7 +414,7 @@ namespace quaralin
             }
             MessageBox.Show("File read error. Cannot convert string to float while reading input file in Bentley.Cls.ReadDatafloat", "error=16");
             InputReader.Close();
-            OutputWriter.Close();
+            OutputWriter?.Close();
             return 0;
         }
 
@@ -439,7 +440,7 @@ namespace quaralin
                             {
                                 if (MessageBox.Show("Error occurred while writing output file", "Error while reading input file", MessageBoxButtons.RetryCancel) == DialogResult.Cancel)
                                 {
-                                    InputReader.Close();
+                                    InputReader?.Close();
                                     OutputWriter.Close();
                                     return false;
                                 }
@@ -462,7 +463,7 @@ namespace quaralin
                             {
                                 if (MessageBox.Show("Error occurred while writing output file", "Error while reading input file", MessageBoxButtons.RetryCancel) == DialogResult.Cancel)
                                 {
-                                    InputReader.Close();
+                                    InputReader?.Close();
                                     OutputWriter.Close();
                                     return false;
                                 }
@@ -495,7 +496,7 @@ namespace quaralin
             int j;
             for (j = 1; j <= 10; j++)
             {
-                int k = linenum - 1;
+                int k = linenum;
                 // Stops at the first empty field name, so there are at most ten fields.
                 if (string.IsNullOrEmpty(tpStr[Convert.ToInt32(tStr[k, 2]), j]))
                 {
