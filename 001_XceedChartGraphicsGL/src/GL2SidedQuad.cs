@@ -30,60 +30,60 @@ namespace Xceed.Chart.GraphicsGL
 					vc.Subtract(ref v1, ref v2);
 					vb.Subtract(ref v3, ref v2);
 
-					Module1.glBegin(Gl.GL_TRIANGLES);
+					OpenGL.glBegin(Gl.GL_TRIANGLES);
 
 					// The normal comes from edges out of v2: (v4-v2) x (v1-v2).
 					normal=va.CrossProduct(ref vc);
                     normal.Normalize();
-					Module1.glNormal3f(normal.x, normal.y, normal.z);
+					OpenGL.glNormal3f(normal.x, normal.y, normal.z);
 
-					Module1.glVertex3f(v1.x, v1.y, v1.z);
-					Module1.glVertex3f(v2.x, v2.y, v2.z);
-					Module1.glVertex3f(v4.x, v4.y, v4.z);
+					OpenGL.glVertex3f(v1.x, v1.y, v1.z);
+					OpenGL.glVertex3f(v2.x, v2.y, v2.z);
+					OpenGL.glVertex3f(v4.x, v4.y, v4.z);
 
 					// Flipping the normal together with the reversed winding gives the back face
 					// its own lighting.
 					normal.Invert();
-					Module1.glNormal3f(normal.x, normal.y, normal.z);
+					OpenGL.glNormal3f(normal.x, normal.y, normal.z);
 
-					Module1.glVertex3f(v2.x, v2.y, v2.z);
-					Module1.glVertex3f(v1.x, v1.y, v1.z);
-					Module1.glVertex3f(v4.x, v4.y, v4.z);
+					OpenGL.glVertex3f(v2.x, v2.y, v2.z);
+					OpenGL.glVertex3f(v1.x, v1.y, v1.z);
+					OpenGL.glVertex3f(v4.x, v4.y, v4.z);
 
 					normal=vb.CrossProduct(ref va);
 					normal.Normalize();
-					Module1.glNormal3f(normal.x, normal.y, normal.z);
+					OpenGL.glNormal3f(normal.x, normal.y, normal.z);
 
-					Module1.glVertex3f(v4.x, v4.y, v4.z);
-					Module1.glVertex3f(v2.x, v2.y, v2.z);
-					Module1.glVertex3f(v3.x, v3.y, v3.z);
+					OpenGL.glVertex3f(v4.x, v4.y, v4.z);
+					OpenGL.glVertex3f(v2.x, v2.y, v2.z);
+					OpenGL.glVertex3f(v3.x, v3.y, v3.z);
 
 					normal.Invert();
-					Module1.glNormal3f(normal.x, normal.y, normal.z);
+					OpenGL.glNormal3f(normal.x, normal.y, normal.z);
 
-					Module1.glVertex3f(v4.x, v4.y, v4.z);
-					Module1.glVertex3f(v3.x, v3.y, v3.z);
-					Module1.glVertex3f(v2.x, v2.y, v2.z);
-					Module1.glEnd();
+					OpenGL.glVertex3f(v4.x, v4.y, v4.z);
+					OpenGL.glVertex3f(v3.x, v3.y, v3.z);
+					OpenGL.glVertex3f(v2.x, v2.y, v2.z);
+					OpenGL.glEnd();
 				}
 			}
 			else
 			{
 				// Without normals, the same quad is sent in both windings so that culling keeps
 				// one of them.
-				Module1.glBegin(Gl.GL_QUADS);
+				OpenGL.glBegin(Gl.GL_QUADS);
 
-				Module1.glVertex3f(v1.x, v1.y, v1.z);
-				Module1.glVertex3f(v2.x, v2.y, v2.z);
-				Module1.glVertex3f(v3.x, v3.y, v3.z);
-				Module1.glVertex3f(v4.x, v4.y, v4.z);
+				OpenGL.glVertex3f(v1.x, v1.y, v1.z);
+				OpenGL.glVertex3f(v2.x, v2.y, v2.z);
+				OpenGL.glVertex3f(v3.x, v3.y, v3.z);
+				OpenGL.glVertex3f(v4.x, v4.y, v4.z);
 
-				Module1.glVertex3f(v4.x, v4.y, v4.z);
-				Module1.glVertex3f(v3.x, v3.y, v3.z);
-				Module1.glVertex3f(v2.x, v2.y, v2.z);
-				Module1.glVertex3f(v1.x, v1.y, v1.z);
+				OpenGL.glVertex3f(v4.x, v4.y, v4.z);
+				OpenGL.glVertex3f(v3.x, v3.y, v3.z);
+				OpenGL.glVertex3f(v2.x, v2.y, v2.z);
+				OpenGL.glVertex3f(v1.x, v1.y, v1.z);
 
-				Module1.glEnd();
+				OpenGL.glEnd();
 			}
 		}
 

@@ -20,36 +20,36 @@ namespace Xceed.Chart.GraphicsGL
 				// The normal follows the v1-v2-v3 winding; the second copy uses its inverse.
 				normal.CalculateNormal(ref v1, ref v2, ref v3);
 
-				Module1.glNormal3f(normal.x, normal.y, normal.z);
+				OpenGL.glNormal3f(normal.x, normal.y, normal.z);
 
 				{
-					Module1.glBegin(Gl.GL_TRIANGLES);
-					Module1.glVertex3f(v1.x, v1.y, v1.z);
-					Module1.glVertex3f(v2.x, v2.y, v2.z);
-					Module1.glVertex3f(v3.x, v3.y, v3.z);
+					OpenGL.glBegin(Gl.GL_TRIANGLES);
+					OpenGL.glVertex3f(v1.x, v1.y, v1.z);
+					OpenGL.glVertex3f(v2.x, v2.y, v2.z);
+					OpenGL.glVertex3f(v3.x, v3.y, v3.z);
 
 					normal.Invert();
 
-					Module1.glNormal3f(normal.x, normal.y, normal.z);
+					OpenGL.glNormal3f(normal.x, normal.y, normal.z);
 
 					// Swapping v2 and v3 reverses the winding for the back face.
-					Module1.glVertex3f(v1.x, v1.y, v1.z);
-					Module1.glVertex3f(v3.x, v3.y, v3.z);
-					Module1.glVertex3f(v2.x, v2.y, v2.z);
-					Module1.glEnd();
+					OpenGL.glVertex3f(v1.x, v1.y, v1.z);
+					OpenGL.glVertex3f(v3.x, v3.y, v3.z);
+					OpenGL.glVertex3f(v2.x, v2.y, v2.z);
+					OpenGL.glEnd();
 				}
 			}
 			else
 			{
-				Module1.glBegin(Gl.GL_TRIANGLES);
-				Module1.glVertex3f(v1.x, v1.y, v1.z);
-				Module1.glVertex3f(v2.x, v2.y, v2.z);
-				Module1.glVertex3f(v3.x, v3.y, v3.z);
+				OpenGL.glBegin(Gl.GL_TRIANGLES);
+				OpenGL.glVertex3f(v1.x, v1.y, v1.z);
+				OpenGL.glVertex3f(v2.x, v2.y, v2.z);
+				OpenGL.glVertex3f(v3.x, v3.y, v3.z);
 
-				Module1.glVertex3f(v1.x, v1.y, v1.z);
-				Module1.glVertex3f(v3.x, v3.y, v3.z);
-				Module1.glVertex3f(v2.x, v2.y, v2.z);
-				Module1.glEnd();
+				OpenGL.glVertex3f(v1.x, v1.y, v1.z);
+				OpenGL.glVertex3f(v3.x, v3.y, v3.z);
+				OpenGL.glVertex3f(v2.x, v2.y, v2.z);
+				OpenGL.glEnd();
 			}
 		}
 	}

@@ -19,7 +19,7 @@ namespace Xceed.Chart.GraphicsGL
 
 			InitRenderInfo(&r);
 
-			Module1.glBegin(Gl.GL_QUADS);
+			OpenGL.glBegin(Gl.GL_QUADS);
 			TopFace(&r);
 			BottomFace(&r);
 			FrontFace(&r);
@@ -28,7 +28,7 @@ namespace Xceed.Chart.GraphicsGL
 			RightFace(&r);
 			FrontMiddleEdges(&r);
 			BackMiddleEdges(&r);
-			Module1.glEnd();
+			OpenGL.glEnd();
 		}
 
 		protected unsafe void InitRenderInfo(GLEdgeBarRenderInfo* r)
@@ -136,63 +136,63 @@ namespace Xceed.Chart.GraphicsGL
 		/// </summary>
 		protected unsafe void TopFace(GLEdgeBarRenderInfo* r)
 		{
-			Module1.glNormal3f(0,1,0);
+			OpenGL.glNormal3f(0,1,0);
 
-			Module1.glVertex3f(r->m_fX1a, r->m_fYMaxCoords, r->m_fZMaxA);
-			Module1.glVertex3f(r->m_fX2a, r->m_fYMaxCoords, r->m_fZMaxA);
-			Module1.glVertex3f(r->m_fX2a, r->m_fYMaxCoords, r->m_fZMinA);
-			Module1.glVertex3f(r->m_fX1a, r->m_fYMaxCoords, r->m_fZMinA);
+			OpenGL.glVertex3f(r->m_fX1a, r->m_fYMaxCoords, r->m_fZMaxA);
+			OpenGL.glVertex3f(r->m_fX2a, r->m_fYMaxCoords, r->m_fZMaxA);
+			OpenGL.glVertex3f(r->m_fX2a, r->m_fYMaxCoords, r->m_fZMinA);
+			OpenGL.glVertex3f(r->m_fX1a, r->m_fYMaxCoords, r->m_fZMinA);
 		}
 
 
 		protected unsafe void BottomFace(GLEdgeBarRenderInfo* r)
 		{
-			Module1.glNormal3f(0,-1,0);
+			OpenGL.glNormal3f(0,-1,0);
 
-			Module1.glVertex3f(r->m_fX2a, r->m_fYMinCoords, r->m_fZMaxA);
-			Module1.glVertex3f(r->m_fX1a, r->m_fYMinCoords, r->m_fZMaxA);
-			Module1.glVertex3f(r->m_fX1a, r->m_fYMinCoords, r->m_fZMinA);
-			Module1.glVertex3f(r->m_fX2a, r->m_fYMinCoords, r->m_fZMinA);
+			OpenGL.glVertex3f(r->m_fX2a, r->m_fYMinCoords, r->m_fZMaxA);
+			OpenGL.glVertex3f(r->m_fX1a, r->m_fYMinCoords, r->m_fZMaxA);
+			OpenGL.glVertex3f(r->m_fX1a, r->m_fYMinCoords, r->m_fZMinA);
+			OpenGL.glVertex3f(r->m_fX2a, r->m_fYMinCoords, r->m_fZMinA);
 		}
 
 		protected unsafe void FrontFace(GLEdgeBarRenderInfo* r)
 		{
-			Module1.glNormal3f(0,0,1);
+			OpenGL.glNormal3f(0,0,1);
 
-			Module1.glVertex3f(r->m_fX1a, r->m_fYMinA, r->m_fZMaxCoords);
-			Module1.glVertex3f(r->m_fX2a, r->m_fYMinA, r->m_fZMaxCoords);
-			Module1.glVertex3f(r->m_fX2a, r->m_fYMaxA, r->m_fZMaxCoords);
-			Module1.glVertex3f(r->m_fX1a, r->m_fYMaxA, r->m_fZMaxCoords);
+			OpenGL.glVertex3f(r->m_fX1a, r->m_fYMinA, r->m_fZMaxCoords);
+			OpenGL.glVertex3f(r->m_fX2a, r->m_fYMinA, r->m_fZMaxCoords);
+			OpenGL.glVertex3f(r->m_fX2a, r->m_fYMaxA, r->m_fZMaxCoords);
+			OpenGL.glVertex3f(r->m_fX1a, r->m_fYMaxA, r->m_fZMaxCoords);
 		}
 
 		protected unsafe void LeftFace(GLEdgeBarRenderInfo* r)
 		{
-			Module1.glNormal3f(-1,0,0);
+			OpenGL.glNormal3f(-1,0,0);
 
-			Module1.glVertex3f(r->m_fX1coords, r->m_fYMinA, r->m_fZMinA);
-			Module1.glVertex3f(r->m_fX1coords, r->m_fYMinA, r->m_fZMaxA);
-			Module1.glVertex3f(r->m_fX1coords, r->m_fYMaxA, r->m_fZMaxA);
-			Module1.glVertex3f(r->m_fX1coords, r->m_fYMaxA, r->m_fZMinA);
+			OpenGL.glVertex3f(r->m_fX1coords, r->m_fYMinA, r->m_fZMinA);
+			OpenGL.glVertex3f(r->m_fX1coords, r->m_fYMinA, r->m_fZMaxA);
+			OpenGL.glVertex3f(r->m_fX1coords, r->m_fYMaxA, r->m_fZMaxA);
+			OpenGL.glVertex3f(r->m_fX1coords, r->m_fYMaxA, r->m_fZMinA);
 		}
 
 		protected unsafe void BackFace(GLEdgeBarRenderInfo* r)
 		{
-			Module1.glNormal3f(0,0,-1);
+			OpenGL.glNormal3f(0,0,-1);
 
-			Module1.glVertex3f(r->m_fX2a, r->m_fYMinA, r->m_fZMinCoords); 
-			Module1.glVertex3f(r->m_fX1a, r->m_fYMinA, r->m_fZMinCoords);
-			Module1.glVertex3f(r->m_fX1a, r->m_fYMaxA, r->m_fZMinCoords);
-			Module1.glVertex3f(r->m_fX2a, r->m_fYMaxA, r->m_fZMinCoords);
+			OpenGL.glVertex3f(r->m_fX2a, r->m_fYMinA, r->m_fZMinCoords); 
+			OpenGL.glVertex3f(r->m_fX1a, r->m_fYMinA, r->m_fZMinCoords);
+			OpenGL.glVertex3f(r->m_fX1a, r->m_fYMaxA, r->m_fZMinCoords);
+			OpenGL.glVertex3f(r->m_fX2a, r->m_fYMaxA, r->m_fZMinCoords);
 		}
 
 		protected unsafe void RightFace(GLEdgeBarRenderInfo* r)
 		{
-			Module1.glNormal3f(1,0,0);
+			OpenGL.glNormal3f(1,0,0);
 
-			Module1.glVertex3f(r->m_fX2coords, r->m_fYMinA, r->m_fZMaxA);
-			Module1.glVertex3f(r->m_fX2coords, r->m_fYMinA, r->m_fZMinA);
-			Module1.glVertex3f(r->m_fX2coords, r->m_fYMaxA, r->m_fZMinA);
-			Module1.glVertex3f(r->m_fX2coords, r->m_fYMaxA, r->m_fZMaxA);
+			OpenGL.glVertex3f(r->m_fX2coords, r->m_fYMinA, r->m_fZMaxA);
+			OpenGL.glVertex3f(r->m_fX2coords, r->m_fYMinA, r->m_fZMinA);
+			OpenGL.glVertex3f(r->m_fX2coords, r->m_fYMaxA, r->m_fZMinA);
+			OpenGL.glVertex3f(r->m_fX2coords, r->m_fYMaxA, r->m_fZMaxA);
 		}
 
 
@@ -201,36 +201,36 @@ namespace Xceed.Chart.GraphicsGL
 		/// </summary>
 		protected unsafe void FrontMiddleEdges(GLEdgeBarRenderInfo* r)
 		{
-			Module1.glNormal3f(-0.70710677f, 0, 0.70710677f);
+			OpenGL.glNormal3f(-0.70710677f, 0, 0.70710677f);
 
-			Module1.glVertex3f(r->m_fX1coords, r->m_fYMinA, r->m_fZMaxA); 
-			Module1.glVertex3f(r->m_fX1a, r->m_fYMinA, r->m_fZMaxCoords); 
-			Module1.glVertex3f(r->m_fX1a, r->m_fYMaxA, r->m_fZMaxCoords); 
-			Module1.glVertex3f(r->m_fX1coords, r->m_fYMaxA, r->m_fZMaxA);
+			OpenGL.glVertex3f(r->m_fX1coords, r->m_fYMinA, r->m_fZMaxA); 
+			OpenGL.glVertex3f(r->m_fX1a, r->m_fYMinA, r->m_fZMaxCoords); 
+			OpenGL.glVertex3f(r->m_fX1a, r->m_fYMaxA, r->m_fZMaxCoords); 
+			OpenGL.glVertex3f(r->m_fX1coords, r->m_fYMaxA, r->m_fZMaxA);
 
-			Module1.glNormal3f(0.70710677f,0,0.70710677f);
+			OpenGL.glNormal3f(0.70710677f,0,0.70710677f);
 
-			Module1.glVertex3f(r->m_fX2a, r->m_fYMinA, r->m_fZMaxCoords); 
-			Module1.glVertex3f(r->m_fX2coords, r->m_fYMinA, r->m_fZMaxA);
-			Module1.glVertex3f(r->m_fX2coords, r->m_fYMaxA, r->m_fZMaxA);
-			Module1.glVertex3f(r->m_fX2a, r->m_fYMaxA, r->m_fZMaxCoords);
+			OpenGL.glVertex3f(r->m_fX2a, r->m_fYMinA, r->m_fZMaxCoords); 
+			OpenGL.glVertex3f(r->m_fX2coords, r->m_fYMinA, r->m_fZMaxA);
+			OpenGL.glVertex3f(r->m_fX2coords, r->m_fYMaxA, r->m_fZMaxA);
+			OpenGL.glVertex3f(r->m_fX2a, r->m_fYMaxA, r->m_fZMaxCoords);
 		}
 
 		protected unsafe void BackMiddleEdges(GLEdgeBarRenderInfo* r)
 		{
-			Module1.glNormal3f(0.70710677f,0, -0.70710677f);
+			OpenGL.glNormal3f(0.70710677f,0, -0.70710677f);
 
-			Module1.glVertex3f(r->m_fX2coords, r->m_fYMinA, r->m_fZMinA);
-			Module1.glVertex3f(r->m_fX2a, r->m_fYMinA, r->m_fZMinCoords); 
-			Module1.glVertex3f(r->m_fX2a, r->m_fYMaxA, r->m_fZMinCoords); 
-			Module1.glVertex3f(r->m_fX2coords, r->m_fYMaxA, r->m_fZMinA); 
+			OpenGL.glVertex3f(r->m_fX2coords, r->m_fYMinA, r->m_fZMinA);
+			OpenGL.glVertex3f(r->m_fX2a, r->m_fYMinA, r->m_fZMinCoords); 
+			OpenGL.glVertex3f(r->m_fX2a, r->m_fYMaxA, r->m_fZMinCoords); 
+			OpenGL.glVertex3f(r->m_fX2coords, r->m_fYMaxA, r->m_fZMinA); 
 
-			Module1.glNormal3f(-0.70710677f,0, -0.70710677f);
+			OpenGL.glNormal3f(-0.70710677f,0, -0.70710677f);
 
-			Module1.glVertex3f(r->m_fX1a, r->m_fYMinA, r->m_fZMinCoords); 
-			Module1.glVertex3f(r->m_fX1coords, r->m_fYMinA, r->m_fZMinA);
-			Module1.glVertex3f(r->m_fX1coords, r->m_fYMaxA, r->m_fZMinA);
-			Module1.glVertex3f(r->m_fX1a, r->m_fYMaxA, r->m_fZMinCoords);
+			OpenGL.glVertex3f(r->m_fX1a, r->m_fYMinA, r->m_fZMinCoords); 
+			OpenGL.glVertex3f(r->m_fX1coords, r->m_fYMinA, r->m_fZMinA);
+			OpenGL.glVertex3f(r->m_fX1coords, r->m_fYMaxA, r->m_fZMinA);
+			OpenGL.glVertex3f(r->m_fX1a, r->m_fYMaxA, r->m_fZMinCoords);
 		}
 
 	}

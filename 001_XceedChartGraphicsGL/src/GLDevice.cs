@@ -33,8 +33,8 @@ namespace Xceed.Chart.GraphicsGL
 			float fScale = 1 / (x * x + y * y + z * z);
 			float[] plane = { x * fScale, y * fScale, z * fScale, -(x * vOrigin->x + y * vOrigin->y + z * vOrigin->z) * fScale };
 
-			Module1.glTexGeni(nCoord, Gl.GL_TEXTURE_GEN_MODE, Gl.GL_OBJECT_LINEAR);
-			Module1.glTexGenfv(nCoord, Gl.GL_OBJECT_PLANE, plane);
+			OpenGL.glTexGeni(nCoord, Gl.GL_TEXTURE_GEN_MODE, Gl.GL_OBJECT_LINEAR);
+			OpenGL.glTexGenfv(nCoord, Gl.GL_OBJECT_PLANE, plane);
 		}
 	}
 
@@ -63,8 +63,8 @@ namespace Xceed.Chart.GraphicsGL
 		{
 			if(m_nOccupied > 0)
 			{
-				Module1.glVertexPointer(3, Gl.GL_FLOAT, 0, m_pVertexData);
-				Module1.glDrawArrays(m_PrimitiveMode, 0, m_nOccupied);
+				OpenGL.glVertexPointer(3, Gl.GL_FLOAT, 0, m_pVertexData);
+				OpenGL.glDrawArrays(m_PrimitiveMode, 0, m_nOccupied);
 				m_nOccupied = 0;
 			}
 		}

@@ -56,9 +56,9 @@ namespace Xceed.Chart.GraphicsGL
 
 				a=m_pArray;
 
-				Module1.glVertexPointer(3, Gl.GL_FLOAT, 0, (void*)a.m_pVertexData);
+				OpenGL.glVertexPointer(3, Gl.GL_FLOAT, 0, (void*)a.m_pVertexData);
 
-				Module1.glDrawArrays(a.m_PrimitiveMode, 0, a.m_nOccupied);
+				OpenGL.glDrawArrays(a.m_PrimitiveMode, 0, a.m_nOccupied);
 
 				// Resets the count so the flushed data is not drawn again.
 				a.m_nOccupied=0;

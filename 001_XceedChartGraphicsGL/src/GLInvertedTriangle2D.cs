@@ -66,9 +66,9 @@ namespace Xceed.Chart.GraphicsGL
 
 				a = m_pArray;
 
-				Module1.glVertexPointer(3, Gl.GL_FLOAT, 0, (void*)a.m_pVertexData);
+				OpenGL.glVertexPointer(3, Gl.GL_FLOAT, 0, (void*)a.m_pVertexData);
 
-				Module1.glDrawArrays(a.m_PrimitiveMode, 0, a.m_nOccupied);
+				OpenGL.glDrawArrays(a.m_PrimitiveMode, 0, a.m_nOccupied);
 
 				// Marks the array empty so the next user does not redraw these vertices.
 				a.m_nOccupied=0;

@@ -42,21 +42,21 @@ namespace Xceed.Chart.GraphicsGL
 			// pass then writes depth only, with the colour mask off.
 			if(m_pDevice.m_bRenderLinesOnTwoStages)
 			{
-				Module1.glDepthMask((byte)Gl.GL_FALSE);
-				Module1.glColorMask((byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE);
+				OpenGL.glDepthMask((byte)Gl.GL_FALSE);
+				OpenGL.glColorMask((byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE);
 				{
-                    Module1.glVertexPointer(3, Gl.GL_FLOAT, 0, (void*)m_pArrVertex);
+                    OpenGL.glVertexPointer(3, Gl.GL_FLOAT, 0, (void*)m_pArrVertex);
 
-					Module1.glDrawArrays(Gl.GL_LINES, 0, nCount);
+					OpenGL.glDrawArrays(Gl.GL_LINES, 0, nCount);
 				}
-				Module1.glDepthMask((byte)Gl.GL_TRUE);
-				Module1.glColorMask((byte)Gl.GL_FALSE, (byte)Gl.GL_FALSE, (byte)Gl.GL_FALSE, (byte)Gl.GL_FALSE);
+				OpenGL.glDepthMask((byte)Gl.GL_TRUE);
+				OpenGL.glColorMask((byte)Gl.GL_FALSE, (byte)Gl.GL_FALSE, (byte)Gl.GL_FALSE, (byte)Gl.GL_FALSE);
 			}
 
 			{
-                Module1.glVertexPointer(3, Gl.GL_FLOAT, 0, (void*)m_pArrVertex);
+                OpenGL.glVertexPointer(3, Gl.GL_FLOAT, 0, (void*)m_pArrVertex);
 
-				Module1.glDrawArrays(Gl.GL_LINES, 0, nCount);
+				OpenGL.glDrawArrays(Gl.GL_LINES, 0, nCount);
 			}
 
 			// After the draw the batch is empty; AddLine relies on this to keep writing inside the

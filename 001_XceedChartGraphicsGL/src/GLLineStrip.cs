@@ -29,21 +29,21 @@ namespace Xceed.Chart.GraphicsGL
 				// writes.
 				if(m_pDevice.m_bRenderLinesOnTwoStages)
 				{
-					Module1.glDepthMask((byte)Gl.GL_FALSE);
-					Module1.glColorMask((byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE);
+					OpenGL.glDepthMask((byte)Gl.GL_FALSE);
+					OpenGL.glColorMask((byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE);
 
-                    Module1.glVertexPointer(3, Gl.GL_FLOAT, 0, (void*)m_pArrVertex);
+                    OpenGL.glVertexPointer(3, Gl.GL_FLOAT, 0, (void*)m_pArrVertex);
 
-					Module1.glDrawArrays(Gl.GL_LINE_STRIP  ,0 , m_nVertexCount);
+					OpenGL.glDrawArrays(Gl.GL_LINE_STRIP  ,0 , m_nVertexCount);
 
-					Module1.glDepthMask((byte)Gl.GL_TRUE);
-					Module1.glColorMask((byte)Gl.GL_FALSE, (byte)Gl.GL_FALSE, (byte)Gl.GL_FALSE, (byte)Gl.GL_FALSE);
+					OpenGL.glDepthMask((byte)Gl.GL_TRUE);
+					OpenGL.glColorMask((byte)Gl.GL_FALSE, (byte)Gl.GL_FALSE, (byte)Gl.GL_FALSE, (byte)Gl.GL_FALSE);
 				}
 
 				{
-					Module1.glVertexPointer(3, Gl.GL_FLOAT, 0, (void*)m_pArrVertex);
+					OpenGL.glVertexPointer(3, Gl.GL_FLOAT, 0, (void*)m_pArrVertex);
 
-					Module1.glDrawArrays(Gl.GL_LINE_STRIP  ,0 , m_nVertexCount);
+					OpenGL.glDrawArrays(Gl.GL_LINE_STRIP  ,0 , m_nVertexCount);
 				}
 
 				// The buffer is treated as empty after drawing; AddPoint refills it from the

@@ -17,21 +17,21 @@ namespace Xceed.Chart.GraphicsGL
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public override void RenderBorder()
 		{
-			Module1.glPointSize(m_fPointSize);
+			OpenGL.glPointSize(m_fPointSize);
 
 			// In two-stage mode, depth and colour writes are both turned on, so points are drawn
 			// in one pass.
 			if(m_pDevice.m_bRenderLinesOnTwoStages)
 			{
-				Module1.glDepthMask((byte)Gl.GL_TRUE);
-				Module1.glColorMask((byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE);
+				OpenGL.glDepthMask((byte)Gl.GL_TRUE);
+				OpenGL.glColorMask((byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE);
 			}
 
-			Module1.glBegin(Gl.GL_POINTS);
+			OpenGL.glBegin(Gl.GL_POINTS);
 
-			Module1.glVertex3f(v.x, v.y, v.z);
+			OpenGL.glVertex3f(v.x, v.y, v.z);
 
-			Module1.glEnd();
+			OpenGL.glEnd();
 		}
 
 		public float PointSize
@@ -51,22 +51,22 @@ namespace Xceed.Chart.GraphicsGL
 		/// </summary>
 		public void BeginPoints(float fPointSize)
 		{
-			Module1.glPointSize(fPointSize);
+			OpenGL.glPointSize(fPointSize);
 
 			if(m_pDevice.m_bRenderLinesOnTwoStages)
 			{
-				Module1.glDepthMask((byte)Gl.GL_TRUE);
-				Module1.glColorMask((byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE);
+				OpenGL.glDepthMask((byte)Gl.GL_TRUE);
+				OpenGL.glColorMask((byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE);
 			}
 
 			// glPointSize is not allowed between glBegin and glEnd, so the size is set before the
 			// block opens.
-			Module1.glBegin(Gl.GL_POINTS);
+			OpenGL.glBegin(Gl.GL_POINTS);
 		}
 
 		public void EndPoints()
 		{
-			Module1.glEnd();
+			OpenGL.glEnd();
 		}
 	}
 }

@@ -138,30 +138,30 @@ namespace Xceed.Chart.GraphicsGL
 			// The normal is the begin direction turned back by 90 degrees, facing out of the cut
 			// side.
 			midy1=(float)(m_fBeginAngle-(float)Math.PI*0.5);
-			Module1.glNormal3f((float)Math.Cos(midy1), (float)Math.Sin(midy1), 0);
-			Module1.glBegin(Gl.GL_QUADS);
+			OpenGL.glNormal3f((float)Math.Cos(midy1), (float)Math.Sin(midy1), 0);
+			OpenGL.glBegin(Gl.GL_QUADS);
 
-			Module1.glVertex3f(Center.x, Center.y, midz1);
-			Module1.glVertex3f(x3, y2, midz1);
-			Module1.glVertex3f(x3, y2, topz);
-			Module1.glVertex3f(Center.x, Center.y, topz);
+			OpenGL.glVertex3f(Center.x, Center.y, midz1);
+			OpenGL.glVertex3f(x3, y2, midz1);
+			OpenGL.glVertex3f(x3, y2, topz);
+			OpenGL.glVertex3f(Center.x, Center.y, topz);
 
-			Module1.glVertex3f(Center.x, Center.y, midz2);
-			Module1.glVertex3f(x3, y2, midz2);
-			Module1.glVertex3f(x3, y2, midz1);
-			Module1.glVertex3f(Center.x, Center.y, midz1);
+			OpenGL.glVertex3f(Center.x, Center.y, midz2);
+			OpenGL.glVertex3f(x3, y2, midz2);
+			OpenGL.glVertex3f(x3, y2, midz1);
+			OpenGL.glVertex3f(Center.x, Center.y, midz1);
 
-			Module1.glVertex3f(Center.x, Center.y, botz);
-			Module1.glVertex3f(x3, y2, botz);
-			Module1.glVertex3f(x3, y2, midz2);
-			Module1.glVertex3f(Center.x, Center.y, midz2);
+			OpenGL.glVertex3f(Center.x, Center.y, botz);
+			OpenGL.glVertex3f(x3, y2, botz);
+			OpenGL.glVertex3f(x3, y2, midz2);
+			OpenGL.glVertex3f(Center.x, Center.y, midz2);
 
-			Module1.glVertex3f(x3, y2, midz2);
-			Module1.glVertex3f(x2, y1, midz2);
-			Module1.glVertex3f(x2, y1, midz1);
-			Module1.glVertex3f(x3, y2, midz1);
+			OpenGL.glVertex3f(x3, y2, midz2);
+			OpenGL.glVertex3f(x2, y1, midz2);
+			OpenGL.glVertex3f(x2, y1, midz1);
+			OpenGL.glVertex3f(x3, y2, midz1);
 
-			Module1.glEnd();
+			OpenGL.glEnd();
 
 		}
 
@@ -197,30 +197,30 @@ namespace Xceed.Chart.GraphicsGL
 			y2=(float) (Center.y+ m_fRadius*sin);
 
 			midy1=(float)(m_fEndAngle+(float)Math.PI*0.5);
-			Module1.glNormal3f((float)Math.Cos(midy1), (float)Math.Sin(midy1), 0);
-			Module1.glBegin(Gl.GL_QUADS);
+			OpenGL.glNormal3f((float)Math.Cos(midy1), (float)Math.Sin(midy1), 0);
+			OpenGL.glBegin(Gl.GL_QUADS);
 
-			Module1.glVertex3f(Center.x, Center.y, topz);
-			Module1.glVertex3f(x4, y3, topz);
-			Module1.glVertex3f(x4, y3, midz1);
-			Module1.glVertex3f(Center.x, Center.y, midz1);
+			OpenGL.glVertex3f(Center.x, Center.y, topz);
+			OpenGL.glVertex3f(x4, y3, topz);
+			OpenGL.glVertex3f(x4, y3, midz1);
+			OpenGL.glVertex3f(Center.x, Center.y, midz1);
 
-			Module1.glVertex3f(Center.x, Center.y, midz1);
-			Module1.glVertex3f(x4, y3, midz1);
-			Module1.glVertex3f(x4, y3, midz2);
-			Module1.glVertex3f(Center.x, Center.y, midz2);
+			OpenGL.glVertex3f(Center.x, Center.y, midz1);
+			OpenGL.glVertex3f(x4, y3, midz1);
+			OpenGL.glVertex3f(x4, y3, midz2);
+			OpenGL.glVertex3f(Center.x, Center.y, midz2);
 
-			Module1.glVertex3f(Center.x, Center.y, midz2);
-			Module1.glVertex3f(x4, y3, midz2);
-			Module1.glVertex3f(x4, y3, botz);
-			Module1.glVertex3f(Center.x, Center.y, botz);
+			OpenGL.glVertex3f(Center.x, Center.y, midz2);
+			OpenGL.glVertex3f(x4, y3, midz2);
+			OpenGL.glVertex3f(x4, y3, botz);
+			OpenGL.glVertex3f(Center.x, Center.y, botz);
 			
-			Module1.glVertex3f(x4, y3, midz1);
-			Module1.glVertex3f(x3, y2, midz1);
-			Module1.glVertex3f(x3, y2, midz2);
-			Module1.glVertex3f(x4, y3, midz2);
+			OpenGL.glVertex3f(x4, y3, midz1);
+			OpenGL.glVertex3f(x3, y2, midz1);
+			OpenGL.glVertex3f(x3, y2, midz2);
+			OpenGL.glVertex3f(x4, y3, midz2);
 			
-			Module1.glEnd();
+			OpenGL.glEnd();
 
 		}
 

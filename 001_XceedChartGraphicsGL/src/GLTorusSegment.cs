@@ -29,7 +29,7 @@ namespace Xceed.Chart.GraphicsGL
 			float fCos2 = (float)Math.Cos(fEnd), fSin2 = (float)Math.Sin(fEnd);
 			float fStep = (m_fElevationAngleEnd - m_fElevationAngleBegin) / nSteps;
 
-			Module1.glBegin(Gl.GL_QUADS);
+			OpenGL.glBegin(Gl.GL_QUADS);
 
 			for(int i = 0; i < nSteps; i++)
 			{
@@ -41,7 +41,7 @@ namespace Xceed.Chart.GraphicsGL
 				TubeVertex(fCos1, fSin1, e1 + fStep);
 			}
 
-			Module1.glEnd();
+			OpenGL.glEnd();
 		}
 
 		private void TubeVertex(float fCos, float fSin, float fElevation)
@@ -50,8 +50,8 @@ namespace Xceed.Chart.GraphicsGL
 			float fSinE = (float)Math.Sin(fElevation);
 			float fDistance = m_fRadius1 + m_fRadius2 * fCosE;
 
-			Module1.glNormal3f(fCos * fCosE, fSin * fCosE, -fSinE);
-			Module1.glVertex3f(Center.x + fDistance * fCos, Center.y + fDistance * fSin, Center.z - m_fRadius2 * fSinE);
+			OpenGL.glNormal3f(fCos * fCosE, fSin * fCosE, -fSinE);
+			OpenGL.glVertex3f(Center.x + fDistance * fCos, Center.y + fDistance * fSin, Center.z - m_fRadius2 * fSinE);
 		}
 	}
 }
