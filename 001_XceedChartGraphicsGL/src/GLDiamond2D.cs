@@ -16,53 +16,46 @@ namespace Xceed.Chart.GraphicsGL
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public override unsafe void RenderBorder()
 		{
-			{
-				GLInternalVector* fv;
-				GLVertexArray  a;
-				GLVertexArray  a2;
-				double fHalfX = (Dimensions.x*0.5);
+			GLInternalVector* fv;
+			double fHalfX = (Dimensions.x*0.5);
 
-				float x2 = (float) (Center.x-fHalfX);
-				float x1 = (float) (Center.x+fHalfX);
-				double fHalfY = (Dimensions.y*0.5);
-				float y2 = (float) (Center.y-fHalfY);
-				float y1 = (float) (Center.y+fHalfY);
+			float xLeft = (float) (Center.x-fHalfX);
+			float xRight = (float) (Center.x+fHalfX);
+			double fHalfY = (Dimensions.y*0.5);
+			float yBottom = (float) (Center.y-fHalfY);
+			float yTop = (float) (Center.y+fHalfY);
 
-				// Pending vertices must be drawn before the shared array is overwritten.
-				m_pArray.FlushArrays();
+			// Pending vertices must be drawn before the shared array is overwritten.
+			m_pArray.FlushArrays();
 
-				a2=m_pArray;
-				// GL_LINE_LOOP joins the last vertex back to the first, so only four vertices are
-				// needed.
-				a2.m_PrimitiveMode=Gl.GL_LINE_LOOP;
-				a2.m_nOccupied=4;
+			// GL_LINE_LOOP joins the last vertex back to the first, so only four vertices are
+			// needed.
+			m_pArray.m_PrimitiveMode=Gl.GL_LINE_LOOP;
+			m_pArray.m_nOccupied=4;
 
-				fv=a2.m_pVertexData;
-				*(float *)fv = (float) Center.x;
-				*(float *)((nint)fv + 4) = y2;
-				*(float *)((nint)fv + 8) = (float) Center.z;
+			fv=m_pArray.m_pVertexData;
+			fv[0].x = Center.x;
+			fv[0].y = yBottom;
+			fv[0].z = Center.z;
 
-				*(float *)((nint)fv + (1 * 12)) = x2;
-				*(float *)((nint)fv + (1 * 12 + 4)) = (float) Center.y;
-				*(float *)((nint)fv + (1 * 12 + 8)) = (float) Center.z;
+			fv[1].x = xLeft;
+			fv[1].y = Center.y;
+			fv[1].z = Center.z;
 
-				*(float *)((nint)fv + (2 * 12)) = (float) Center.x;
-				*(float *)((nint)fv + (2 * 12 + 4)) = y1;
-				*(float *)((nint)fv + (2 * 12 + 8)) = (float) Center.z;
+			fv[2].x = Center.x;
+			fv[2].y = yTop;
+			fv[2].z = Center.z;
 
-				*(float *)((nint)fv + (3 * 12)) = x1;
-				*(float *)((nint)fv + (3 * 12 + 4)) = (float) Center.y;
-				*(float *)((nint)fv + (3 * 12 + 8)) = (float) Center.z;
+			fv[3].x = xRight;
+			fv[3].y = Center.y;
+			fv[3].z = Center.z;
 
-				a=m_pArray;
+			OpenGL.glVertexPointer(3, Gl.GL_FLOAT, 0, fv);
 
-				OpenGL.glVertexPointer(3, Gl.GL_FLOAT, 0, (void*)a.m_pVertexData);
+			OpenGL.glDrawArrays(m_pArray.m_PrimitiveMode, 0, m_pArray.m_nOccupied);
 
-				OpenGL.glDrawArrays(a.m_PrimitiveMode, 0, a.m_nOccupied);
-
-				// Resets the count so the flushed data is not drawn again.
-				a.m_nOccupied=0;
-			}
+			// Resets the count so the flushed data is not drawn again.
+			m_pArray.m_nOccupied=0;
 		}
 	}
 }

@@ -16,63 +16,48 @@ namespace Xceed.Chart.GraphicsGL
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public override unsafe void RenderBorder()
 		{
-			{
-				GLInternalVector* fv;
-				GLVertexArray a;
-				GLVertexArray a2;
+			GLInternalVector* fv;
 
-				double fHalfX=(Dimensions.x*0.5);
-				// Here y2 is the left x edge, x2 the right x edge and x1 the top y; the names do
-				// not follow the axes.
-				float y2=(float)(Center.x-fHalfX);
-				float x2=(float) (Center.x+fHalfX);
-				double fHalfY=(Dimensions.y*0.5);
-				double fHalfY2=(Center.y-fHalfY);
-				float y1=(float) fHalfY2;
-				float x1=(float) (Center.y+fHalfY);
-				float z;
+			double fHalfX=(Dimensions.x*0.5);
+			float xLeft=(float)(Center.x-fHalfX);
+			float xRight=(float) (Center.x+fHalfX);
+			double fHalfY=(Dimensions.y*0.5);
+			float yBottom=(float) (Center.y-fHalfY);
+			float yTop=(float) (Center.y+fHalfY);
 
-				// Flushes any pending vertices first, because the shared array is overwritten
-				// below.
-				m_pArray.FlushArrays();
+			// Flushes any pending vertices first, because the shared array is overwritten
+			// below.
+			m_pArray.FlushArrays();
 
-				a2=m_pArray;
-				a2.m_PrimitiveMode=Gl.GL_LINE_STRIP;
-				// Four vertices, with the last repeating the first, so that GL_LINE_STRIP closes
-				// the outline.
-				a2.m_nOccupied=4;
+			m_pArray.m_PrimitiveMode=Gl.GL_LINE_STRIP;
+			// Four vertices, with the last repeating the first, so that GL_LINE_STRIP closes
+			// the outline.
+			m_pArray.m_nOccupied=4;
 
-				fv=a2.m_pVertexData;
+			fv=m_pArray.m_pVertexData;
 
-				z = (float)Center.z;
-				*(float *)fv = (float)Center.x;
-				*(float *)((nint)fv + 4) = x1;
-				*(float *)((nint)fv + 8) = z;
+			fv[0].x = Center.x;
+			fv[0].y = yTop;
+			fv[0].z = Center.z;
 
-				z = (float)Center.z;
-				*(float *)((nint)fv + (1 * 12)) = x2;
-				*(float *)((nint)fv + (1 * 12 + 4)) = y1;
-				*(float *)((nint)fv + (1 * 12 + 8)) = z;
+			fv[1].x = xRight;
+			fv[1].y = yBottom;
+			fv[1].z = Center.z;
 
-				z = (float)Center.z;
-				*(float *)((nint)fv + (2 * 12)) = y2;
-				*(float *)((nint)fv + (2 * 12 + 4)) = y1;
-				*(float *)((nint)fv + (2 * 12 + 8)) = z;
+			fv[2].x = xLeft;
+			fv[2].y = yBottom;
+			fv[2].z = Center.z;
 
-				z = (float)Center.z;
-				*(float *)((nint)fv + (3 * 12)) = (float)Center.x;
-				*(float *)((nint)fv + (3 * 12 + 4)) = x1;
-				*(float *)((nint)fv + (3 * 12 + 8)) = z;
+			fv[3].x = Center.x;
+			fv[3].y = yTop;
+			fv[3].z = Center.z;
 
-				a = m_pArray;
+			OpenGL.glVertexPointer(3, Gl.GL_FLOAT, 0, fv);
 
-				OpenGL.glVertexPointer(3, Gl.GL_FLOAT, 0, (void*)a.m_pVertexData);
+			OpenGL.glDrawArrays(m_pArray.m_PrimitiveMode, 0, m_pArray.m_nOccupied);
 
-				OpenGL.glDrawArrays(a.m_PrimitiveMode, 0, a.m_nOccupied);
-
-				// Marks the array empty so the next user does not redraw these vertices.
-				a.m_nOccupied=0;
-			}
+			// Marks the array empty so the next user does not redraw these vertices.
+			m_pArray.m_nOccupied=0;
 		}
 	}
 }
