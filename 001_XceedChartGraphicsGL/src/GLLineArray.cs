@@ -42,22 +42,18 @@ namespace Xceed.Chart.GraphicsGL
 			// pass then writes depth only, with the colour mask off.
 			if(m_pDevice.m_bRenderLinesOnTwoStages)
 			{
-				OpenGL.glDepthMask((byte)Gl.GL_FALSE);
-				OpenGL.glColorMask((byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE);
-				{
-                    OpenGL.glVertexPointer(3, Gl.GL_FLOAT, 0, (void*)m_pArrVertex);
-
-					OpenGL.glDrawArrays(Gl.GL_LINES, 0, nCount);
-				}
-				OpenGL.glDepthMask((byte)Gl.GL_TRUE);
-				OpenGL.glColorMask((byte)Gl.GL_FALSE, (byte)Gl.GL_FALSE, (byte)Gl.GL_FALSE, (byte)Gl.GL_FALSE);
-			}
-
-			{
-                OpenGL.glVertexPointer(3, Gl.GL_FLOAT, 0, (void*)m_pArrVertex);
+				OpenGL.glDepthMask(Gl.GL_FALSE);
+				OpenGL.glColorMask(Gl.GL_TRUE, Gl.GL_TRUE, Gl.GL_TRUE, Gl.GL_TRUE);
+				OpenGL.glVertexPointer(3, Gl.GL_FLOAT, 0, m_pArrVertex);
 
 				OpenGL.glDrawArrays(Gl.GL_LINES, 0, nCount);
+				OpenGL.glDepthMask(Gl.GL_TRUE);
+				OpenGL.glColorMask(Gl.GL_FALSE, Gl.GL_FALSE, Gl.GL_FALSE, Gl.GL_FALSE);
 			}
+
+			OpenGL.glVertexPointer(3, Gl.GL_FLOAT, 0, m_pArrVertex);
+
+			OpenGL.glDrawArrays(Gl.GL_LINES, 0, nCount);
 
 			// After the draw the batch is empty; AddLine relies on this to keep writing inside the
 			// buffer.
@@ -73,7 +69,7 @@ namespace Xceed.Chart.GraphicsGL
 			m_nLinesCount=0;
 			// Holds nMaxLines*2 vectors, two per line.
 			m_pArrVertexGC=new Chart.GraphicsCore.Vector[nMaxLines*2];
-			m_pArrVertex=(GLInternalVector*)System.Runtime.InteropServices.Marshal.AllocHGlobal(nMaxLines*2*(3*4));
+			m_pArrVertex=(GLInternalVector*)System.Runtime.InteropServices.Marshal.AllocHGlobal(nMaxLines*2*sizeof(GLInternalVector));
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -87,19 +83,16 @@ namespace Xceed.Chart.GraphicsGL
 				RenderBorder();
 			}
 
-			// Each line takes 24 bytes (2 vertices x 3 floats x 4 bytes); for example, line 3
-			// starts at byte 72.
-			pLine=(GLInternalVector*)((nint)m_pArrVertex + (m_nLinesCount*(4*3*2)));
+			// Each line takes two vertices; for example, line 3 starts at vertex 6.
+			pLine=m_pArrVertex + m_nLinesCount*2;
 
-			*(float*)pLine=x1;
-			*(float*)((nint)pLine+4)=y1;
-			*(float*)((nint)pLine+8)=z1;
+			pLine[0].x=x1;
+			pLine[0].y=y1;
+			pLine[0].z=z1;
 
-			pLine=(GLInternalVector*)((nint)pLine+(4*3));
-
-			*(float*)pLine=x2;
-			*(float*)((nint)pLine+4)=y2;
-			*(float*)((nint)pLine+8)=z2;
+			pLine[1].x=x2;
+			pLine[1].y=y2;
+			pLine[1].z=z2;
 
 			m_nLinesCount++;
 		}
@@ -114,17 +107,15 @@ namespace Xceed.Chart.GraphicsGL
 				RenderBorder();
 			}
 
-			pLine=(GLInternalVector*)((nint)m_pArrVertex + (m_nLinesCount*(4*3*2)));
+			pLine=m_pArrVertex + m_nLinesCount*2;
 
-			*(float*)pLine=v1.x;
-			*(float*)((nint)pLine+4)=v1.y;
-			*(float*)((nint)pLine+8)=v1.z;
+			pLine[0].x=v1.x;
+			pLine[0].y=v1.y;
+			pLine[0].z=v1.z;
 
-			pLine=(GLInternalVector*)((nint)pLine+(4*3));
-
-			*(float*)pLine=v2.x;
-			*(float*)((nint)pLine+4)=v2.y;
-			*(float*)((nint)pLine+8)=v2.z;
+			pLine[1].x=v2.x;
+			pLine[1].y=v2.y;
+			pLine[1].z=v2.z;
 
 			m_nLinesCount++;
 		}

@@ -24,32 +24,28 @@ namespace Xceed.Chart.GraphicsGL
 		}
 		public override unsafe void RenderBorder()
 		{
+			// Two-stage mode draws colour without depth writes, then depth without colour
+			// writes.
+			if(m_pDevice.m_bRenderLinesOnTwoStages)
 			{
-				// Two-stage mode draws colour without depth writes, then depth without colour
-				// writes.
-				if(m_pDevice.m_bRenderLinesOnTwoStages)
-				{
-					OpenGL.glDepthMask((byte)Gl.GL_FALSE);
-					OpenGL.glColorMask((byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE);
+				OpenGL.glDepthMask(Gl.GL_FALSE);
+				OpenGL.glColorMask(Gl.GL_TRUE, Gl.GL_TRUE, Gl.GL_TRUE, Gl.GL_TRUE);
 
-                    OpenGL.glVertexPointer(3, Gl.GL_FLOAT, 0, (void*)m_pArrVertex);
+				OpenGL.glVertexPointer(3, Gl.GL_FLOAT, 0, m_pArrVertex);
 
-					OpenGL.glDrawArrays(Gl.GL_LINE_STRIP  ,0 , m_nVertexCount);
+				OpenGL.glDrawArrays(Gl.GL_LINE_STRIP, 0, m_nVertexCount);
 
-					OpenGL.glDepthMask((byte)Gl.GL_TRUE);
-					OpenGL.glColorMask((byte)Gl.GL_FALSE, (byte)Gl.GL_FALSE, (byte)Gl.GL_FALSE, (byte)Gl.GL_FALSE);
-				}
-
-				{
-					OpenGL.glVertexPointer(3, Gl.GL_FLOAT, 0, (void*)m_pArrVertex);
-
-					OpenGL.glDrawArrays(Gl.GL_LINE_STRIP  ,0 , m_nVertexCount);
-				}
-
-				// The buffer is treated as empty after drawing; AddPoint refills it from the
-				// start.
-				m_nVertexCount=0;
+				OpenGL.glDepthMask(Gl.GL_TRUE);
+				OpenGL.glColorMask(Gl.GL_FALSE, Gl.GL_FALSE, Gl.GL_FALSE, Gl.GL_FALSE);
 			}
+
+			OpenGL.glVertexPointer(3, Gl.GL_FLOAT, 0, m_pArrVertex);
+
+			OpenGL.glDrawArrays(Gl.GL_LINE_STRIP, 0, m_nVertexCount);
+
+			// The buffer is treated as empty after drawing; AddPoint refills it from the
+			// start.
+			m_nVertexCount=0;
 		}
 
 		public unsafe void Init(GLDevice pDevice, int nMaxVertices)
@@ -59,14 +55,12 @@ namespace Xceed.Chart.GraphicsGL
 			m_nMaxVertices=nMaxVertices;
 			m_nVertexCount=0;
 			m_pArrVertexGC=new Chart.GraphicsCore.Vector[nMaxVertices];
-			m_pArrVertex=(GLInternalVector*)System.Runtime.InteropServices.Marshal.AllocHGlobal(nMaxVertices*(3*4));
+			m_pArrVertex=(GLInternalVector*)System.Runtime.InteropServices.Marshal.AllocHGlobal(nMaxVertices*sizeof(GLInternalVector));
 		}
 
 		public unsafe void AddPoint(float x,float y,float z)
 		{
 			GLInternalVector* pLineVertex;
-			GLInternalVector* pLineVertexB;
-			GLInternalVector* pLineVertexE;
 
 			// When the buffer is full it is drawn. Its last vertex is then copied to slot 0, so
 			// the next batch starts where the previous one ended and the strip shows no gap.
@@ -74,22 +68,16 @@ namespace Xceed.Chart.GraphicsGL
 			{
 				RenderBorder();
 
-				pLineVertexB=pLineVertex=m_pArrVertex;
-				// The last vertex sits at byte (m_nMaxVertices-1)*12.
-				pLineVertexE=(GLInternalVector*)((nint)pLineVertexB + (m_nMaxVertices-1)*(3*4));
-
-				*(float*)pLineVertex=*(float*)pLineVertexE;
-				*(float*)((nint)pLineVertex+4)=*(float*)((nint)pLineVertexE+4);
-				*(float*)((nint)pLineVertex+8)=*(float*)((nint)pLineVertexE+8);
+				m_pArrVertex[0]=m_pArrVertex[m_nMaxVertices-1];
 
 				// Slot 0 now holds the carried-over vertex, so new points start at index 1.
 				m_nVertexCount=1;
 			}
 
-			pLineVertex=(GLInternalVector*)((nint)m_pArrVertex + (m_nVertexCount*(3*4)));
-			*(float*)pLineVertex=x;
-			*(float*)((nint)pLineVertex+4)=y;
-			*(float*)((nint)pLineVertex+8)=z;
+			pLineVertex=m_pArrVertex + m_nVertexCount;
+			pLineVertex->x=x;
+			pLineVertex->y=y;
+			pLineVertex->z=z;
 
 			m_nVertexCount++;
 		}
@@ -97,8 +85,6 @@ namespace Xceed.Chart.GraphicsGL
 		public unsafe void AddPoint(ref Chart.GraphicsCore.Vector v)
 		{
 			GLInternalVector* pLineVertex;
-			GLInternalVector* pLineVertexB;
-			GLInternalVector* pLineVertexE;
 
 			// Same rollover as the other overload: the last vertex is kept so the strip stays
 			// joined.
@@ -106,20 +92,15 @@ namespace Xceed.Chart.GraphicsGL
 			{
 				RenderBorder();
 
-				pLineVertexB=pLineVertex=m_pArrVertex;
-				pLineVertexE=(GLInternalVector*)((nint)pLineVertexB + (m_nMaxVertices-1)*(3*4));
-
-				*(float*)pLineVertex=*(float*)pLineVertexE;
-				*(float*)((nint)pLineVertex+4)=*(float*)((nint)pLineVertexE+4);
-				*(float*)((nint)pLineVertex+8)=*(float*)((nint)pLineVertexE+8);
+				m_pArrVertex[0]=m_pArrVertex[m_nMaxVertices-1];
 
 				m_nVertexCount=1;
 			}
 
-			pLineVertex=(GLInternalVector*)((nint)m_pArrVertex + (m_nVertexCount*(3*4)));
-			*(float*)pLineVertex=v.x;
-			*(float*)((nint)pLineVertex+4)=v.y;
-			*(float*)((nint)pLineVertex+8)=v.z;
+			pLineVertex=m_pArrVertex + m_nVertexCount;
+			pLineVertex->x=v.x;
+			pLineVertex->y=v.y;
+			pLineVertex->z=v.z;
 
 			m_nVertexCount++;
 		}

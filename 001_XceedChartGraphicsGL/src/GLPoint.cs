@@ -23,8 +23,8 @@ namespace Xceed.Chart.GraphicsGL
 			// in one pass.
 			if(m_pDevice.m_bRenderLinesOnTwoStages)
 			{
-				OpenGL.glDepthMask((byte)Gl.GL_TRUE);
-				OpenGL.glColorMask((byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE);
+				OpenGL.glDepthMask(Gl.GL_TRUE);
+				OpenGL.glColorMask(Gl.GL_TRUE, Gl.GL_TRUE, Gl.GL_TRUE, Gl.GL_TRUE);
 			}
 
 			OpenGL.glBegin(Gl.GL_POINTS);
@@ -55,8 +55,8 @@ namespace Xceed.Chart.GraphicsGL
 
 			if(m_pDevice.m_bRenderLinesOnTwoStages)
 			{
-				OpenGL.glDepthMask((byte)Gl.GL_TRUE);
-				OpenGL.glColorMask((byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE, (byte)Gl.GL_TRUE);
+				OpenGL.glDepthMask(Gl.GL_TRUE);
+				OpenGL.glColorMask(Gl.GL_TRUE, Gl.GL_TRUE, Gl.GL_TRUE, Gl.GL_TRUE);
 			}
 
 			// glPointSize is not allowed between glBegin and glEnd, so the size is set before the
