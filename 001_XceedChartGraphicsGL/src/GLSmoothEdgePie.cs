@@ -110,56 +110,56 @@ namespace Xceed.Chart.GraphicsGL
 		/// </summary>
 		protected void DrawBeginAngleInnerSides()
 		{
-			float x2,x3;
-			float y2,y1;
+			float xOuter,xInner;
+			float yInner,yOuter;
 			float fHalfDepth=m_fDepth*0.5f;
-			double halfy1;
+			double fMidOffset;
 
 			float cos=(float)Math.Cos(m_fBeginAngle);
 			float sin=(float)Math.Sin(m_fBeginAngle);
 
-			double midy1;
+			double fNormalAngle;
 			float topz, midz1, midz2, botz;
 
 			topz=(float)(Center.z + fHalfDepth);
 
 			// The middle band reaches to m_fRadius2 below the top and above the bottom; for
 			// example, depth 2 with m_fRadius2 0.25 gives midz = Center.z ± 0.75.
-			halfy1=fHalfDepth - m_fRadius2;
-			midz1=(float)(Center.z + halfy1);
-			midz2=(float)(Center.z - halfy1);
+			fMidOffset=fHalfDepth - m_fRadius2;
+			midz1=(float)(Center.z + fMidOffset);
+			midz2=(float)(Center.z - fMidOffset);
 			botz=(float)(Center.z - fHalfDepth);
 
-			x3=(float) (Center.x+ m_fRadius1*cos);
-			y2=(float) (Center.y+ m_fRadius1*sin);
-			x2=(float) (Center.x+ m_fRadius*cos);
-			y1=(float) (Center.y+ m_fRadius*sin);
+			xInner=(float) (Center.x+ m_fRadius1*cos);
+			yInner=(float) (Center.y+ m_fRadius1*sin);
+			xOuter=(float) (Center.x+ m_fRadius*cos);
+			yOuter=(float) (Center.y+ m_fRadius*sin);
 
 			// The normal is the begin direction turned back by 90 degrees, facing out of the cut
 			// side.
-			midy1=(float)(m_fBeginAngle-(float)Math.PI*0.5);
-			OpenGL.glNormal3f((float)Math.Cos(midy1), (float)Math.Sin(midy1), 0);
+			fNormalAngle=(float)(m_fBeginAngle-(float)Math.PI*0.5);
+			OpenGL.glNormal3f((float)Math.Cos(fNormalAngle), (float)Math.Sin(fNormalAngle), 0);
 			OpenGL.glBegin(Gl.GL_QUADS);
 
 			OpenGL.glVertex3f(Center.x, Center.y, midz1);
-			OpenGL.glVertex3f(x3, y2, midz1);
-			OpenGL.glVertex3f(x3, y2, topz);
+			OpenGL.glVertex3f(xInner, yInner, midz1);
+			OpenGL.glVertex3f(xInner, yInner, topz);
 			OpenGL.glVertex3f(Center.x, Center.y, topz);
 
 			OpenGL.glVertex3f(Center.x, Center.y, midz2);
-			OpenGL.glVertex3f(x3, y2, midz2);
-			OpenGL.glVertex3f(x3, y2, midz1);
+			OpenGL.glVertex3f(xInner, yInner, midz2);
+			OpenGL.glVertex3f(xInner, yInner, midz1);
 			OpenGL.glVertex3f(Center.x, Center.y, midz1);
 
 			OpenGL.glVertex3f(Center.x, Center.y, botz);
-			OpenGL.glVertex3f(x3, y2, botz);
-			OpenGL.glVertex3f(x3, y2, midz2);
+			OpenGL.glVertex3f(xInner, yInner, botz);
+			OpenGL.glVertex3f(xInner, yInner, midz2);
 			OpenGL.glVertex3f(Center.x, Center.y, midz2);
 
-			OpenGL.glVertex3f(x3, y2, midz2);
-			OpenGL.glVertex3f(x2, y1, midz2);
-			OpenGL.glVertex3f(x2, y1, midz1);
-			OpenGL.glVertex3f(x3, y2, midz1);
+			OpenGL.glVertex3f(xInner, yInner, midz2);
+			OpenGL.glVertex3f(xOuter, yOuter, midz2);
+			OpenGL.glVertex3f(xOuter, yOuter, midz1);
+			OpenGL.glVertex3f(xInner, yInner, midz1);
 
 			OpenGL.glEnd();
 
@@ -171,54 +171,54 @@ namespace Xceed.Chart.GraphicsGL
 		/// </summary>
 		protected void DrawEndAngleInnerSides()
 		{
-			float x3,x4;
-			float y2,y3;
+			float xOuter,xInner;
+			float yOuter,yInner;
 			float fHalfDepth=m_fDepth*0.5f;
-			double halfy1;
+			double fMidOffset;
 
 			float cos=(float)Math.Cos(m_fEndAngle);
 			float sin=(float)Math.Sin(m_fEndAngle);
 
 			float topz, midz1, midz2, botz;
 
-			double midy1;
+			double fNormalAngle;
 
 			topz=(float)(Center.z + fHalfDepth);
 
-			halfy1=fHalfDepth - m_fRadius2;
-			midz1=(float)(Center.z + halfy1);
-			midz2=(float)(Center.z - halfy1);
+			fMidOffset=fHalfDepth - m_fRadius2;
+			midz1=(float)(Center.z + fMidOffset);
+			midz2=(float)(Center.z - fMidOffset);
 			botz=(float)(Center.z - fHalfDepth);
 
-			x4=(float) (Center.x+ m_fRadius1*cos);
-			y3=(float) (Center.y+ m_fRadius1*sin);
+			xInner=(float) (Center.x+ m_fRadius1*cos);
+			yInner=(float) (Center.y+ m_fRadius1*sin);
 
-			x3=(float) (Center.x+ m_fRadius*cos);
-			y2=(float) (Center.y+ m_fRadius*sin);
+			xOuter=(float) (Center.x+ m_fRadius*cos);
+			yOuter=(float) (Center.y+ m_fRadius*sin);
 
-			midy1=(float)(m_fEndAngle+(float)Math.PI*0.5);
-			OpenGL.glNormal3f((float)Math.Cos(midy1), (float)Math.Sin(midy1), 0);
+			fNormalAngle=(float)(m_fEndAngle+(float)Math.PI*0.5);
+			OpenGL.glNormal3f((float)Math.Cos(fNormalAngle), (float)Math.Sin(fNormalAngle), 0);
 			OpenGL.glBegin(Gl.GL_QUADS);
 
 			OpenGL.glVertex3f(Center.x, Center.y, topz);
-			OpenGL.glVertex3f(x4, y3, topz);
-			OpenGL.glVertex3f(x4, y3, midz1);
+			OpenGL.glVertex3f(xInner, yInner, topz);
+			OpenGL.glVertex3f(xInner, yInner, midz1);
 			OpenGL.glVertex3f(Center.x, Center.y, midz1);
 
 			OpenGL.glVertex3f(Center.x, Center.y, midz1);
-			OpenGL.glVertex3f(x4, y3, midz1);
-			OpenGL.glVertex3f(x4, y3, midz2);
+			OpenGL.glVertex3f(xInner, yInner, midz1);
+			OpenGL.glVertex3f(xInner, yInner, midz2);
 			OpenGL.glVertex3f(Center.x, Center.y, midz2);
 
 			OpenGL.glVertex3f(Center.x, Center.y, midz2);
-			OpenGL.glVertex3f(x4, y3, midz2);
-			OpenGL.glVertex3f(x4, y3, botz);
+			OpenGL.glVertex3f(xInner, yInner, midz2);
+			OpenGL.glVertex3f(xInner, yInner, botz);
 			OpenGL.glVertex3f(Center.x, Center.y, botz);
 			
-			OpenGL.glVertex3f(x4, y3, midz1);
-			OpenGL.glVertex3f(x3, y2, midz1);
-			OpenGL.glVertex3f(x3, y2, midz2);
-			OpenGL.glVertex3f(x4, y3, midz2);
+			OpenGL.glVertex3f(xInner, yInner, midz1);
+			OpenGL.glVertex3f(xOuter, yOuter, midz1);
+			OpenGL.glVertex3f(xOuter, yOuter, midz2);
+			OpenGL.glVertex3f(xInner, yInner, midz2);
 			
 			OpenGL.glEnd();
 
@@ -233,12 +233,12 @@ namespace Xceed.Chart.GraphicsGL
 		{
 			float fHalfZ=m_fDepth*0.5f;
 
-			*(float *)v2 = *(float *)v1;
-			*(float *)((nint)v2 + 4) = *(float *)((nint)v1 +  4);
-			*(float *)((nint)v2 +  8) = fHalfZ + (*(float *)((nint)v1 + 8));
+			v2->x = v1->x;
+			v2->y = v1->y;
+			v2->z = fHalfZ + v1->z;
 
-			*(float *)((nint)v1 +  8) = (*(float *)((nint)v1 + 8)) - fHalfZ;
-			*(float *)((nint)v3 +  8) = (*(float *)((nint)v3 + 8)) - fHalfZ;
+			v1->z = v1->z - fHalfZ;
+			v3->z = v3->z - fHalfZ;
 
 			m_pDevice.CurrentTexture.SetTextureGenerationPlanes(v1,v2,v3);
 		}
@@ -248,14 +248,9 @@ namespace Xceed.Chart.GraphicsGL
 		/// </summary>
 		protected unsafe void GetFaceVectorFromAngle(GLInternalVector *v, float fAngle)
 		{
-			double d1;
-			d1=Center.x;
-			*(float *)v = (float) ((float)Math.Cos(fAngle) * m_fRadius1 + d1);
-
-			d1=Center.y;
-			*(float *)((nint)v + 4) = (float) ((float)Math.Sin(fAngle) * m_fRadius1 + d1);
-
-			*(float *)((nint)v +  8) = Center.z;
+			v->x = (float)Math.Cos(fAngle) * m_fRadius1 + Center.x;
+			v->y = (float)Math.Sin(fAngle) * m_fRadius1 + Center.y;
+			v->z = Center.z;
 		}
 
 		/// <summary>
@@ -263,14 +258,9 @@ namespace Xceed.Chart.GraphicsGL
 		/// </summary>
 		protected unsafe void GetVectorFromAngle(GLInternalVector *v, float fAngle)
 		{
-			double d1;
-			d1=Center.x;
-			*(float *)v = (float) ((float)Math.Cos(fAngle) * m_fRadius + d1);
-
-			d1=Center.y;
-			*(float *)((nint)v + 4) = (float) ((float)Math.Sin(fAngle) * m_fRadius + d1);
-
-			*(float *)((nint)v +  8) = Center.z;
+			v->x = (float)Math.Cos(fAngle) * m_fRadius + Center.x;
+			v->y = (float)Math.Sin(fAngle) * m_fRadius + Center.y;
+			v->z = Center.z;
 		}
 
 		/// <summary>
