@@ -22,22 +22,20 @@ namespace Xceed.Chart.GraphicsGL
 
 				OpenGL.glNormal3f(normal.x, normal.y, normal.z);
 
-				{
-					OpenGL.glBegin(Gl.GL_TRIANGLES);
-					OpenGL.glVertex3f(v1.x, v1.y, v1.z);
-					OpenGL.glVertex3f(v2.x, v2.y, v2.z);
-					OpenGL.glVertex3f(v3.x, v3.y, v3.z);
+				OpenGL.glBegin(Gl.GL_TRIANGLES);
+				OpenGL.glVertex3f(v1.x, v1.y, v1.z);
+				OpenGL.glVertex3f(v2.x, v2.y, v2.z);
+				OpenGL.glVertex3f(v3.x, v3.y, v3.z);
 
-					normal.Invert();
+				normal.Invert();
 
-					OpenGL.glNormal3f(normal.x, normal.y, normal.z);
+				OpenGL.glNormal3f(normal.x, normal.y, normal.z);
 
-					// Swapping v2 and v3 reverses the winding for the back face.
-					OpenGL.glVertex3f(v1.x, v1.y, v1.z);
-					OpenGL.glVertex3f(v3.x, v3.y, v3.z);
-					OpenGL.glVertex3f(v2.x, v2.y, v2.z);
-					OpenGL.glEnd();
-				}
+				// Swapping v2 and v3 reverses the winding for the back face.
+				OpenGL.glVertex3f(v1.x, v1.y, v1.z);
+				OpenGL.glVertex3f(v3.x, v3.y, v3.z);
+				OpenGL.glVertex3f(v2.x, v2.y, v2.z);
+				OpenGL.glEnd();
 			}
 			else
 			{

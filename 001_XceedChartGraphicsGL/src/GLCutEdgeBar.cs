@@ -49,8 +49,6 @@ namespace Xceed.Chart.GraphicsGL
 				fCornerCut = Dimensions.z;
 			}
 
-			r->m_fSideCuts=(float)(fCornerCut);
-
 			// The cut is m_nEdgePercent percent of that size; for example, x=10, z=4 and 25
 			// percent give 1.
 			fCornerCut = (float)((float)m_nEdgePercent * (double)fCornerCut / 100);
