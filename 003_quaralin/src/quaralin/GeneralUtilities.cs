@@ -17,11 +17,11 @@ namespace quaralin
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float TextBoxToFloat(TextBox textBox_0)
+		public static float TextBoxToFloat(TextBox textBox)
 		{
 		    // Convert.ToSingle uses the current culture's decimal separator. Empty or non-numeric
 		    // text throws FormatException.
-		    return Convert.ToSingle(textBox_0.Text);
+		    return Convert.ToSingle(textBox.Text);
 		}
 
 		/// <summary>
@@ -29,18 +29,18 @@ namespace quaralin
 		/// empty input gives "".
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string ToTitleLower(string string_0)
+		public static string ToTitleLower(string value)
 		{
 			string result;
-			if (!string.IsNullOrEmpty(string_0))
+			if (!string.IsNullOrEmpty(value))
 			{
-				if (string_0.Length <= 1)
+				if (value.Length <= 1)
 				{
-					result = string_0.Substring(0, 1).ToUpper() + string_0.Substring(1).ToLower();
+					result = value.Substring(0, 1).ToUpper() + value.Substring(1).ToLower();
 				}
 				else
 				{
-					result = string_0.Substring(0, 1).ToUpper() + string_0.Substring(1).ToLower();
+					result = value.Substring(0, 1).ToUpper() + value.Substring(1).ToLower();
 				}
 			}
 			else
@@ -54,18 +54,18 @@ namespace quaralin
 		/// Lower-cases only the first character: "Belt Speed" gives "belt Speed".
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string ToTitleLower2(string string_0)
+		public static string ToTitleLower2(string value)
 		{
 			string result;
-			if (!string.IsNullOrEmpty(string_0))
+			if (!string.IsNullOrEmpty(value))
 			{
-				if (string_0.Length <= 1)
+				if (value.Length <= 1)
 				{
-					result = string_0.Substring(0, 1).ToLower();
+					result = value.Substring(0, 1).ToLower();
 				}
 				else
 				{
-					result = string_0.Substring(0, 1).ToLower() + string_0.Substring(1);
+					result = value.Substring(0, 1).ToLower() + value.Substring(1);
 				}
 			}
 			else
@@ -81,65 +81,65 @@ namespace quaralin
 		/// capitals.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string ToTitleLower_NoDouleCAPS(string string_0)
+		public static string ToTitleLower_NoDouleCAPS(string value)
 		{
-			bool flag = false;
-			string string_2;
-			if (!string.IsNullOrEmpty(string_0))
+			bool lowerRest = false;
+			string result;
+			if (!string.IsNullOrEmpty(value))
 			{
-				if (string_0.Length <= 1)
+				if (value.Length <= 1)
 				{
-					string_2 = string_0.Substring(0, 1).ToUpper() + string_0.Substring(1).ToLower();
+					result = value.Substring(0, 1).ToUpper() + value.Substring(1).ToLower();
 				}
 				else
 				{
-					for (int i = 1; i < string_0.Length; i++)
+					for (int i = 1; i < value.Length; i++)
 					{
-						if (string_0[i] == string_0[i].ToString().ToUpper().ToCharArray()[0])
+						if (value[i] == value[i].ToString().ToUpper().ToCharArray()[0])
 						{
-							flag = true;
+							lowerRest = true;
 							break;
 						}
 					}
-					if (flag)
+					if (lowerRest)
 					{
-						string_2 = string_0.Substring(0, 1).ToUpper() + string_0.Substring(1).ToLower();
+						result = value.Substring(0, 1).ToUpper() + value.Substring(1).ToLower();
 					}
 					else
 					{
-						string_2 = string_0.Substring(0, 1).ToUpper() + string_0.Substring(1);
+						result = value.Substring(0, 1).ToUpper() + value.Substring(1);
 					}
 				}
 			}
 			else
 			{
-				string_2 = "";
+				result = "";
 			}
-			return string_2;
+			return result;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float CoefFriction(float float_0, float float_1)
+		public static float CoefFriction(float angle, float value)
 		{
-		    // float_0 is an angle in degrees, and half of it goes through tan. The bracketed value
+		    // angle is in degrees, and half of it goes through tan. The bracketed value
 		    // passes through SquareDouble, so it is treated as degrees and converted to radians
-		    // before being subtracted from π/2. For example, float_0 = 90 and float_1 = 1 give tan
+		    // before being subtracted from π/2. For example, angle = 90 and value = 1 give tan
 		    // = 1, a bracket of 1, and a result of 1.5708 - 0.01745 = 1.5533.
-		    return Convert.ToSingle(Math.PI / 2 - GeneralUtilities.SquareDouble( float_1 / (float_1 + Math.Tan(Math.PI / 180.0 * float_0 / 2)) *  2*Math.Tan(Math.PI / 180.0 * float_0 / 2)));
+		    return Convert.ToSingle(Math.PI / 2 - GeneralUtilities.SquareDouble( value / (value + Math.Tan(Math.PI / 180.0 * angle / 2)) *  2*Math.Tan(Math.PI / 180.0 * angle / 2)));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string NumberTo_abc(int int_0)
+		public static string NumberTo_abc(int number)
 		{
-			return GeneralUtilities.GetNumberAlpha(int_0);
+			return GeneralUtilities.GetNumberAlpha(number);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static bool isStringANumber(string string_0)
+		public static bool isStringANumber(string value)
 		{
 		    // Only digit characters pass, so "-5", "3.2" and " 7" return false. char.IsDigit also
 		    // accepts other Unicode decimal digits.
-		    return !string.IsNullOrEmpty(string_0) && string_0.All(char.IsDigit);
+		    return !string.IsNullOrEmpty(value) && value.All(char.IsDigit);
 		}
 
 		/// <summary>
@@ -147,47 +147,47 @@ namespace quaralin
 		/// is indexed by the value itself, so it needs entries up to 19. Negative input returns "".
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string NumberTo_WrittenNumber(int int_0)
+		public static string NumberTo_WrittenNumber(int number)
 		{
 			string result;
-			if (int_0 == 0)
+			if (number == 0)
 			{
 				result = "zero";
 			}
 			else
 			{
 				result = "";
-				int num = int_0;
-				if (num > 999)
+				int remaining = number;
+				if (remaining > 999)
 				{
-					result = GeneralUtilities.NumberTo_WrittenNumber(num / 1000) + " Thousand";
-					num %= 1000;
-					if (num > 0)
+					result = GeneralUtilities.NumberTo_WrittenNumber(remaining / 1000) + " Thousand";
+					remaining %= 1000;
+					if (remaining > 0)
 					{
 						result += " ";
 					}
 				}
-				if (num > 99)
+				if (remaining > 99)
 				{
-					result = result + GeneralUtilities.NumberTo_WrittenNumber(num / 100) + " Hundred";
-					num %= 100;
-					if (num > 0)
+					result = result + GeneralUtilities.NumberTo_WrittenNumber(remaining / 100) + " Hundred";
+					remaining %= 100;
+					if (remaining > 0)
 					{
 						result += " ";
 					}
 				}
-				if (num > 19)
+				if (remaining > 19)
 				{
-					result += GeneralUtilities.TensNames[num / 10 - 2];
-					num %= 10;
-					if (num > 0)
+					result += GeneralUtilities.TensNames[remaining / 10 - 2];
+					remaining %= 10;
+					if (remaining > 0)
 					{
-						result = result + "-" + GeneralUtilities.OnesNames[num];
+						result = result + "-" + GeneralUtilities.OnesNames[remaining];
 					}
 				}
-				else if (num > 0)
+				else if (remaining > 0)
 				{
-					result += GeneralUtilities.OnesNames[num];
+					result += GeneralUtilities.OnesNames[remaining];
 				}
 			}
 			return result;
@@ -198,58 +198,58 @@ namespace quaralin
 		/// 1. Negative input returns "".
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string NumberTo_WrittenNumberUpper(int int_0)
+		public static string NumberTo_WrittenNumberUpper(int number)
 		{
 			string result;
-			if (int_0 == 0)
+			if (number == 0)
 			{
 				result = "Zero";
 			}
 			else
 			{
 				result = "";
-				int num = int_0;
-				if (num > 999)
+				int remaining = number;
+				if (remaining > 999)
 				{
-					result = GeneralUtilities.NumberTo_WrittenNumberUpper(num / 1000) + " Thousand";
-					num %= 1000;
-					if (num > 0)
+					result = GeneralUtilities.NumberTo_WrittenNumberUpper(remaining / 1000) + " Thousand";
+					remaining %= 1000;
+					if (remaining > 0)
 					{
 						result += " ";
 					}
 				}
-				if (num > 99)
+				if (remaining > 99)
 				{
-					result = result + GeneralUtilities.HundredsNames[num / 100 - 1] + " hundred";
-					num %= 100;
-					if (num > 0)
+					result = result + GeneralUtilities.HundredsNames[remaining / 100 - 1] + " hundred";
+					remaining %= 100;
+					if (remaining > 0)
 					{
 						result += " ";
 					}
 				}
-				if (num > 19)
+				if (remaining > 19)
 				{
-					result += GeneralUtilities.TensNamesUpper[num / 10 - 2];
-					num %= 10;
-					if (num > 0)
+					result += GeneralUtilities.TensNamesUpper[remaining / 10 - 2];
+					remaining %= 10;
+					if (remaining > 0)
 					{
-						result = result + "-" + GeneralUtilities.OnesNamesUpper[num - 1];
+						result = result + "-" + GeneralUtilities.OnesNamesUpper[remaining - 1];
 					}
 				}
-				else if (num > 0)
+				else if (remaining > 0)
 				{
-					result += GeneralUtilities.OnesNamesUpper[num - 1];
+					result += GeneralUtilities.OnesNamesUpper[remaining - 1];
 				}
 			}
 			return result;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string IntToHex(int int_0)
+		public static string IntToHex(int value)
 		{
 			// "X2" pads to at least two digits. Larger values give more digits, and -1 gives
 			// "FFFFFFFF".
-			return int_0.ToString("X2");
+			return value.ToString("X2");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
