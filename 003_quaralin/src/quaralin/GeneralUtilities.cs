@@ -253,115 +253,115 @@ namespace quaralin
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void flip(ref float float_0, ref float float_1)
+		public static void flip(ref float a, ref float b)
 		{
-			float num = float_0;
-			float_0 = float_1;
-			float_1 = num;
+			float temp = a;
+			a = b;
+			b = temp;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float Square(float float_0)
+		public static float Square(float degrees)
 		{
 			// Converts degrees to radians: 180 gives 3.14159.
-			return (float)(float_0 * Math.PI / 180.0);
+			return (float)(degrees * Math.PI / 180.0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float Cube(float float_0)
+		public static float Cube(float radians)
 		{
 			// Converts radians to degrees: π gives 180.
-			return (float)(float_0 * 180.0 / Math.PI);
+			return (float)(radians * 180.0 / Math.PI);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static double SquareDouble(double double_0)
+		public static double SquareDouble(double degrees)
 		{
-			return double_0 * Math.PI / 180.0;
+			return degrees * Math.PI / 180.0;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static double CubeDouble(double double_0)
+		public static double CubeDouble(double radians)
 		{
-			return double_0 * 180.0 / Math.PI;
+			return radians * 180.0 / Math.PI;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float sind(float float_0)
+		public static float sind(float degrees)
 		{
-			return Convert.ToSingle(Math.Sin( float_0*Math.PI / 180.0));
+			return Convert.ToSingle(Math.Sin( degrees*Math.PI / 180.0));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float cosd(float float_0)
+		public static float cosd(float degrees)
 		{
-			return (float)Math.Cos(float_0*Math.PI / 180.0);
+			return (float)Math.Cos(degrees*Math.PI / 180.0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float ToRadians(float float_0)
+		public static float ToRadians(float radians)
 		{
 			// Multiplies by 180/π, so π in gives 180 out.
-			return float_0 * 180.0f / (float)Math.PI;
+			return radians * 180.0f / (float)Math.PI;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float tand(float float_0)
+		public static float tand(float degrees)
 		{
-			return (float)Math.Tan( float_0*Math.PI/180.0);
+			return (float)Math.Tan( degrees*Math.PI/180.0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float asin(float float_0)
+		public static float asin(float value)
 		{
-			return (float)GeneralUtilities.CubeDouble(Math.Asin(float_0));
+			return (float)GeneralUtilities.CubeDouble(Math.Asin(value));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float acos(float float_0)
+		public static float acos(float value)
 		{
-			return (float)GeneralUtilities.CubeDouble(Math.Acos(float_0));
+			return (float)GeneralUtilities.CubeDouble(Math.Acos(value));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float atan(float float_0)
+		public static float atan(float value)
 		{
-		    return (float)GeneralUtilities.CubeDouble(Math.Atan(float_0));
+		    return (float)GeneralUtilities.CubeDouble(Math.Atan(value));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float atan(float float_0, float float_1, float float_2, float float_3)
+		public static float atan(float x1, float y1, float x2, float y2)
 		{
 		    // Returns degrees. A y-difference in [-1, 0) returns 89.9, and one in (0, 1] returns
 		    // -89.9. Otherwise 0.001 is added to both differences so that an exact zero does not
 		    // divide by zero. For example, dx = dy = 10 gives 45.
-		    return Convert.ToSingle((float_1 - float_3 >= -1 && float_1 - float_3 < 0.0)
+		    return Convert.ToSingle((y1 - y2 >= -1 && y1 - y2 < 0.0)
 		        ? 89.9
-		        : ((float_1 - float_3 <= 1.0 && float_1 - float_3 > 0.0)
+		        : ((y1 - y2 <= 1.0 && y1 - y2 > 0.0)
 		            ? -89.9
-		            : GeneralUtilities.CubeDouble(Math.Atan((float_0 - float_2 + 0.001f) / (float_1 - float_3 + 0.001f)))));
+		            : GeneralUtilities.CubeDouble(Math.Atan((x1 - x2 + 0.001f) / (y1 - y2 + 0.001f)))));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float atan(float float_0, float float_1)
+		public static float atan(float numerator, float denominator)
 		{
 		    // This uses atan of a ratio, not of two arguments, so the result stays within ±90
-		    // degrees. A zero float_1 gives ±90 through infinity, and 0 / 0 gives NaN.
-		    return (float)GeneralUtilities.CubeDouble( Math.Atan(float_0 / float_1));
+		    // degrees. A zero denominator gives ±90 through infinity, and 0 / 0 gives NaN.
+		    return (float)GeneralUtilities.CubeDouble( Math.Atan(numerator / denominator));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float power(float float_0, float float_1)
+		public static float power(float value, float exponent)
 		{
 		    // Keeps the sign of the base, so the result is odd-symmetric. power(-8, 1/3) gives -2,
 		    // where Math.Pow would return NaN.
-		    return float_0>=0.0 ? Convert.ToSingle(Math.Pow( float_0, (double)float_1)) : -Convert.ToSingle(Math.Pow(-float_0, (double)float_1));
+		    return value>=0.0 ? Convert.ToSingle(Math.Pow( value, exponent)) : -Convert.ToSingle(Math.Pow(-value, exponent));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static double power(double double_0, double double_1)
+		public static double power(double value, double exponent)
 		{
-		    return double_0>=0.0 ? Math.Pow(double_0, double_1) : -Math.Pow(-double_0, double_1);
+		    return value>=0.0 ? Math.Pow(value, exponent) : -Math.Pow(-value, exponent);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
