@@ -365,73 +365,73 @@ namespace quaralin
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float Reciprocal(float float_0)
+		public static float Reciprocal(float x)
 		{
 		    // x / sqrt(x² + 1) is then multiplied by π/180. For example, 1 gives 0.7071, then
 		    // 0.01234.
-		    return (float)GeneralUtilities.SquareDouble( float_0 / Math.Sqrt((float_0 * float_0) + 1.0));
+		    return (float)GeneralUtilities.SquareDouble( x / Math.Sqrt((x * x) + 1.0));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static double ReciprocalDouble(double double_0)
+		public static double ReciprocalDouble(double x)
 		{
 			// Returns x / sqrt(x² + 1) without the degree factor used in Reciprocal. The result
 			// always lies in (-1, 1).
-			return double_0 / Math.Sqrt(double_0 * double_0 + 1.0);
+			return x / Math.Sqrt(x * x + 1.0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float sqrt(float float_0)
+		public static float sqrt(float value)
 		{
-			return (float)Math.Sqrt(float_0);
+			return (float)Math.Sqrt(value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static double sqrt(double double_0)
+		public static double sqrt(double value)
 		{
-			return Math.Sqrt(double_0);
+			return Math.Sqrt(value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float Hypotenuse(float float_0, float float_1)
+		public static float Hypotenuse(float x, float y)
 		{
 		    // x / sqrt(x² + y²) multiplied by π/180. Both inputs zero give 0 / 0, which is NaN.
-		    return (float)GeneralUtilities.SquareDouble( float_0 / Math.Sqrt((float_0 * float_0) + (float_1 * float_1)));
+		    return (float)GeneralUtilities.SquareDouble( x / Math.Sqrt((x * x) + (y * y)));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float maxAbs(float float_0, float float_1)
+		public static float maxAbs(float a, float b)
 		{
-		    // Takes the larger value when float_0 is positive, otherwise the smaller one. For
+		    // Takes the larger value when a is positive, otherwise the smaller one. For
 		    // example, (3, 5) gives 5, (-3, -5) gives -5, and (0, 4) gives 0.
-		    return float_0 > 0.0 ? Math.Max(float_0, float_1) : Math.Min(float_0, float_1);
+		    return a > 0.0 ? Math.Max(a, b) : Math.Min(a, b);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float Difference(float float_0, float float_1)
+		public static float Difference(float x, float y)
 		{
 		    // y / sqrt(x² + y²) multiplied by π/180. Both inputs zero give NaN.
-		    return (float)GeneralUtilities.SquareDouble( float_1 / Math.Sqrt((float_0 * float_0) + (float_1 * float_1)));
+		    return (float)GeneralUtilities.SquareDouble( y / Math.Sqrt((x * x) + (y * y)));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float round(float float_0, int int_0)
+		public static float round(float value, int decimals)
 		{
 			// Math.Round rounds a midpoint to the even digit and works on the float widened to
 			// double. For example, 0.125 to two places gives 0.12.
-			return(float)Math.Round(float_0, int_0);
+			return(float)Math.Round(value, decimals);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float remainder(float float_0)
+		public static float remainder(float degrees)
 		{
 		    // Wraps an angle in degrees into [0, 360). A negative value is first lifted by whole
 		    // turns, and the outer floor removes any turn that is left over. For example, -30
 		    // gives 330, 725 gives 5, and -720 gives 0.
 		    return
 		        (float)
-		        ((float_0 >= 0.0 ? float_0 : ((-Math.Floor(Math.Abs(float_0) / 360.0) + 1.0) * 360.0 + float_0)) - 360.0*
-		         Math.Floor((float_0 >= 0.0 ? float_0 : ((-Math.Floor(Math.Abs(float_0) / 360.0) + 1.0)* 360.0 + float_0))/360.0));
+		        ((degrees >= 0.0 ? degrees : ((-Math.Floor(Math.Abs(degrees) / 360.0) + 1.0) * 360.0 + degrees)) - 360.0*
+		         Math.Floor((degrees >= 0.0 ? degrees : ((-Math.Floor(Math.Abs(degrees) / 360.0) + 1.0)* 360.0 + degrees))/360.0));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
