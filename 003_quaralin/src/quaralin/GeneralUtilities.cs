@@ -435,29 +435,29 @@ namespace quaralin
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void SetMin(ref float float_0, float float_1)
+		public static void SetMin(ref float current, float candidate)
 		{
-			if ((double)float_0 > (double)float_1)
+			if (current > candidate)
 			{
-				float_0 = float_1;
+				current = candidate;
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void SetMinNoZero(ref float float_0, float float_1)
+		public static void SetMinNoZero(ref float current, float candidate)
 		{
-			if ((double)float_0 > (double)float_1 && (double)float_1 != 0.0)
+			if (current > candidate && candidate != 0f)
 			{
-				float_0 = float_1;
+				current = candidate;
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void SetMax(ref float float_0, float float_1)
+		public static void SetMax(ref float current, float candidate)
 		{
-			if ((double)float_0 < (double)float_1)
+			if (current < candidate)
 			{
-				float_0 = float_1;
+				current = candidate;
 			}
 		}
 
@@ -467,73 +467,73 @@ namespace quaralin
 		/// 5, 0, 3) ends at 3, and (0, 0, 4, 0) ends at 4.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void SetMin3NoZero(ref float float_0, float float_1, float float_2, float float_3)
+		public static void SetMin3NoZero(ref float current, float candidate1, float candidate2, float candidate3)
 		{
-		    if ((double)float_0 > (double)float_1 && (double)float_1 != 0.0 || (double)float_0 == 0.0)
+		    if (current > candidate1 && candidate1 != 0f || current == 0f)
 		    {
-		        float_0 = float_1;
+		        current = candidate1;
 		    }
-		    if (((double)float_0 > (double)float_2 && (double)float_2 != 0.0) || (double)float_0 == 0.0)
+		    if ((current > candidate2 && candidate2 != 0f) || current == 0f)
 		    {
-		        float_0 = float_2;
+		        current = candidate2;
 		    }
-		    if ((((double)float_0 > (double)float_3 && (double)float_3 != 0.0) || (double)float_0 == 0.0) && float_3 != 0f)
+		    if (((current > candidate3 && candidate3 != 0f) || current == 0f) && candidate3 != 0f)
 		    {
-		        float_0 = float_3;
+		        current = candidate3;
 		    }
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float Min3NoZero(float float_0, float float_1, float float_2)
+		public static float Min3NoZero(float a, float b, float c)
 		{
-		    float num = Math.Min(Math.Min(float_0, float_1), float_2);
+		    float min = Math.Min(Math.Min(a, b), c);
 		    // A zero minimum with a nonzero input left gives the smallest nonzero input: each zero
 		    // stands in as a value above all inputs. (0, 5, 2) gives 2, and all zeros give 0.
-		    float big = Convert.ToSingle(99.0 + 100.0*Math.Max(Math.Max(float_0, float_1), float_2));
-		    return !(num == 0.0 && (float_0 != (double)num || float_1 != (double)num || float_2 != (double)num))
-		        ? num
-		        : Math.Min(Math.Min(float_0 == 0f ? big : float_0, float_1 == 0f ? big : float_1), float_2 == 0f ? big : float_2);
+		    float big = Convert.ToSingle(99.0 + 100.0*Math.Max(Math.Max(a, b), c));
+		    return !(min == 0f && (a != min || b != min || c != min))
+		        ? min
+		        : Math.Min(Math.Min(a == 0f ? big : a, b == 0f ? big : b), c == 0f ? big : c);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float Min4NoZero(float float_0, float float_1, float float_2, float float_3)
+		public static float Min4NoZero(float a, float b, float c, float d)
 		{
-		    float val1 = Math.Min(Math.Min(float_0, float_1), Math.Min(float_2, float_3));
-		    float big = Convert.ToSingle(99.0 + 100.0*Math.Max(Math.Max(float_0, float_1), Math.Max(float_2, float_3)));
-		    return !(val1 == 0.0 && (float_0 != (double)val1 || float_1 != (double)val1 || float_2 != (double)val1 ||
-		             float_3 != (double)val1))
-		        ? val1
-		        : Math.Min(Math.Min(float_0 == 0f ? big : float_0, float_1 == 0f ? big : float_1),
-		            Math.Min(float_2 == 0f ? big : float_2, float_3 == 0f ? big : float_3));
+		    float min = Math.Min(Math.Min(a, b), Math.Min(c, d));
+		    float big = Convert.ToSingle(99.0 + 100.0*Math.Max(Math.Max(a, b), Math.Max(c, d)));
+		    return !(min == 0f && (a != min || b != min || c != min ||
+		             d != min))
+		        ? min
+		        : Math.Min(Math.Min(a == 0f ? big : a, b == 0f ? big : b),
+		            Math.Min(c == 0f ? big : c, d == 0f ? big : d));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float Min2NoZero(float float_0, float float_1)
+		public static float Min2NoZero(float a, float b)
 		{
-		    float val1 = Math.Min(float_0, float_1);
-		    return val1 == 0.0 && (float_0 != (double)val1 || float_1 != (double)val1)
-		        ? Math.Max(float_0, float_1)
-		        : val1;
+		    float min = Math.Min(a, b);
+		    return min == 0f && (a != min || b != min)
+		        ? Math.Max(a, b)
+		        : min;
 		}
 
 		/// <summary>
-		/// A zero float_0 is replaced before each comparison. For example, (0, -2, -5, -7) ends at
+		/// A zero current value is replaced before each comparison. For example, (0, -2, -5, -7) ends at
 		/// -2, and (1, 2, 3, 9) ends at 9.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void SetMax3(ref float float_0, float float_1, float float_2, float float_3)
+		public static void SetMax3(ref float current, float candidate1, float candidate2, float candidate3)
 		{
-		    if (float_0 < (double)float_1 || (double)float_0 == 0.0)
+		    if (current < candidate1 || current == 0f)
 		    {
-		        float_0 = float_1;
+		        current = candidate1;
 		    }
-		    if ((double)float_0 < (double)float_2 || (double)float_0 == 0.0)
+		    if (current < candidate2 || current == 0f)
 		    {
-		        float_0 = float_2;
+		        current = candidate2;
 		    }
-		    if ((double)float_0 < (double)float_3 || (double)float_0 == 0.0)
+		    if (current < candidate3 || current == 0f)
 		    {
-		        float_0 = float_3;
+		        current = candidate3;
 		    }
 		}
 
