@@ -538,195 +538,195 @@ namespace quaralin
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float max4(float float_0, float float_1, float float_2, float float_3)
+		public static float max4(float a, float b, float c, float d)
 		{
-		    return Math.Max(Math.Max(float_0, float_1), Math.Max(float_2, float_3));
+		    return Math.Max(Math.Max(a, b), Math.Max(c, d));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static int max4(int int_0, int int_1, int int_2, int int_3)
+		public static int max4(int a, int b, int c, int d)
 		{
-		    return Math.Max(Math.Max(int_0, int_1), Math.Max(int_2, int_3));
+		    return Math.Max(Math.Max(a, b), Math.Max(c, d));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float max3(float float_0, float float_1, float float_2)
+		public static float max3(float a, float b, float c)
 		{
-		    return Math.Max(Math.Max(float_0, float_1), float_2);
+		    return Math.Max(Math.Max(a, b), c);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static int max3(int int_0, int int_1, int int_2)
+		public static int max3(int a, int b, int c)
 		{
-		    return Math.Max(Math.Max(int_0, int_1), int_2);
+		    return Math.Max(Math.Max(a, b), c);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float min4(float float_0, float float_1, float float_2, float float_3)
+		public static float min4(float a, float b, float c, float d)
 		{
-		    return Math.Min(Math.Min(float_0, float_1), Math.Min(float_2, float_3));
+		    return Math.Min(Math.Min(a, b), Math.Min(c, d));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float min3(float float_0, float float_1, float float_2)
+		public static float min3(float a, float b, float c)
 		{
-		    return Math.Min(Math.Min(float_0, float_1), float_2);
+		    return Math.Min(Math.Min(a, b), c);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float vectorLength(float float_0, float float_1)
+		public static float vectorLength(float x, float y)
 		{
-		    return Convert.ToSingle(Math.Sqrt(float_0*float_0 + float_1*float_1));
+		    return Convert.ToSingle(Math.Sqrt(x*x + y*y));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float dotProduct(float float_0, float float_1, float float_2, float float_3)
+		public static float dotProduct(float x1, float y1, float x2, float y2)
 		{
-		    return float_0*float_2 + float_1*float_3;
+		    return x1*x2 + y1*y2;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float circleXYtop(float float_0, float float_1, float float_2, float float_3)
+		public static float circleXYtop(float x, float centerX, float radius, float centerY)
 		{
-		    // Returns the upper y on the circle with centre (float_1, float_3) and radius float_2
-		    // at x = float_0. For example, x = 3 on radius 5 about the origin gives 4. A point
+		    // Returns the upper y on the circle with centre (centerX, centerY) and the given radius
+		    // at x. For example, x = 3 on radius 5 about the origin gives 4. A point
 		    // beyond the radius gives NaN.
-		    return (float) (float_3 + Math.Sqrt(float_2*float_2 - (float_0 - float_1)*(float_0 - float_1)));
+		    return (float) (centerY + Math.Sqrt(radius*radius - (x - centerX)*(x - centerX)));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float circleXYbot(float float_0, float float_1, float float_2, float float_3)
+		public static float circleXYbot(float x, float centerX, float radius, float centerY)
 		{
-		    return (float) (float_3 - Math.Sqrt(float_2*float_2 - (float_0 - float_1)*(float_0 - float_1)));
+		    return (float) (centerY - Math.Sqrt(radius*radius - (x - centerX)*(x - centerX)));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float EOX(float float_0, float float_1, float float_2, float float_3, float float_4)
+		public static float EOX(float x1, float y1, float x2, float y2, float x)
 		{
-		    // Through (float_0, float_1) and (float_2, float_3), this returns y at x = float_4.
-		    // For example, (0, 0), (10, 20) at 5 gives 10. Equal x values return float_0.
-		    return float_0 == (double)float_2 ? float_0 : (float_1 - float_3)/(float_0 - float_2)*(float_4 - float_2) + float_3;
+		    // Through (x1, y1) and (x2, y2), this returns y at the given x.
+		    // For example, (0, 0), (10, 20) at 5 gives 10. Equal x values return x1.
+		    return x1 == x2 ? x1 : (y1 - y2)/(x1 - x2)*(x - x2) + y2;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static double EOX(double double_0, double double_1, double double_2, double double_3, double double_4)
+		public static double EOX(double x1, double y1, double x2, double y2, double x)
 		{
-		    return double_0 == double_2 ? double_0 : (double_1 - double_3)/(double_0 - double_2)*(double_4 - double_2) + double_3;
+		    return x1 == x2 ? x1 : (y1 - y2)/(x1 - x2)*(x - x2) + y2;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float EOY(float float_0, float float_1, float float_2, float float_3, float float_4)
+		public static float EOY(float x1, float y1, float x2, float y2, float x)
 		{
-		    return float_2 == (double)float_4 ? float_4 : (float_1 - float_3)/(float_0 - float_2)*(float_4 - float_2) + float_3;
+		    return x2 == x ? x : (y1 - y2)/(x1 - x2)*(x - x2) + y2;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float dist(float float_0, float float_1, float float_2, float float_3)
+		public static float dist(float x1, float y1, float x2, float y2)
 		{
-		    return Convert.ToSingle(Math.Sqrt((float_2 - float_0)*(float_2 - float_0) + (float_3 - float_1)*(float_3 - float_1)));
+		    return Convert.ToSingle(Math.Sqrt((x2 - x1)*(x2 - x1) + (y2 - y1)*(y2 - y1)));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float distSq(float float_0, float float_1, float float_2, float float_3)
+		public static float distSq(float x1, float y1, float x2, float y2)
 		{
-		    return Convert.ToSingle((float_2 - float_0)*(float_2 - float_0) + (float_3 - float_1)*(float_3 - float_1));
+		    return Convert.ToSingle((x2 - x1)*(x2 - x1) + (y2 - y1)*(y2 - y1));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float Exponential(float float_0)
+		public static float Exponential(float x)
 		{
 		    // Computes cosh, the same value as cosh below: 0 gives 1.
-		    return Convert.ToSingle((Math.Exp(float_0) + Math.Exp(-float_0))/2.0);
+		    return Convert.ToSingle((Math.Exp(x) + Math.Exp(-x))/2.0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float Logarithm(float float_0)
+		public static float Logarithm(float x)
 		{
 		    // Computes sinh, the same value as sinh below: 0 gives 0.
-		    return Convert.ToSingle((Math.Exp(float_0) - Math.Exp(-float_0))/2.0);
+		    return Convert.ToSingle((Math.Exp(x) - Math.Exp(-x))/2.0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static double LogarithmDouble(double double_0)
+		public static double LogarithmDouble(double x)
 		{
 			// Returns ln(1 + x/2): 2 gives 0.693. Values of -2 or below give -infinity or NaN.
-			return Math.Log(1.0 + double_0 / 2.0);
+			return Math.Log(1.0 + x / 2.0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float cosh(float float_0)
+		public static float cosh(float x)
 		{
-		    return Convert.ToSingle((Math.Exp(float_0) + Math.Exp(-float_0))/2.0);
+		    return Convert.ToSingle((Math.Exp(x) + Math.Exp(-x))/2.0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float sinh(float float_0)
+		public static float sinh(float x)
 		{
-		    return Convert.ToSingle((Math.Exp(float_0) - Math.Exp(-float_0))/2.0);
+		    return Convert.ToSingle((Math.Exp(x) - Math.Exp(-x))/2.0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float asinh(float float_0)
+		public static float asinh(float x)
 		{
 		    // A negative input is mirrored so the logarithm never sees a sum of nearly opposite
 		    // values, which would lose precision in float.
-		    return float_0 >= 0.0 ? Convert.ToSingle(Math.Log(float_0 + Math.Sqrt(float_0*float_0 + 1.0)))
-		        : -Convert.ToSingle(Math.Log(-float_0 + Math.Sqrt(float_0*float_0 + 1.0)));
+		    return x >= 0.0 ? Convert.ToSingle(Math.Log(x + Math.Sqrt(x*x + 1.0)))
+		        : -Convert.ToSingle(Math.Log(-x + Math.Sqrt(x*x + 1.0)));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float acosh(float float_0)
+		public static float acosh(float x)
 		{
 		    // Defined for inputs of 1 or more. Below that, the square root gives NaN.
-		    return Convert.ToSingle(Math.Log(float_0 + Math.Sqrt((float_0 - 1.0)*(float_0 + 1.0))));
+		    return Convert.ToSingle(Math.Log(x + Math.Sqrt((x - 1.0)*(x + 1.0))));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float solveQuadraticPos(float float_0, float float_1, float float_2)
+		public static float solveQuadraticPos(float a, float b, float c)
 		{
-		    // Takes the root with the minus sign, which is the smaller root when float_0 > 0. For
+		    // Takes the root with the minus sign, which is the smaller root when a > 0. For
 		    // example, x² - 3x + 2 gives 1 here and 2 in solveQuadraticNeg. A negative
-		    // discriminant gives NaN, and float_0 = 0 divides by zero.
-		    return (float)((-float_1 - Math.Sqrt(float_1*float_1 - 4.0*float_0*float_2))/(2.0*float_0));
+		    // discriminant gives NaN, and a = 0 divides by zero.
+		    return (float)((-b - Math.Sqrt(b*b - 4.0*a*c))/(2.0*a));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float solveQuadraticNeg(float float_0, float float_1, float float_2)
+		public static float solveQuadraticNeg(float a, float b, float c)
 		{
-		    return (float)((-float_1 + Math.Sqrt(float_1*float_1 - 4.0*float_0*float_2))/(2.0*float_0));
+		    return (float)((-b + Math.Sqrt(b*b - 4.0*a*c))/(2.0*a));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float average2(float float_0, float float_1)
+		public static float average2(float a, float b)
 		{
-		    return (float_0 + float_1)/2f;
+		    return (a + b)/2f;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float average4(float float_0, float float_1, float float_2, float float_3)
+		public static float average4(float a, float b, float c, float d)
 		{
 		    // The sum is formed in double to limit rounding on large inputs.
-		    return Convert.ToSingle(((double) float_0 + float_1 + float_2 + float_3)/4.0);
+		    return Convert.ToSingle(((double) a + b + c + d)/4.0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float CtoDeg(float float_0)
+		public static float CtoDeg(float celsius)
 		{
 		    // Converts Celsius to Fahrenheit: 100 gives 212.
-		    return (float) (float_0*9.0/5.0 + 32.0);
+		    return (float) (celsius*9.0/5.0 + 32.0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float DegtoC(float float_0)
+		public static float DegtoC(float fahrenheit)
 		{
 		    // Converts Fahrenheit to Celsius: 212 gives 100.
-		    return (float) ((float_0 - 32.0)*5.0/9.0);
+		    return (float) ((fahrenheit - 32.0)*5.0/9.0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float CelciusToFarenheight(float float_0)
+		public static float CelciusToFarenheight(float celsius)
 		{
-		    return float_0*1.8f + 32;
+		    return celsius*1.8f + 32;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
