@@ -730,113 +730,113 @@ namespace quaralin
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string GetFileNameNoPathFromFileName(string string_0)
+		public static string GetFileNameNoPathFromFileName(string fileName)
 		{
 		    // With "C:\\a\\belt.dat" this returns "belt". Without a backslash, the start is 0 and
 		    // "belt.dat" also gives "belt". Without any dot it returns "". The last dot must
 		    // follow the last backslash, or the length goes negative and Substring throws.
-		    var length = string_0.LastIndexOf("\\", StringComparison.Ordinal) + 1;
-		    var length2 = string_0.LastIndexOf(".", StringComparison.Ordinal) - string_0.LastIndexOf("\\", StringComparison.Ordinal) - 1;
-		    return string_0.LastIndexOf(".", StringComparison.Ordinal) != -1 ? string_0.Substring(length, length2) : "";
+		    var start = fileName.LastIndexOf("\\", StringComparison.Ordinal) + 1;
+		    var length = fileName.LastIndexOf(".", StringComparison.Ordinal) - fileName.LastIndexOf("\\", StringComparison.Ordinal) - 1;
+		    return fileName.LastIndexOf(".", StringComparison.Ordinal) != -1 ? fileName.Substring(start, length) : "";
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string GetFolderFromFileName(string string_0)
+		public static string GetFolderFromFileName(string fileName)
 		{
 		    // Needs at least one backslash, or Substring(0, -1) throws. The separator itself is
 		    // dropped: "C:\\a\\b.dat" gives "C:\\a".
-		    return string_0.Substring(0, string_0.LastIndexOf("\\", StringComparison.Ordinal));
+		    return fileName.Substring(0, fileName.LastIndexOf("\\", StringComparison.Ordinal));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string PathFileName(string string_0, string string_1, string string_2)
+		public static string PathFileName(string folder, string name, string extension)
 		{
-		    // string_2 is joined without a separator, so it must carry its own dot, as in ".dat".
-		    return string_0 + "\\" + string_1 + string_2;
+		    // extension is joined without a separator, so it must carry its own dot, as in ".dat".
+		    return folder + "\\" + name + extension;
 		}
 
 		/// <summary>
 		/// Items are appended to whatever the list already holds. ComboBoxClearItems empties it.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void ComboBoxUpdateLabels(ref ComboBox comboBox_0, string[] string_0)
+		public static void ComboBoxUpdateLabels(ref ComboBox comboBox, string[] labels)
 		{
-			int num = -1;
-			if (comboBox_0 != null && comboBox_0.SelectedItem != null)
+			int selectedIndex = -1;
+			if (comboBox != null && comboBox.SelectedItem != null)
 			{
-				num = comboBox_0.SelectedIndex;
+				selectedIndex = comboBox.SelectedIndex;
 			}
-			comboBox_0.Text = "";
-			if (string_0 != null)
+			comboBox.Text = "";
+			if (labels != null)
 			{
-				for (int i = 0; i < string_0.Length; i++)
+				for (int i = 0; i < labels.Length; i++)
 				{
-					comboBox_0.Items.Add(string_0[i]);
+					comboBox.Items.Add(labels[i]);
 				}
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void ComboBoxClearItems(ComboBox comboBox_0)
+		public static void ComboBoxClearItems(ComboBox comboBox)
 		{
-			comboBox_0.Items.Clear();
+			comboBox.Items.Clear();
 		}
 
 		/// <summary>
-		/// Returns a new array of length int_0 holding the overlapping prefix. Shrinking cuts the
+		/// Returns a new array of the given size holding the overlapping prefix. Shrinking cuts the
 		/// tail, a null input gives an all-zero array, and a negative size throws
 		/// OverflowException.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void ResizeArray(ref float[] float_0, int int_0)
+		public static void ResizeArray(ref float[] values, int size)
 		{
-			float[] array = new float[int_0];
-			if (float_0 != null)
+			float[] resized = new float[size];
+			if (values != null)
 			{
-				for (int i = 0; i < float_0.Length && i < int_0; i++)
+				for (int i = 0; i < values.Length && i < size; i++)
 				{
-					if (float_0[i] != 0f)
+					if (values[i] != 0f)
 					{
-						array[i] = float_0[i];
+						resized[i] = values[i];
 					}
 				}
 			}
-			float_0 = array;
+			values = resized;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void ResizeArray(ref string[] string_0, int int_0)
+		public static void ResizeArray(ref string[] values, int size)
 		{
-			string[] array = new string[int_0];
-			if (string_0 != null)
+			string[] resized = new string[size];
+			if (values != null)
 			{
-				for (int i = 0; i < string_0.Length && i < int_0; i++)
+				for (int i = 0; i < values.Length && i < size; i++)
 				{
 					// Empty strings are not copied, so they come back as null in the new array.
-					if (string_0[i] != "")
+					if (values[i] != "")
 					{
-						array[i] = string_0[i];
+						resized[i] = values[i];
 					}
 				}
 			}
-			string_0 = array;
+			values = resized;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void ResizeArray(ref int[] int_0, int int_1)
+		public static void ResizeArray(ref int[] values, int size)
 		{
-			int[] array = new int[int_1];
-			if (int_0 != null)
+			int[] resized = new int[size];
+			if (values != null)
 			{
-				for (int i = 0; i < int_0.Length && i < int_1; i++)
+				for (int i = 0; i < values.Length && i < size; i++)
 				{
-					if (int_0[i] != 0)
+					if (values[i] != 0)
 					{
-						array[i] = int_0[i];
+						resized[i] = values[i];
 					}
 				}
 			}
-			int_0 = array;
+			values = resized;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
