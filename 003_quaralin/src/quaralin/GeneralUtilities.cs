@@ -840,160 +840,160 @@ namespace quaralin
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void DemoVersion(string string_0)
+		public static void DemoVersion(string value)
 		{
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float BeltConvertToPIW(int int_0, float float_0)
+		public static float BeltConvertToPIW(int kind, float value)
 		{
 			float result;
-			if (int_0 == 0)
+			if (kind == 0)
 			{
-				result = (float_0 - 6.35f) / 0.195374f;
+				result = (value - 6.35f) / 0.195374f;
 			}
 			else
 			{
-				result = (float_0 - 3f) / 0.118f;
+				result = (value - 3f) / 0.118f;
 			}
 			return result;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float BeltConvertFromPIW(int int_0, float float_0)
+		public static float BeltConvertFromPIW(int kind, float value)
 		{
 			float result;
-			if (int_0 == 0)
+			if (kind == 0)
 			{
-				result = float_0 * 0.195374f + 6.35f;
+				result = value * 0.195374f + 6.35f;
 			}
 			else
 			{
-				result = float_0 * 0.118f + 3f;
+				result = value * 0.118f + 3f;
 			}
 			return result;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static Color ColorSpectrum(float float_0, float float_1, float float_2)
+		public static Color ColorSpectrum(float position, float unused1, float unused2)
 		{
-			Color a = Color.FromArgb(255, 255, 0, 0);
+			Color red = Color.FromArgb(255, 255, 0, 0);
 			Color yellow = Color.FromArgb(255, 255, 255, 0);
-			Color color = Color.FromArgb(255, 0, 255, 0);
+			Color green = Color.FromArgb(255, 0, 255, 0);
 			Color cyan = Color.FromArgb(255, 0, 255, 255);
-			Color color2 = Color.FromArgb(255, 0, 0, 255);
+			Color blue = Color.FromArgb(255, 0, 0, 255);
 			Color magenta = Color.FromArgb(255, 255, 0, 255);
-			// float_0 is expected in [0, 1). It is split into one of six segments and the fraction
+			// position is expected in [0, 1). It is split into one of six segments and the fraction
 			// within that segment. For example, 0.5 gives segment 3 with fraction 0. The cast
 			// truncates toward zero, so a small negative value stays in segment 0 with a negative
 			// fraction. A value of 1 or more, or below about -0.17, reaches the default case and
 			// throws.
-			int num2 = (int)(float_0 * 6f);
-			float_0 = float_0 * 6f - (float)num2;
-			switch (num2)
+			int segment = (int)(position * 6f);
+			position = position * 6f - (float)segment;
+			switch (segment)
 			{
 			case 0:
-				return GeneralUtilities.InterpolateColor(a, yellow, float_0);
+				return GeneralUtilities.InterpolateColor(red, yellow, position);
 			case 1:
-				return GeneralUtilities.InterpolateColor(yellow, color, float_0);
+				return GeneralUtilities.InterpolateColor(yellow, green, position);
 			case 2:
-				return GeneralUtilities.InterpolateColor(color, cyan, float_0);
+				return GeneralUtilities.InterpolateColor(green, cyan, position);
 			case 3:
-				return GeneralUtilities.InterpolateColor(cyan, color2, float_0);
+				return GeneralUtilities.InterpolateColor(cyan, blue, position);
 			case 4:
-				return GeneralUtilities.InterpolateColor(color2, magenta, float_0);
+				return GeneralUtilities.InterpolateColor(blue, magenta, position);
 			case 5:
-				return GeneralUtilities.InterpolateColor(magenta, a, float_0);
+				return GeneralUtilities.InterpolateColor(magenta, red, position);
 			default:
 				throw new SystemException("Unknown color");
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static int ColorSpectrum(float float_0, float float_1, float float_2, ref int int_0, ref int int_1, ref int int_2)
+		public static int ColorSpectrum(float percent, float otherPosition, float otherPercent, ref int red, ref int green, ref int blue)
 		{
-			// float_0 is read as a percentage and mapped linearly onto 25..265: 0 gives 25, 50
+			// percent is mapped linearly onto 25..265: 0 gives 25, 50
 			// gives 145, and 100 gives 265. The band tests below choose the channel mix from this
 			// value.
-			double num = 25.0 + 240.0 * (float)((double)float_0 / 100.0);
-			// With float_1 = 25 and float_2 = 100 this gives 25 + 240 = 265. It matters only in
-			// the last two bands, where num + num2 decides between them.
-			double num2 = 25.0 + 240.0 * (float)((1.0 - ((double)float_1 - 25.0) / 240.0) * ((double)float_2 / 100.0) / 1.0);
-			if (num <= 0.0)
+			double position = 25.0 + 240.0 * (float)((double)percent / 100.0);
+			// With otherPosition = 25 and otherPercent = 100 this gives 25 + 240 = 265. It matters
+			// only in the last two bands, where position + offset decides between them.
+			double offset = 25.0 + 240.0 * (float)((1.0 - ((double)otherPosition - 25.0) / 240.0) * ((double)otherPercent / 100.0) / 1.0);
+			if (position <= 0.0)
 			{
-			    int_0 = 255;
-			    int_1 = 0;
-			    int_2 = 0;
+			    red = 255;
+			    green = 0;
+			    blue = 0;
 			}
-			else if (num < 15.0)
+			else if (position < 15.0)
 			{
-			    int_0 = 255;
-			    int_1 = (int) (256.0 - 255.0*(15.0 - num)/(15.0 - 0.0));
-			    int_2 = 0;
+			    red = 255;
+			    green = (int) (256.0 - 255.0*(15.0 - position)/(15.0 - 0.0));
+			    blue = 0;
 			}
-			else if (num < 85.0)
+			else if (position < 85.0)
 			{
-			    int_0 = 255;
-			    int_1 = 0;
-			    int_2 =
-			        Convert.ToInt32(255.0 - (-255.0/2.0 + 127.5*Math.Cos(3.1415926535897931/70.0*(75.0 - num) + 3.1415926535897931/2.0)));
+			    red = 255;
+			    green = 0;
+			    blue =
+			        Convert.ToInt32(255.0 - (-255.0/2.0 + 127.5*Math.Cos(3.1415926535897931/70.0*(75.0 - position) + 3.1415926535897931/2.0)));
 			}
-			else if (num < 145.0)
+			else if (position < 145.0)
 			{
-			    int_0 = Convert.ToInt32(255.0 - (-255.0/2.0 + 127.5*Math.Cos(3.1415926535897931/60.0*(105.0 - num) + 3.1415926535897931/2.0)));
-			    int_1 = 0;
-			    int_2 = 255;
+			    red = Convert.ToInt32(255.0 - (-255.0/2.0 + 127.5*Math.Cos(3.1415926535897931/60.0*(105.0 - position) + 3.1415926535897931/2.0)));
+			    green = 0;
+			    blue = 255;
 			}
-			else if (num < 205.0)
+			else if (position < 205.0)
 			{
-			    int_0 = 0;
-			    int_1 = Convert.ToInt32(255.0 - (-255.0/2.0 + 127.5*Math.Cos(3.1415926535897931/60.0*(175.0 - num) + 3.1415926535897931/2.0)));
-			    int_2 = 255;
+			    red = 0;
+			    green = Convert.ToInt32(255.0 - (-255.0/2.0 + 127.5*Math.Cos(3.1415926535897931/60.0*(175.0 - position) + 3.1415926535897931/2.0)));
+			    blue = 255;
 			}
-			else if ((num < 255.0) && (num + num2 < 255.0))
+			else if ((position < 255.0) && (position + offset < 255.0))
 			{
-			    int_0 = 0;
-			    int_1 = 255;
-			    int_2 =
-			        Convert.ToInt32(255.0 - (-255.0/2.0 + 127.5*Math.Cos(3.1415926535897931/60.0*(235.0 - num) + 3.1415926535897931/2.0)));
+			    red = 0;
+			    green = 255;
+			    blue =
+			        Convert.ToInt32(255.0 - (-255.0/2.0 + 127.5*Math.Cos(3.1415926535897931/60.0*(235.0 - position) + 3.1415926535897931/2.0)));
 			}
-			else if ((num < 256.0) && (num + num2 >= 255.0))
+			else if ((position < 256.0) && (position + offset >= 255.0))
 			{
-			    int_0 = Convert.ToInt32(255.0 - (-255.0 / 2.0 + 127.5 * Math.Cos(3.1415926535897931 / 60.0 * (255.0 - (num + num2)) + 3.1415926535897931 / 2.0)));
-			    int_1 = 255;
-			    int_2 = 0;
+			    red = Convert.ToInt32(255.0 - (-255.0 / 2.0 + 127.5 * Math.Cos(3.1415926535897931 / 60.0 * (255.0 - (position + offset)) + 3.1415926535897931 / 2.0)));
+			    green = 255;
+			    blue = 0;
 			}
 			else
 			{
-			    int_0 = 255;
-			    int_1 = 0;
-                int_2 = Convert.ToInt32(255.0 - (-255.0 / 2.0 + 127.5 * Math.Cos(3.1415926535897931 / 20.0 * (275.0 - (num + num2)) + 3.1415926535897931 / 2.0)));
+			    red = 255;
+			    green = 0;
+                blue = Convert.ToInt32(255.0 - (-255.0 / 2.0 + 127.5 * Math.Cos(3.1415926535897931 / 20.0 * (275.0 - (position + offset)) + 3.1415926535897931 / 2.0)));
 			}
 			// All three channels are clamped to 0..255 here, so a band formula may overshoot
 			// without producing an invalid component.
-			if (int_0 < 0)
+			if (red < 0)
 			{
-				int_0 = 0;
+				red = 0;
 			}
-			if (int_0 > 255)
+			if (red > 255)
 			{
-				int_0 = 255;
+				red = 255;
 			}
-			if (int_1 < 0)
+			if (green < 0)
 			{
-				int_1 = 0;
+				green = 0;
 			}
-			if (int_1 > 255)
+			if (green > 255)
 			{
-				int_1 = 255;
+				green = 255;
 			}
-			if (int_2 < 0)
+			if (blue < 0)
 			{
-				int_2 = 0;
+				blue = 0;
 			}
-			if (int_2 > 255)
+			if (blue > 255)
 			{
-				int_2 = 255;
+				blue = 255;
 			}
 			// The result is always 1. The colour is returned through the three ref parameters.
 			return 1;
