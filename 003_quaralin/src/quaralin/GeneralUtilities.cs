@@ -1005,142 +1005,141 @@ namespace quaralin
 		/// current culture.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void CopyArrayToClipBoard(string[] string_0, float[,] float_0)
+		public static void CopyArrayToClipBoard(string[] headers, float[,] values)
 		{
-			string text = "";
-			for (int i = 0; i < string_0.Length; i++)
+			string clipboardText = "";
+			for (int i = 0; i < headers.Length; i++)
 			{
-				text = text + string_0[i] + "\t";
+				clipboardText = clipboardText + headers[i] + "\t";
 			}
-			text += "\n";
-			for (int j = 0; j < float_0.GetLength(0); j++)
+			clipboardText += "\n";
+			for (int j = 0; j < values.GetLength(0); j++)
 			{
-				for (int k = 0; k < float_0.GetLength(1); k++)
+				for (int k = 0; k < values.GetLength(1); k++)
 				{
-					text = text + float_0[j, k] + "\t";
+					clipboardText = clipboardText + values[j, k] + "\t";
 				}
-				text += "\n";
+				clipboardText += "\n";
 			}
-			Clipboard.SetText(text);
+			Clipboard.SetText(clipboardText);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void CopyArrayToClipBoard(string[,] string_0)
+		public static void CopyArrayToClipBoard(string[,] cells)
 		{
-			int length = string_0.GetLength(0);
-			string text = "";
-			for (int i = 0; i < length; i++)
+			int rowCount = cells.GetLength(0);
+			string clipboardText = "";
+			for (int i = 0; i < rowCount; i++)
 			{
-				for (int j = 0; j < string_0.GetLength(1); j++)
+				for (int j = 0; j < cells.GetLength(1); j++)
 				{
-					text = text + string_0[i, j] + "\t";
+					clipboardText = clipboardText + cells[i, j] + "\t";
 				}
-				text += "\n";
+				clipboardText += "\n";
 			}
 			// Clipboard.SetText throws on an empty string, which is what a matrix with zero rows
 			// produces here.
-			Clipboard.SetText(text);
+			Clipboard.SetText(clipboardText);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void CopyArrayToClipBoard(string[] string_0)
+		public static void CopyArrayToClipBoard(string[] cells)
 		{
-			string text = "";
-			for (int i = 0; i < string_0.Length; i++)
+			string clipboardText = "";
+			for (int i = 0; i < cells.Length; i++)
 			{
-				text = text + string_0[i] + "\t";
+				clipboardText = clipboardText + cells[i] + "\t";
 			}
-			text += "\n";
-			Clipboard.SetText(text);
+			clipboardText += "\n";
+			Clipboard.SetText(clipboardText);
 		}
 
 		 [MethodImpl(MethodImplOptions.NoInlining)]
-		public static void CopyObjectToClipBoard(Control control_0)
+		public static void CopyObjectToClipBoard(Control control)
 		{
 			// DrawToBitmap renders the control itself, including parts covered by other windows. A
 			// zero width or height makes the Bitmap constructor throw.
-			var bmp = new Bitmap(control_0.Width, control_0.Height);
-		    control_0.DrawToBitmap(bmp, new Rectangle(0, 0, control_0.Width, control_0.Height));
+			var bmp = new Bitmap(control.Width, control.Height);
+		    control.DrawToBitmap(bmp, new Rectangle(0, 0, control.Width, control.Height));
             Clipboard.SetImage(bmp);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static Image CopyObjectToImage(Control control_0)
+		public static Image CopyObjectToImage(Control control)
 		{
-			var bmp = new Bitmap(control_0.Width, control_0.Height);
-			control_0.DrawToBitmap(bmp, new Rectangle(0, 0, control_0.Width, control_0.Height));
+			var bmp = new Bitmap(control.Width, control.Height);
+			control.DrawToBitmap(bmp, new Rectangle(0, 0, control.Width, control.Height));
 			return bmp;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static Image CopyObjectToImage2(Control control_0)
+		public static Image CopyObjectToImage2(Control control)
 		{
-			Bitmap bitmap = new Bitmap(control_0.Width, control_0.Height);
+			Bitmap bitmap = new Bitmap(control.Width, control.Height);
 			Graphics graphics = Graphics.FromImage(bitmap);
 			// Copies the pixels now on screen, so overlapping windows and off-screen parts appear
 			// as they are displayed. This differs from CopyObjectToImage.
-			graphics.CopyFromScreen(control_0.PointToScreen(new Point(0, 0)), new Point(0, 0), new Size(control_0.Width, control_0.Height), CopyPixelOperation.SourceCopy);
+			graphics.CopyFromScreen(control.PointToScreen(new Point(0, 0)), new Point(0, 0), new Size(control.Width, control.Height), CopyPixelOperation.SourceCopy);
 			graphics.Dispose();
 			return bitmap;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void CopyOutputCase(_Case critical_0, ref _Case critical_1)
+		public static void CopyOutputCase(_Case source, ref _Case target)
 		{
-		    critical_1.FOS = critical_0.FOS;
-		    critical_1.PowerTransferred = critical_0.PowerTransferred;
-		    critical_1.TensionLooseSide = critical_0.TensionLooseSide;
-		    critical_1.TensionTightSide = critical_0.TensionTightSide;
-		    critical_1.NormalForce = critical_0.NormalForce;
-		    critical_1.DriveHP = critical_0.DriveHP;
-		    critical_1.MotorSize = critical_0.MotorSize;
-		    critical_1.Msg = critical_0.Msg;
+		    target.FOS = source.FOS;
+		    target.PowerTransferred = source.PowerTransferred;
+		    target.TensionLooseSide = source.TensionLooseSide;
+		    target.TensionTightSide = source.TensionTightSide;
+		    target.NormalForce = source.NormalForce;
+		    target.DriveHP = source.DriveHP;
+		    target.MotorSize = source.MotorSize;
+		    target.Msg = source.Msg;
 		    // The drive arrays are copied slot by slot into the target's own collections. Both
 		    // sides need at least six slots.
 		    for (int i = 0; i < 6; i++)
 		    {
-		        critical_1.DriveFOS[i] = critical_0.DriveFOS[i];
-		        critical_1.DriveMotorSize[i] = critical_0.DriveMotorSize[i];
-		        critical_1.DriveHPAdj[i] = critical_0.DriveHPAdj[i];
+		        target.DriveFOS[i] = source.DriveFOS[i];
+		        target.DriveMotorSize[i] = source.DriveMotorSize[i];
+		        target.DriveHPAdj[i] = source.DriveHPAdj[i];
 		    }
-		    critical_1.CogHpAdj = critical_0.CogHpAdj;
-		    critical_1.CogFOS = critical_0.CogFOS;
-		    critical_1.CogMotorSize = critical_0.CogMotorSize;
+		    target.CogHpAdj = source.CogHpAdj;
+		    target.CogFOS = source.CogFOS;
+		    target.CogMotorSize = source.CogMotorSize;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string ConvertTensionToString_D321(float float_0)
+		public static string ConvertTensionToString_D321(float tension)
 		{
 		    // "n1" uses group separators and one decimal in the current culture: 12345.67 becomes
 		    // "12,345.7" in en-US.
-		    string str = float_0.ToString("n1");
-		    return str;
+		    return tension.ToString("n1");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static Font GetFont(float float_0)
+		public static Font GetFont(float size)
 		{
 		    // GraphicsUnit.World makes the size follow the Graphics transform. The caller disposes
 		    // the font.
-		    return new Font("Arial", float_0, GraphicsUnit.World);
+		    return new Font("Arial", size, GraphicsUnit.World);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float determinate3Point(float float_0, float float_1, float float_2, float float_3, float float_4, float float_5, float float_6, float float_7, float float_8)
+		public static float determinate3Point(float m11, float m12, float m13, float m21, float m22, float m23, float m31, float m32, float m33)
 		{
 		    // Computes the 3×3 determinant by expanding along the first row, with entries in row
 		    // order. The products are formed in double. The identity matrix gives 1.
 		    return
 		        (float)
-		        ((double) float_0*(float_4*(double) float_8 - float_5*(double) float_7) -
-		         float_1*(float_3*(double) float_8 - float_5*(double) float_6) + float_2*(float_3*(double) float_7 - float_4*(double) float_6));
+		        ((double) m11*(m22*(double) m33 - m23*(double) m32) -
+		         m12*(m21*(double) m33 - m23*(double) m31) + m13*(m21*(double) m32 - m22*(double) m31));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static double determinate3PointD(double double_0, double double_1, double double_2, double double_3, double double_4, double double_5, double double_6, double double_7, double double_8)
+		public static double determinate3PointD(double m11, double m12, double m13, double m21, double m22, double m23, double m31, double m32, double m33)
 		{
-		    return double_0*(double_4*double_8 - double_5*double_7) - double_1*(double_3*double_8 - double_5*double_6) +
-		           double_2*(double_3*double_7 - double_4*double_6);
+		    return m11*(m22*m33 - m23*m32) - m12*(m21*m33 - m23*m31) +
+		           m13*(m21*m32 - m22*m31);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
