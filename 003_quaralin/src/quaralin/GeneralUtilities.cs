@@ -17,11 +17,11 @@ namespace quaralin
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float TextBoxToFloat(TextBox textBox_0)
+		public static float TextBoxToFloat(TextBox textBox)
 		{
 		    // Convert.ToSingle uses the current culture's decimal separator. Empty or non-numeric
 		    // text throws FormatException.
-		    return Convert.ToSingle(textBox_0.Text);
+		    return Convert.ToSingle(textBox.Text);
 		}
 
 		/// <summary>
@@ -29,18 +29,18 @@ namespace quaralin
 		/// empty input gives "".
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string ToTitleLower(string string_0)
+		public static string ToTitleLower(string value)
 		{
 			string result;
-			if (!string.IsNullOrEmpty(string_0))
+			if (!string.IsNullOrEmpty(value))
 			{
-				if (string_0.Length <= 1)
+				if (value.Length <= 1)
 				{
-					result = string_0.Substring(0, 1).ToUpper() + string_0.Substring(1).ToLower();
+					result = value.Substring(0, 1).ToUpper() + value.Substring(1).ToLower();
 				}
 				else
 				{
-					result = string_0.Substring(0, 1).ToUpper() + string_0.Substring(1).ToLower();
+					result = value.Substring(0, 1).ToUpper() + value.Substring(1).ToLower();
 				}
 			}
 			else
@@ -54,18 +54,18 @@ namespace quaralin
 		/// Lower-cases only the first character: "Belt Speed" gives "belt Speed".
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string ToTitleLower2(string string_0)
+		public static string ToTitleLower2(string value)
 		{
 			string result;
-			if (!string.IsNullOrEmpty(string_0))
+			if (!string.IsNullOrEmpty(value))
 			{
-				if (string_0.Length <= 1)
+				if (value.Length <= 1)
 				{
-					result = string_0.Substring(0, 1).ToLower();
+					result = value.Substring(0, 1).ToLower();
 				}
 				else
 				{
-					result = string_0.Substring(0, 1).ToLower() + string_0.Substring(1);
+					result = value.Substring(0, 1).ToLower() + value.Substring(1);
 				}
 			}
 			else
@@ -81,65 +81,65 @@ namespace quaralin
 		/// capitals.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string ToTitleLower_NoDouleCAPS(string string_0)
+		public static string ToTitleLower_NoDouleCAPS(string value)
 		{
-			bool flag = false;
-			string string_2;
-			if (!string.IsNullOrEmpty(string_0))
+			bool lowerRest = false;
+			string result;
+			if (!string.IsNullOrEmpty(value))
 			{
-				if (string_0.Length <= 1)
+				if (value.Length <= 1)
 				{
-					string_2 = string_0.Substring(0, 1).ToUpper() + string_0.Substring(1).ToLower();
+					result = value.Substring(0, 1).ToUpper() + value.Substring(1).ToLower();
 				}
 				else
 				{
-					for (int i = 1; i < string_0.Length; i++)
+					for (int i = 1; i < value.Length; i++)
 					{
-						if (string_0[i] == string_0[i].ToString().ToUpper().ToCharArray()[0])
+						if (value[i] == value[i].ToString().ToUpper().ToCharArray()[0])
 						{
-							flag = true;
+							lowerRest = true;
 							break;
 						}
 					}
-					if (flag)
+					if (lowerRest)
 					{
-						string_2 = string_0.Substring(0, 1).ToUpper() + string_0.Substring(1).ToLower();
+						result = value.Substring(0, 1).ToUpper() + value.Substring(1).ToLower();
 					}
 					else
 					{
-						string_2 = string_0.Substring(0, 1).ToUpper() + string_0.Substring(1);
+						result = value.Substring(0, 1).ToUpper() + value.Substring(1);
 					}
 				}
 			}
 			else
 			{
-				string_2 = "";
+				result = "";
 			}
-			return string_2;
+			return result;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float CoefFriction(float float_0, float float_1)
+		public static float CoefFriction(float angle, float value)
 		{
-		    // float_0 is an angle in degrees, and half of it goes through tan. The bracketed value
+		    // angle is in degrees, and half of it goes through tan. The bracketed value
 		    // passes through SquareDouble, so it is treated as degrees and converted to radians
-		    // before being subtracted from π/2. For example, float_0 = 90 and float_1 = 1 give tan
+		    // before being subtracted from π/2. For example, angle = 90 and value = 1 give tan
 		    // = 1, a bracket of 1, and a result of 1.5708 - 0.01745 = 1.5533.
-		    return Convert.ToSingle(Math.PI / 2 - GeneralUtilities.SquareDouble( float_1 / (float_1 + Math.Tan(Math.PI / 180.0 * float_0 / 2)) *  2*Math.Tan(Math.PI / 180.0 * float_0 / 2)));
+		    return Convert.ToSingle(Math.PI / 2 - GeneralUtilities.SquareDouble( value / (value + Math.Tan(Math.PI / 180.0 * angle / 2)) *  2*Math.Tan(Math.PI / 180.0 * angle / 2)));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string NumberTo_abc(int int_0)
+		public static string NumberTo_abc(int number)
 		{
-			return GeneralUtilities.GetNumberAlpha(int_0);
+			return GeneralUtilities.GetNumberAlpha(number);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static bool isStringANumber(string string_0)
+		public static bool isStringANumber(string value)
 		{
 		    // Only digit characters pass, so "-5", "3.2" and " 7" return false. char.IsDigit also
 		    // accepts other Unicode decimal digits.
-		    return !string.IsNullOrEmpty(string_0) && string_0.All(char.IsDigit);
+		    return !string.IsNullOrEmpty(value) && value.All(char.IsDigit);
 		}
 
 		/// <summary>
@@ -147,47 +147,47 @@ namespace quaralin
 		/// is indexed by the value itself, so it needs entries up to 19. Negative input returns "".
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string NumberTo_WrittenNumber(int int_0)
+		public static string NumberTo_WrittenNumber(int number)
 		{
 			string result;
-			if (int_0 == 0)
+			if (number == 0)
 			{
 				result = "zero";
 			}
 			else
 			{
 				result = "";
-				int num = int_0;
-				if (num > 999)
+				int remaining = number;
+				if (remaining > 999)
 				{
-					result = GeneralUtilities.NumberTo_WrittenNumber(num / 1000) + " Thousand";
-					num %= 1000;
-					if (num > 0)
+					result = GeneralUtilities.NumberTo_WrittenNumber(remaining / 1000) + " Thousand";
+					remaining %= 1000;
+					if (remaining > 0)
 					{
 						result += " ";
 					}
 				}
-				if (num > 99)
+				if (remaining > 99)
 				{
-					result = result + GeneralUtilities.NumberTo_WrittenNumber(num / 100) + " Hundred";
-					num %= 100;
-					if (num > 0)
+					result = result + GeneralUtilities.NumberTo_WrittenNumber(remaining / 100) + " Hundred";
+					remaining %= 100;
+					if (remaining > 0)
 					{
 						result += " ";
 					}
 				}
-				if (num > 19)
+				if (remaining > 19)
 				{
-					result += GeneralUtilities.TensNames[num / 10 - 2];
-					num %= 10;
-					if (num > 0)
+					result += GeneralUtilities.TensNames[remaining / 10 - 2];
+					remaining %= 10;
+					if (remaining > 0)
 					{
-						result = result + "-" + GeneralUtilities.OnesNames[num];
+						result = result + "-" + GeneralUtilities.OnesNames[remaining];
 					}
 				}
-				else if (num > 0)
+				else if (remaining > 0)
 				{
-					result += GeneralUtilities.OnesNames[num];
+					result += GeneralUtilities.OnesNames[remaining];
 				}
 			}
 			return result;
@@ -198,266 +198,266 @@ namespace quaralin
 		/// 1. Negative input returns "".
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string NumberTo_WrittenNumberUpper(int int_0)
+		public static string NumberTo_WrittenNumberUpper(int number)
 		{
 			string result;
-			if (int_0 == 0)
+			if (number == 0)
 			{
 				result = "Zero";
 			}
 			else
 			{
 				result = "";
-				int num = int_0;
-				if (num > 999)
+				int remaining = number;
+				if (remaining > 999)
 				{
-					result = GeneralUtilities.NumberTo_WrittenNumberUpper(num / 1000) + " Thousand";
-					num %= 1000;
-					if (num > 0)
+					result = GeneralUtilities.NumberTo_WrittenNumberUpper(remaining / 1000) + " Thousand";
+					remaining %= 1000;
+					if (remaining > 0)
 					{
 						result += " ";
 					}
 				}
-				if (num > 99)
+				if (remaining > 99)
 				{
-					result = result + GeneralUtilities.HundredsNames[num / 100 - 1] + " hundred";
-					num %= 100;
-					if (num > 0)
+					result = result + GeneralUtilities.HundredsNames[remaining / 100 - 1] + " hundred";
+					remaining %= 100;
+					if (remaining > 0)
 					{
 						result += " ";
 					}
 				}
-				if (num > 19)
+				if (remaining > 19)
 				{
-					result += GeneralUtilities.TensNamesUpper[num / 10 - 2];
-					num %= 10;
-					if (num > 0)
+					result += GeneralUtilities.TensNamesUpper[remaining / 10 - 2];
+					remaining %= 10;
+					if (remaining > 0)
 					{
-						result = result + "-" + GeneralUtilities.OnesNamesUpper[num - 1];
+						result = result + "-" + GeneralUtilities.OnesNamesUpper[remaining - 1];
 					}
 				}
-				else if (num > 0)
+				else if (remaining > 0)
 				{
-					result += GeneralUtilities.OnesNamesUpper[num - 1];
+					result += GeneralUtilities.OnesNamesUpper[remaining - 1];
 				}
 			}
 			return result;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string IntToHex(int int_0)
+		public static string IntToHex(int value)
 		{
 			// "X2" pads to at least two digits. Larger values give more digits, and -1 gives
 			// "FFFFFFFF".
-			return int_0.ToString("X2");
+			return value.ToString("X2");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void flip(ref float float_0, ref float float_1)
+		public static void flip(ref float a, ref float b)
 		{
-			float num = float_0;
-			float_0 = float_1;
-			float_1 = num;
+			float temp = a;
+			a = b;
+			b = temp;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float Square(float float_0)
+		public static float Square(float degrees)
 		{
 			// Converts degrees to radians: 180 gives 3.14159.
-			return (float)(float_0 * Math.PI / 180.0);
+			return (float)(degrees * Math.PI / 180.0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float Cube(float float_0)
+		public static float Cube(float radians)
 		{
 			// Converts radians to degrees: π gives 180.
-			return (float)(float_0 * 180.0 / Math.PI);
+			return (float)(radians * 180.0 / Math.PI);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static double SquareDouble(double double_0)
+		public static double SquareDouble(double degrees)
 		{
-			return double_0 * Math.PI / 180.0;
+			return degrees * Math.PI / 180.0;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static double CubeDouble(double double_0)
+		public static double CubeDouble(double radians)
 		{
-			return double_0 * 180.0 / Math.PI;
+			return radians * 180.0 / Math.PI;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float sind(float float_0)
+		public static float sind(float degrees)
 		{
-			return Convert.ToSingle(Math.Sin( float_0*Math.PI / 180.0));
+			return Convert.ToSingle(Math.Sin( degrees*Math.PI / 180.0));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float cosd(float float_0)
+		public static float cosd(float degrees)
 		{
-			return (float)Math.Cos(float_0*Math.PI / 180.0);
+			return (float)Math.Cos(degrees*Math.PI / 180.0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float ToRadians(float float_0)
+		public static float ToRadians(float radians)
 		{
 			// Multiplies by 180/π, so π in gives 180 out.
-			return float_0 * 180.0f / (float)Math.PI;
+			return radians * 180.0f / (float)Math.PI;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float tand(float float_0)
+		public static float tand(float degrees)
 		{
-			return (float)Math.Tan( float_0*Math.PI/180.0);
+			return (float)Math.Tan( degrees*Math.PI/180.0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float asin(float float_0)
+		public static float asin(float value)
 		{
-			return (float)GeneralUtilities.CubeDouble(Math.Asin(float_0));
+			return (float)GeneralUtilities.CubeDouble(Math.Asin(value));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float acos(float float_0)
+		public static float acos(float value)
 		{
-			return (float)GeneralUtilities.CubeDouble(Math.Acos(float_0));
+			return (float)GeneralUtilities.CubeDouble(Math.Acos(value));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float atan(float float_0)
+		public static float atan(float value)
 		{
-		    return (float)GeneralUtilities.CubeDouble(Math.Atan(float_0));
+		    return (float)GeneralUtilities.CubeDouble(Math.Atan(value));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float atan(float float_0, float float_1, float float_2, float float_3)
+		public static float atan(float x1, float y1, float x2, float y2)
 		{
 		    // Returns degrees. A y-difference in [-1, 0) returns 89.9, and one in (0, 1] returns
 		    // -89.9. Otherwise 0.001 is added to both differences so that an exact zero does not
 		    // divide by zero. For example, dx = dy = 10 gives 45.
-		    return Convert.ToSingle((float_1 - float_3 >= -1 && float_1 - float_3 < 0.0)
+		    return Convert.ToSingle((y1 - y2 >= -1 && y1 - y2 < 0.0)
 		        ? 89.9
-		        : ((float_1 - float_3 <= 1.0 && float_1 - float_3 > 0.0)
+		        : ((y1 - y2 <= 1.0 && y1 - y2 > 0.0)
 		            ? -89.9
-		            : GeneralUtilities.CubeDouble(Math.Atan((float_0 - float_2 + 0.001f) / (float_1 - float_3 + 0.001f)))));
+		            : GeneralUtilities.CubeDouble(Math.Atan((x1 - x2 + 0.001f) / (y1 - y2 + 0.001f)))));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float atan(float float_0, float float_1)
+		public static float atan(float numerator, float denominator)
 		{
 		    // This uses atan of a ratio, not of two arguments, so the result stays within ±90
-		    // degrees. A zero float_1 gives ±90 through infinity, and 0 / 0 gives NaN.
-		    return (float)GeneralUtilities.CubeDouble( Math.Atan(float_0 / float_1));
+		    // degrees. A zero denominator gives ±90 through infinity, and 0 / 0 gives NaN.
+		    return (float)GeneralUtilities.CubeDouble( Math.Atan(numerator / denominator));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float power(float float_0, float float_1)
+		public static float power(float value, float exponent)
 		{
 		    // Keeps the sign of the base, so the result is odd-symmetric. power(-8, 1/3) gives -2,
 		    // where Math.Pow would return NaN.
-		    return float_0>=0.0 ? Convert.ToSingle(Math.Pow( float_0, (double)float_1)) : -Convert.ToSingle(Math.Pow(-float_0, (double)float_1));
+		    return value>=0.0 ? Convert.ToSingle(Math.Pow( value, exponent)) : -Convert.ToSingle(Math.Pow(-value, exponent));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static double power(double double_0, double double_1)
+		public static double power(double value, double exponent)
 		{
-		    return double_0>=0.0 ? Math.Pow(double_0, double_1) : -Math.Pow(-double_0, double_1);
+		    return value>=0.0 ? Math.Pow(value, exponent) : -Math.Pow(-value, exponent);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float Reciprocal(float float_0)
+		public static float Reciprocal(float x)
 		{
 		    // x / sqrt(x² + 1) is then multiplied by π/180. For example, 1 gives 0.7071, then
 		    // 0.01234.
-		    return (float)GeneralUtilities.SquareDouble( float_0 / Math.Sqrt((float_0 * float_0) + 1.0));
+		    return (float)GeneralUtilities.SquareDouble( x / Math.Sqrt((x * x) + 1.0));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static double ReciprocalDouble(double double_0)
+		public static double ReciprocalDouble(double x)
 		{
 			// Returns x / sqrt(x² + 1) without the degree factor used in Reciprocal. The result
 			// always lies in (-1, 1).
-			return double_0 / Math.Sqrt(double_0 * double_0 + 1.0);
+			return x / Math.Sqrt(x * x + 1.0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float sqrt(float float_0)
+		public static float sqrt(float value)
 		{
-			return (float)Math.Sqrt(float_0);
+			return (float)Math.Sqrt(value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static double sqrt(double double_0)
+		public static double sqrt(double value)
 		{
-			return Math.Sqrt(double_0);
+			return Math.Sqrt(value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float Hypotenuse(float float_0, float float_1)
+		public static float Hypotenuse(float x, float y)
 		{
 		    // x / sqrt(x² + y²) multiplied by π/180. Both inputs zero give 0 / 0, which is NaN.
-		    return (float)GeneralUtilities.SquareDouble( float_0 / Math.Sqrt((float_0 * float_0) + (float_1 * float_1)));
+		    return (float)GeneralUtilities.SquareDouble( x / Math.Sqrt((x * x) + (y * y)));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float maxAbs(float float_0, float float_1)
+		public static float maxAbs(float a, float b)
 		{
-		    // Takes the larger value when float_0 is positive, otherwise the smaller one. For
+		    // Takes the larger value when a is positive, otherwise the smaller one. For
 		    // example, (3, 5) gives 5, (-3, -5) gives -5, and (0, 4) gives 0.
-		    return float_0 > 0.0 ? Math.Max(float_0, float_1) : Math.Min(float_0, float_1);
+		    return a > 0.0 ? Math.Max(a, b) : Math.Min(a, b);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float Difference(float float_0, float float_1)
+		public static float Difference(float x, float y)
 		{
 		    // y / sqrt(x² + y²) multiplied by π/180. Both inputs zero give NaN.
-		    return (float)GeneralUtilities.SquareDouble( float_1 / Math.Sqrt((float_0 * float_0) + (float_1 * float_1)));
+		    return (float)GeneralUtilities.SquareDouble( y / Math.Sqrt((x * x) + (y * y)));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float round(float float_0, int int_0)
+		public static float round(float value, int decimals)
 		{
 			// Math.Round rounds a midpoint to the even digit and works on the float widened to
 			// double. For example, 0.125 to two places gives 0.12.
-			return(float)Math.Round(float_0, int_0);
+			return(float)Math.Round(value, decimals);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float remainder(float float_0)
+		public static float remainder(float degrees)
 		{
 		    // Wraps an angle in degrees into [0, 360). A negative value is first lifted by whole
 		    // turns, and the outer floor removes any turn that is left over. For example, -30
 		    // gives 330, 725 gives 5, and -720 gives 0.
 		    return
 		        (float)
-		        ((float_0 >= 0.0 ? float_0 : ((-Math.Floor(Math.Abs(float_0) / 360.0) + 1.0) * 360.0 + float_0)) - 360.0*
-		         Math.Floor((float_0 >= 0.0 ? float_0 : ((-Math.Floor(Math.Abs(float_0) / 360.0) + 1.0)* 360.0 + float_0))/360.0));
+		        ((degrees >= 0.0 ? degrees : ((-Math.Floor(Math.Abs(degrees) / 360.0) + 1.0) * 360.0 + degrees)) - 360.0*
+		         Math.Floor((degrees >= 0.0 ? degrees : ((-Math.Floor(Math.Abs(degrees) / 360.0) + 1.0)* 360.0 + degrees))/360.0));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void SetMin(ref float float_0, float float_1)
+		public static void SetMin(ref float current, float candidate)
 		{
-			if ((double)float_0 > (double)float_1)
+			if (current > candidate)
 			{
-				float_0 = float_1;
+				current = candidate;
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void SetMinNoZero(ref float float_0, float float_1)
+		public static void SetMinNoZero(ref float current, float candidate)
 		{
-			if ((double)float_0 > (double)float_1 && (double)float_1 != 0.0)
+			if (current > candidate && candidate != 0f)
 			{
-				float_0 = float_1;
+				current = candidate;
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void SetMax(ref float float_0, float float_1)
+		public static void SetMax(ref float current, float candidate)
 		{
-			if ((double)float_0 < (double)float_1)
+			if (current < candidate)
 			{
-				float_0 = float_1;
+				current = candidate;
 			}
 		}
 
@@ -467,533 +467,533 @@ namespace quaralin
 		/// 5, 0, 3) ends at 3, and (0, 0, 4, 0) ends at 4.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void SetMin3NoZero(ref float float_0, float float_1, float float_2, float float_3)
+		public static void SetMin3NoZero(ref float current, float candidate1, float candidate2, float candidate3)
 		{
-		    if ((double)float_0 > (double)float_1 && (double)float_1 != 0.0 || (double)float_0 == 0.0)
+		    if (current > candidate1 && candidate1 != 0f || current == 0f)
 		    {
-		        float_0 = float_1;
+		        current = candidate1;
 		    }
-		    if (((double)float_0 > (double)float_2 && (double)float_2 != 0.0) || (double)float_0 == 0.0)
+		    if ((current > candidate2 && candidate2 != 0f) || current == 0f)
 		    {
-		        float_0 = float_2;
+		        current = candidate2;
 		    }
-		    if ((((double)float_0 > (double)float_3 && (double)float_3 != 0.0) || (double)float_0 == 0.0) && float_3 != 0f)
+		    if (((current > candidate3 && candidate3 != 0f) || current == 0f) && candidate3 != 0f)
 		    {
-		        float_0 = float_3;
+		        current = candidate3;
 		    }
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float Min3NoZero(float float_0, float float_1, float float_2)
+		public static float Min3NoZero(float a, float b, float c)
 		{
-		    float num = Math.Min(Math.Min(float_0, float_1), float_2);
+		    float min = Math.Min(Math.Min(a, b), c);
 		    // A zero minimum with a nonzero input left gives the smallest nonzero input: each zero
 		    // stands in as a value above all inputs. (0, 5, 2) gives 2, and all zeros give 0.
-		    float big = Convert.ToSingle(99.0 + 100.0*Math.Max(Math.Max(float_0, float_1), float_2));
-		    return !(num == 0.0 && (float_0 != (double)num || float_1 != (double)num || float_2 != (double)num))
-		        ? num
-		        : Math.Min(Math.Min(float_0 == 0f ? big : float_0, float_1 == 0f ? big : float_1), float_2 == 0f ? big : float_2);
+		    float big = Convert.ToSingle(99.0 + 100.0*Math.Max(Math.Max(a, b), c));
+		    return !(min == 0f && (a != min || b != min || c != min))
+		        ? min
+		        : Math.Min(Math.Min(a == 0f ? big : a, b == 0f ? big : b), c == 0f ? big : c);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float Min4NoZero(float float_0, float float_1, float float_2, float float_3)
+		public static float Min4NoZero(float a, float b, float c, float d)
 		{
-		    float val1 = Math.Min(Math.Min(float_0, float_1), Math.Min(float_2, float_3));
-		    float big = Convert.ToSingle(99.0 + 100.0*Math.Max(Math.Max(float_0, float_1), Math.Max(float_2, float_3)));
-		    return !(val1 == 0.0 && (float_0 != (double)val1 || float_1 != (double)val1 || float_2 != (double)val1 ||
-		             float_3 != (double)val1))
-		        ? val1
-		        : Math.Min(Math.Min(float_0 == 0f ? big : float_0, float_1 == 0f ? big : float_1),
-		            Math.Min(float_2 == 0f ? big : float_2, float_3 == 0f ? big : float_3));
+		    float min = Math.Min(Math.Min(a, b), Math.Min(c, d));
+		    float big = Convert.ToSingle(99.0 + 100.0*Math.Max(Math.Max(a, b), Math.Max(c, d)));
+		    return !(min == 0f && (a != min || b != min || c != min ||
+		             d != min))
+		        ? min
+		        : Math.Min(Math.Min(a == 0f ? big : a, b == 0f ? big : b),
+		            Math.Min(c == 0f ? big : c, d == 0f ? big : d));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float Min2NoZero(float float_0, float float_1)
+		public static float Min2NoZero(float a, float b)
 		{
-		    float val1 = Math.Min(float_0, float_1);
-		    return val1 == 0.0 && (float_0 != (double)val1 || float_1 != (double)val1)
-		        ? Math.Max(float_0, float_1)
-		        : val1;
+		    float min = Math.Min(a, b);
+		    return min == 0f && (a != min || b != min)
+		        ? Math.Max(a, b)
+		        : min;
 		}
 
 		/// <summary>
-		/// A zero float_0 is replaced before each comparison. For example, (0, -2, -5, -7) ends at
+		/// A zero current value is replaced before each comparison. For example, (0, -2, -5, -7) ends at
 		/// -2, and (1, 2, 3, 9) ends at 9.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void SetMax3(ref float float_0, float float_1, float float_2, float float_3)
+		public static void SetMax3(ref float current, float candidate1, float candidate2, float candidate3)
 		{
-		    if (float_0 < (double)float_1 || (double)float_0 == 0.0)
+		    if (current < candidate1 || current == 0f)
 		    {
-		        float_0 = float_1;
+		        current = candidate1;
 		    }
-		    if ((double)float_0 < (double)float_2 || (double)float_0 == 0.0)
+		    if (current < candidate2 || current == 0f)
 		    {
-		        float_0 = float_2;
+		        current = candidate2;
 		    }
-		    if ((double)float_0 < (double)float_3 || (double)float_0 == 0.0)
+		    if (current < candidate3 || current == 0f)
 		    {
-		        float_0 = float_3;
+		        current = candidate3;
 		    }
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float max4(float float_0, float float_1, float float_2, float float_3)
+		public static float max4(float a, float b, float c, float d)
 		{
-		    return Math.Max(Math.Max(float_0, float_1), Math.Max(float_2, float_3));
+		    return Math.Max(Math.Max(a, b), Math.Max(c, d));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static int max4(int int_0, int int_1, int int_2, int int_3)
+		public static int max4(int a, int b, int c, int d)
 		{
-		    return Math.Max(Math.Max(int_0, int_1), Math.Max(int_2, int_3));
+		    return Math.Max(Math.Max(a, b), Math.Max(c, d));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float max3(float float_0, float float_1, float float_2)
+		public static float max3(float a, float b, float c)
 		{
-		    return Math.Max(Math.Max(float_0, float_1), float_2);
+		    return Math.Max(Math.Max(a, b), c);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static int max3(int int_0, int int_1, int int_2)
+		public static int max3(int a, int b, int c)
 		{
-		    return Math.Max(Math.Max(int_0, int_1), int_2);
+		    return Math.Max(Math.Max(a, b), c);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float min4(float float_0, float float_1, float float_2, float float_3)
+		public static float min4(float a, float b, float c, float d)
 		{
-		    return Math.Min(Math.Min(float_0, float_1), Math.Min(float_2, float_3));
+		    return Math.Min(Math.Min(a, b), Math.Min(c, d));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float min3(float float_0, float float_1, float float_2)
+		public static float min3(float a, float b, float c)
 		{
-		    return Math.Min(Math.Min(float_0, float_1), float_2);
+		    return Math.Min(Math.Min(a, b), c);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float vectorLength(float float_0, float float_1)
+		public static float vectorLength(float x, float y)
 		{
-		    return Convert.ToSingle(Math.Sqrt(float_0*float_0 + float_1*float_1));
+		    return Convert.ToSingle(Math.Sqrt(x*x + y*y));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float dotProduct(float float_0, float float_1, float float_2, float float_3)
+		public static float dotProduct(float x1, float y1, float x2, float y2)
 		{
-		    return float_0*float_2 + float_1*float_3;
+		    return x1*x2 + y1*y2;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float circleXYtop(float float_0, float float_1, float float_2, float float_3)
+		public static float circleXYtop(float x, float centerX, float radius, float centerY)
 		{
-		    // Returns the upper y on the circle with centre (float_1, float_3) and radius float_2
-		    // at x = float_0. For example, x = 3 on radius 5 about the origin gives 4. A point
+		    // Returns the upper y on the circle with centre (centerX, centerY) and the given radius
+		    // at x. For example, x = 3 on radius 5 about the origin gives 4. A point
 		    // beyond the radius gives NaN.
-		    return (float) (float_3 + Math.Sqrt(float_2*float_2 - (float_0 - float_1)*(float_0 - float_1)));
+		    return (float) (centerY + Math.Sqrt(radius*radius - (x - centerX)*(x - centerX)));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float circleXYbot(float float_0, float float_1, float float_2, float float_3)
+		public static float circleXYbot(float x, float centerX, float radius, float centerY)
 		{
-		    return (float) (float_3 - Math.Sqrt(float_2*float_2 - (float_0 - float_1)*(float_0 - float_1)));
+		    return (float) (centerY - Math.Sqrt(radius*radius - (x - centerX)*(x - centerX)));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float EOX(float float_0, float float_1, float float_2, float float_3, float float_4)
+		public static float EOX(float x1, float y1, float x2, float y2, float x)
 		{
-		    // Through (float_0, float_1) and (float_2, float_3), this returns y at x = float_4.
-		    // For example, (0, 0), (10, 20) at 5 gives 10. Equal x values return float_0.
-		    return float_0 == (double)float_2 ? float_0 : (float_1 - float_3)/(float_0 - float_2)*(float_4 - float_2) + float_3;
+		    // Through (x1, y1) and (x2, y2), this returns y at the given x.
+		    // For example, (0, 0), (10, 20) at 5 gives 10. Equal x values return x1.
+		    return x1 == x2 ? x1 : (y1 - y2)/(x1 - x2)*(x - x2) + y2;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static double EOX(double double_0, double double_1, double double_2, double double_3, double double_4)
+		public static double EOX(double x1, double y1, double x2, double y2, double x)
 		{
-		    return double_0 == double_2 ? double_0 : (double_1 - double_3)/(double_0 - double_2)*(double_4 - double_2) + double_3;
+		    return x1 == x2 ? x1 : (y1 - y2)/(x1 - x2)*(x - x2) + y2;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float EOY(float float_0, float float_1, float float_2, float float_3, float float_4)
+		public static float EOY(float x1, float y1, float x2, float y2, float x)
 		{
-		    return float_2 == (double)float_4 ? float_4 : (float_1 - float_3)/(float_0 - float_2)*(float_4 - float_2) + float_3;
+		    return x2 == x ? x : (y1 - y2)/(x1 - x2)*(x - x2) + y2;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float dist(float float_0, float float_1, float float_2, float float_3)
+		public static float dist(float x1, float y1, float x2, float y2)
 		{
-		    return Convert.ToSingle(Math.Sqrt((float_2 - float_0)*(float_2 - float_0) + (float_3 - float_1)*(float_3 - float_1)));
+		    return Convert.ToSingle(Math.Sqrt((x2 - x1)*(x2 - x1) + (y2 - y1)*(y2 - y1)));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float distSq(float float_0, float float_1, float float_2, float float_3)
+		public static float distSq(float x1, float y1, float x2, float y2)
 		{
-		    return Convert.ToSingle((float_2 - float_0)*(float_2 - float_0) + (float_3 - float_1)*(float_3 - float_1));
+		    return Convert.ToSingle((x2 - x1)*(x2 - x1) + (y2 - y1)*(y2 - y1));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float Exponential(float float_0)
+		public static float Exponential(float x)
 		{
 		    // Computes cosh, the same value as cosh below: 0 gives 1.
-		    return Convert.ToSingle((Math.Exp(float_0) + Math.Exp(-float_0))/2.0);
+		    return Convert.ToSingle((Math.Exp(x) + Math.Exp(-x))/2.0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float Logarithm(float float_0)
+		public static float Logarithm(float x)
 		{
 		    // Computes sinh, the same value as sinh below: 0 gives 0.
-		    return Convert.ToSingle((Math.Exp(float_0) - Math.Exp(-float_0))/2.0);
+		    return Convert.ToSingle((Math.Exp(x) - Math.Exp(-x))/2.0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static double LogarithmDouble(double double_0)
+		public static double LogarithmDouble(double x)
 		{
 			// Returns ln(1 + x/2): 2 gives 0.693. Values of -2 or below give -infinity or NaN.
-			return Math.Log(1.0 + double_0 / 2.0);
+			return Math.Log(1.0 + x / 2.0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float cosh(float float_0)
+		public static float cosh(float x)
 		{
-		    return Convert.ToSingle((Math.Exp(float_0) + Math.Exp(-float_0))/2.0);
+		    return Convert.ToSingle((Math.Exp(x) + Math.Exp(-x))/2.0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float sinh(float float_0)
+		public static float sinh(float x)
 		{
-		    return Convert.ToSingle((Math.Exp(float_0) - Math.Exp(-float_0))/2.0);
+		    return Convert.ToSingle((Math.Exp(x) - Math.Exp(-x))/2.0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float asinh(float float_0)
+		public static float asinh(float x)
 		{
 		    // A negative input is mirrored so the logarithm never sees a sum of nearly opposite
 		    // values, which would lose precision in float.
-		    return float_0 >= 0.0 ? Convert.ToSingle(Math.Log(float_0 + Math.Sqrt(float_0*float_0 + 1.0)))
-		        : -Convert.ToSingle(Math.Log(-float_0 + Math.Sqrt(float_0*float_0 + 1.0)));
+		    return x >= 0.0 ? Convert.ToSingle(Math.Log(x + Math.Sqrt(x*x + 1.0)))
+		        : -Convert.ToSingle(Math.Log(-x + Math.Sqrt(x*x + 1.0)));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float acosh(float float_0)
+		public static float acosh(float x)
 		{
 		    // Defined for inputs of 1 or more. Below that, the square root gives NaN.
-		    return Convert.ToSingle(Math.Log(float_0 + Math.Sqrt((float_0 - 1.0)*(float_0 + 1.0))));
+		    return Convert.ToSingle(Math.Log(x + Math.Sqrt((x - 1.0)*(x + 1.0))));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float solveQuadraticPos(float float_0, float float_1, float float_2)
+		public static float solveQuadraticPos(float a, float b, float c)
 		{
-		    // Takes the root with the minus sign, which is the smaller root when float_0 > 0. For
+		    // Takes the root with the minus sign, which is the smaller root when a > 0. For
 		    // example, x² - 3x + 2 gives 1 here and 2 in solveQuadraticNeg. A negative
-		    // discriminant gives NaN, and float_0 = 0 divides by zero.
-		    return (float)((-float_1 - Math.Sqrt(float_1*float_1 - 4.0*float_0*float_2))/(2.0*float_0));
+		    // discriminant gives NaN, and a = 0 divides by zero.
+		    return (float)((-b - Math.Sqrt(b*b - 4.0*a*c))/(2.0*a));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float solveQuadraticNeg(float float_0, float float_1, float float_2)
+		public static float solveQuadraticNeg(float a, float b, float c)
 		{
-		    return (float)((-float_1 + Math.Sqrt(float_1*float_1 - 4.0*float_0*float_2))/(2.0*float_0));
+		    return (float)((-b + Math.Sqrt(b*b - 4.0*a*c))/(2.0*a));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float average2(float float_0, float float_1)
+		public static float average2(float a, float b)
 		{
-		    return (float_0 + float_1)/2f;
+		    return (a + b)/2f;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float average4(float float_0, float float_1, float float_2, float float_3)
+		public static float average4(float a, float b, float c, float d)
 		{
 		    // The sum is formed in double to limit rounding on large inputs.
-		    return Convert.ToSingle(((double) float_0 + float_1 + float_2 + float_3)/4.0);
+		    return Convert.ToSingle(((double) a + b + c + d)/4.0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float CtoDeg(float float_0)
+		public static float CtoDeg(float celsius)
 		{
 		    // Converts Celsius to Fahrenheit: 100 gives 212.
-		    return (float) (float_0*9.0/5.0 + 32.0);
+		    return (float) (celsius*9.0/5.0 + 32.0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float DegtoC(float float_0)
+		public static float DegtoC(float fahrenheit)
 		{
 		    // Converts Fahrenheit to Celsius: 212 gives 100.
-		    return (float) ((float_0 - 32.0)*5.0/9.0);
+		    return (float) ((fahrenheit - 32.0)*5.0/9.0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float CelciusToFarenheight(float float_0)
+		public static float CelciusToFarenheight(float celsius)
 		{
-		    return float_0*1.8f + 32;
+		    return celsius*1.8f + 32;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string GetFileNameNoPathFromFileName(string string_0)
+		public static string GetFileNameNoPathFromFileName(string fileName)
 		{
 		    // With "C:\\a\\belt.dat" this returns "belt". Without a backslash, the start is 0 and
 		    // "belt.dat" also gives "belt". Without any dot it returns "". The last dot must
 		    // follow the last backslash, or the length goes negative and Substring throws.
-		    var length = string_0.LastIndexOf("\\", StringComparison.Ordinal) + 1;
-		    var length2 = string_0.LastIndexOf(".", StringComparison.Ordinal) - string_0.LastIndexOf("\\", StringComparison.Ordinal) - 1;
-		    return string_0.LastIndexOf(".", StringComparison.Ordinal) != -1 ? string_0.Substring(length, length2) : "";
+		    var start = fileName.LastIndexOf("\\", StringComparison.Ordinal) + 1;
+		    var length = fileName.LastIndexOf(".", StringComparison.Ordinal) - fileName.LastIndexOf("\\", StringComparison.Ordinal) - 1;
+		    return fileName.LastIndexOf(".", StringComparison.Ordinal) != -1 ? fileName.Substring(start, length) : "";
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string GetFolderFromFileName(string string_0)
+		public static string GetFolderFromFileName(string fileName)
 		{
 		    // Needs at least one backslash, or Substring(0, -1) throws. The separator itself is
 		    // dropped: "C:\\a\\b.dat" gives "C:\\a".
-		    return string_0.Substring(0, string_0.LastIndexOf("\\", StringComparison.Ordinal));
+		    return fileName.Substring(0, fileName.LastIndexOf("\\", StringComparison.Ordinal));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string PathFileName(string string_0, string string_1, string string_2)
+		public static string PathFileName(string folder, string name, string extension)
 		{
-		    // string_2 is joined without a separator, so it must carry its own dot, as in ".dat".
-		    return string_0 + "\\" + string_1 + string_2;
+		    // extension is joined without a separator, so it must carry its own dot, as in ".dat".
+		    return folder + "\\" + name + extension;
 		}
 
 		/// <summary>
 		/// Items are appended to whatever the list already holds. ComboBoxClearItems empties it.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void ComboBoxUpdateLabels(ref ComboBox comboBox_0, string[] string_0)
+		public static void ComboBoxUpdateLabels(ref ComboBox comboBox, string[] labels)
 		{
-			int num = -1;
-			if (comboBox_0 != null && comboBox_0.SelectedItem != null)
+			int selectedIndex = -1;
+			if (comboBox != null && comboBox.SelectedItem != null)
 			{
-				num = comboBox_0.SelectedIndex;
+				selectedIndex = comboBox.SelectedIndex;
 			}
-			comboBox_0.Text = "";
-			if (string_0 != null)
+			comboBox.Text = "";
+			if (labels != null)
 			{
-				for (int i = 0; i < string_0.Length; i++)
+				for (int i = 0; i < labels.Length; i++)
 				{
-					comboBox_0.Items.Add(string_0[i]);
+					comboBox.Items.Add(labels[i]);
 				}
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void ComboBoxClearItems(ComboBox comboBox_0)
+		public static void ComboBoxClearItems(ComboBox comboBox)
 		{
-			comboBox_0.Items.Clear();
+			comboBox.Items.Clear();
 		}
 
 		/// <summary>
-		/// Returns a new array of length int_0 holding the overlapping prefix. Shrinking cuts the
+		/// Returns a new array of the given size holding the overlapping prefix. Shrinking cuts the
 		/// tail, a null input gives an all-zero array, and a negative size throws
 		/// OverflowException.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void ResizeArray(ref float[] float_0, int int_0)
+		public static void ResizeArray(ref float[] values, int size)
 		{
-			float[] array = new float[int_0];
-			if (float_0 != null)
+			float[] resized = new float[size];
+			if (values != null)
 			{
-				for (int i = 0; i < float_0.Length && i < int_0; i++)
+				for (int i = 0; i < values.Length && i < size; i++)
 				{
-					if (float_0[i] != 0f)
+					if (values[i] != 0f)
 					{
-						array[i] = float_0[i];
+						resized[i] = values[i];
 					}
 				}
 			}
-			float_0 = array;
+			values = resized;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void ResizeArray(ref string[] string_0, int int_0)
+		public static void ResizeArray(ref string[] values, int size)
 		{
-			string[] array = new string[int_0];
-			if (string_0 != null)
+			string[] resized = new string[size];
+			if (values != null)
 			{
-				for (int i = 0; i < string_0.Length && i < int_0; i++)
+				for (int i = 0; i < values.Length && i < size; i++)
 				{
 					// Empty strings are not copied, so they come back as null in the new array.
-					if (string_0[i] != "")
+					if (values[i] != "")
 					{
-						array[i] = string_0[i];
+						resized[i] = values[i];
 					}
 				}
 			}
-			string_0 = array;
+			values = resized;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void ResizeArray(ref int[] int_0, int int_1)
+		public static void ResizeArray(ref int[] values, int size)
 		{
-			int[] array = new int[int_1];
-			if (int_0 != null)
+			int[] resized = new int[size];
+			if (values != null)
 			{
-				for (int i = 0; i < int_0.Length && i < int_1; i++)
+				for (int i = 0; i < values.Length && i < size; i++)
 				{
-					if (int_0[i] != 0)
+					if (values[i] != 0)
 					{
-						array[i] = int_0[i];
+						resized[i] = values[i];
 					}
 				}
 			}
-			int_0 = array;
+			values = resized;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void DemoVersion(string string_0)
+		public static void DemoVersion(string value)
 		{
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float BeltConvertToPIW(int int_0, float float_0)
+		public static float BeltConvertToPIW(int kind, float value)
 		{
 			float result;
-			if (int_0 == 0)
+			if (kind == 0)
 			{
-				result = (float_0 - 6.35f) / 0.195374f;
+				result = (value - 6.35f) / 0.195374f;
 			}
 			else
 			{
-				result = (float_0 - 3f) / 0.118f;
+				result = (value - 3f) / 0.118f;
 			}
 			return result;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float BeltConvertFromPIW(int int_0, float float_0)
+		public static float BeltConvertFromPIW(int kind, float value)
 		{
 			float result;
-			if (int_0 == 0)
+			if (kind == 0)
 			{
-				result = float_0 * 0.195374f + 6.35f;
+				result = value * 0.195374f + 6.35f;
 			}
 			else
 			{
-				result = float_0 * 0.118f + 3f;
+				result = value * 0.118f + 3f;
 			}
 			return result;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static Color ColorSpectrum(float float_0, float float_1, float float_2)
+		public static Color ColorSpectrum(float position, float unused1, float unused2)
 		{
-			Color a = Color.FromArgb(255, 255, 0, 0);
+			Color red = Color.FromArgb(255, 255, 0, 0);
 			Color yellow = Color.FromArgb(255, 255, 255, 0);
-			Color color = Color.FromArgb(255, 0, 255, 0);
+			Color green = Color.FromArgb(255, 0, 255, 0);
 			Color cyan = Color.FromArgb(255, 0, 255, 255);
-			Color color2 = Color.FromArgb(255, 0, 0, 255);
+			Color blue = Color.FromArgb(255, 0, 0, 255);
 			Color magenta = Color.FromArgb(255, 255, 0, 255);
-			// float_0 is expected in [0, 1). It is split into one of six segments and the fraction
+			// position is expected in [0, 1). It is split into one of six segments and the fraction
 			// within that segment. For example, 0.5 gives segment 3 with fraction 0. The cast
 			// truncates toward zero, so a small negative value stays in segment 0 with a negative
 			// fraction. A value of 1 or more, or below about -0.17, reaches the default case and
 			// throws.
-			int num2 = (int)(float_0 * 6f);
-			float_0 = float_0 * 6f - (float)num2;
-			switch (num2)
+			int segment = (int)(position * 6f);
+			position = position * 6f - (float)segment;
+			switch (segment)
 			{
 			case 0:
-				return GeneralUtilities.InterpolateColor(a, yellow, float_0);
+				return GeneralUtilities.InterpolateColor(red, yellow, position);
 			case 1:
-				return GeneralUtilities.InterpolateColor(yellow, color, float_0);
+				return GeneralUtilities.InterpolateColor(yellow, green, position);
 			case 2:
-				return GeneralUtilities.InterpolateColor(color, cyan, float_0);
+				return GeneralUtilities.InterpolateColor(green, cyan, position);
 			case 3:
-				return GeneralUtilities.InterpolateColor(cyan, color2, float_0);
+				return GeneralUtilities.InterpolateColor(cyan, blue, position);
 			case 4:
-				return GeneralUtilities.InterpolateColor(color2, magenta, float_0);
+				return GeneralUtilities.InterpolateColor(blue, magenta, position);
 			case 5:
-				return GeneralUtilities.InterpolateColor(magenta, a, float_0);
+				return GeneralUtilities.InterpolateColor(magenta, red, position);
 			default:
 				throw new SystemException("Unknown color");
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static int ColorSpectrum(float float_0, float float_1, float float_2, ref int int_0, ref int int_1, ref int int_2)
+		public static int ColorSpectrum(float percent, float otherPosition, float otherPercent, ref int red, ref int green, ref int blue)
 		{
-			// float_0 is read as a percentage and mapped linearly onto 25..265: 0 gives 25, 50
+			// percent is mapped linearly onto 25..265: 0 gives 25, 50
 			// gives 145, and 100 gives 265. The band tests below choose the channel mix from this
 			// value.
-			double num = 25.0 + 240.0 * (float)((double)float_0 / 100.0);
-			// With float_1 = 25 and float_2 = 100 this gives 25 + 240 = 265. It matters only in
-			// the last two bands, where num + num2 decides between them.
-			double num2 = 25.0 + 240.0 * (float)((1.0 - ((double)float_1 - 25.0) / 240.0) * ((double)float_2 / 100.0) / 1.0);
-			if (num <= 0.0)
+			double position = 25.0 + 240.0 * (float)((double)percent / 100.0);
+			// With otherPosition = 25 and otherPercent = 100 this gives 25 + 240 = 265. It matters
+			// only in the last two bands, where position + offset decides between them.
+			double offset = 25.0 + 240.0 * (float)((1.0 - ((double)otherPosition - 25.0) / 240.0) * ((double)otherPercent / 100.0) / 1.0);
+			if (position <= 0.0)
 			{
-			    int_0 = 255;
-			    int_1 = 0;
-			    int_2 = 0;
+			    red = 255;
+			    green = 0;
+			    blue = 0;
 			}
-			else if (num < 15.0)
+			else if (position < 15.0)
 			{
-			    int_0 = 255;
-			    int_1 = (int) (256.0 - 255.0*(15.0 - num)/(15.0 - 0.0));
-			    int_2 = 0;
+			    red = 255;
+			    green = (int) (256.0 - 255.0*(15.0 - position)/(15.0 - 0.0));
+			    blue = 0;
 			}
-			else if (num < 85.0)
+			else if (position < 85.0)
 			{
-			    int_0 = 255;
-			    int_1 = 0;
-			    int_2 =
-			        Convert.ToInt32(255.0 - (-255.0/2.0 + 127.5*Math.Cos(3.1415926535897931/70.0*(75.0 - num) + 3.1415926535897931/2.0)));
+			    red = 255;
+			    green = 0;
+			    blue =
+			        Convert.ToInt32(255.0 - (-255.0/2.0 + 127.5*Math.Cos(3.1415926535897931/70.0*(75.0 - position) + 3.1415926535897931/2.0)));
 			}
-			else if (num < 145.0)
+			else if (position < 145.0)
 			{
-			    int_0 = Convert.ToInt32(255.0 - (-255.0/2.0 + 127.5*Math.Cos(3.1415926535897931/60.0*(105.0 - num) + 3.1415926535897931/2.0)));
-			    int_1 = 0;
-			    int_2 = 255;
+			    red = Convert.ToInt32(255.0 - (-255.0/2.0 + 127.5*Math.Cos(3.1415926535897931/60.0*(105.0 - position) + 3.1415926535897931/2.0)));
+			    green = 0;
+			    blue = 255;
 			}
-			else if (num < 205.0)
+			else if (position < 205.0)
 			{
-			    int_0 = 0;
-			    int_1 = Convert.ToInt32(255.0 - (-255.0/2.0 + 127.5*Math.Cos(3.1415926535897931/60.0*(175.0 - num) + 3.1415926535897931/2.0)));
-			    int_2 = 255;
+			    red = 0;
+			    green = Convert.ToInt32(255.0 - (-255.0/2.0 + 127.5*Math.Cos(3.1415926535897931/60.0*(175.0 - position) + 3.1415926535897931/2.0)));
+			    blue = 255;
 			}
-			else if ((num < 255.0) && (num + num2 < 255.0))
+			else if ((position < 255.0) && (position + offset < 255.0))
 			{
-			    int_0 = 0;
-			    int_1 = 255;
-			    int_2 =
-			        Convert.ToInt32(255.0 - (-255.0/2.0 + 127.5*Math.Cos(3.1415926535897931/60.0*(235.0 - num) + 3.1415926535897931/2.0)));
+			    red = 0;
+			    green = 255;
+			    blue =
+			        Convert.ToInt32(255.0 - (-255.0/2.0 + 127.5*Math.Cos(3.1415926535897931/60.0*(235.0 - position) + 3.1415926535897931/2.0)));
 			}
-			else if ((num < 256.0) && (num + num2 >= 255.0))
+			else if ((position < 256.0) && (position + offset >= 255.0))
 			{
-			    int_0 = Convert.ToInt32(255.0 - (-255.0 / 2.0 + 127.5 * Math.Cos(3.1415926535897931 / 60.0 * (255.0 - (num + num2)) + 3.1415926535897931 / 2.0)));
-			    int_1 = 255;
-			    int_2 = 0;
+			    red = Convert.ToInt32(255.0 - (-255.0 / 2.0 + 127.5 * Math.Cos(3.1415926535897931 / 60.0 * (255.0 - (position + offset)) + 3.1415926535897931 / 2.0)));
+			    green = 255;
+			    blue = 0;
 			}
 			else
 			{
-			    int_0 = 255;
-			    int_1 = 0;
-                int_2 = Convert.ToInt32(255.0 - (-255.0 / 2.0 + 127.5 * Math.Cos(3.1415926535897931 / 20.0 * (275.0 - (num + num2)) + 3.1415926535897931 / 2.0)));
+			    red = 255;
+			    green = 0;
+                blue = Convert.ToInt32(255.0 - (-255.0 / 2.0 + 127.5 * Math.Cos(3.1415926535897931 / 20.0 * (275.0 - (position + offset)) + 3.1415926535897931 / 2.0)));
 			}
 			// All three channels are clamped to 0..255 here, so a band formula may overshoot
 			// without producing an invalid component.
-			if (int_0 < 0)
+			if (red < 0)
 			{
-				int_0 = 0;
+				red = 0;
 			}
-			if (int_0 > 255)
+			if (red > 255)
 			{
-				int_0 = 255;
+				red = 255;
 			}
-			if (int_1 < 0)
+			if (green < 0)
 			{
-				int_1 = 0;
+				green = 0;
 			}
-			if (int_1 > 255)
+			if (green > 255)
 			{
-				int_1 = 255;
+				green = 255;
 			}
-			if (int_2 < 0)
+			if (blue < 0)
 			{
-				int_2 = 0;
+				blue = 0;
 			}
-			if (int_2 > 255)
+			if (blue > 255)
 			{
-				int_2 = 255;
+				blue = 255;
 			}
 			// The result is always 1. The colour is returned through the three ref parameters.
 			return 1;
@@ -1005,142 +1005,141 @@ namespace quaralin
 		/// current culture.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void CopyArrayToClipBoard(string[] string_0, float[,] float_0)
+		public static void CopyArrayToClipBoard(string[] headers, float[,] values)
 		{
-			string text = "";
-			for (int i = 0; i < string_0.Length; i++)
+			string clipboardText = "";
+			for (int i = 0; i < headers.Length; i++)
 			{
-				text = text + string_0[i] + "\t";
+				clipboardText = clipboardText + headers[i] + "\t";
 			}
-			text += "\n";
-			for (int j = 0; j < float_0.GetLength(0); j++)
+			clipboardText += "\n";
+			for (int j = 0; j < values.GetLength(0); j++)
 			{
-				for (int k = 0; k < float_0.GetLength(1); k++)
+				for (int k = 0; k < values.GetLength(1); k++)
 				{
-					text = text + float_0[j, k] + "\t";
+					clipboardText = clipboardText + values[j, k] + "\t";
 				}
-				text += "\n";
+				clipboardText += "\n";
 			}
-			Clipboard.SetText(text);
+			Clipboard.SetText(clipboardText);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void CopyArrayToClipBoard(string[,] string_0)
+		public static void CopyArrayToClipBoard(string[,] cells)
 		{
-			int length = string_0.GetLength(0);
-			string text = "";
-			for (int i = 0; i < length; i++)
+			int rowCount = cells.GetLength(0);
+			string clipboardText = "";
+			for (int i = 0; i < rowCount; i++)
 			{
-				for (int j = 0; j < string_0.GetLength(1); j++)
+				for (int j = 0; j < cells.GetLength(1); j++)
 				{
-					text = text + string_0[i, j] + "\t";
+					clipboardText = clipboardText + cells[i, j] + "\t";
 				}
-				text += "\n";
+				clipboardText += "\n";
 			}
 			// Clipboard.SetText throws on an empty string, which is what a matrix with zero rows
 			// produces here.
-			Clipboard.SetText(text);
+			Clipboard.SetText(clipboardText);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void CopyArrayToClipBoard(string[] string_0)
+		public static void CopyArrayToClipBoard(string[] cells)
 		{
-			string text = "";
-			for (int i = 0; i < string_0.Length; i++)
+			string clipboardText = "";
+			for (int i = 0; i < cells.Length; i++)
 			{
-				text = text + string_0[i] + "\t";
+				clipboardText = clipboardText + cells[i] + "\t";
 			}
-			text += "\n";
-			Clipboard.SetText(text);
+			clipboardText += "\n";
+			Clipboard.SetText(clipboardText);
 		}
 
 		 [MethodImpl(MethodImplOptions.NoInlining)]
-		public static void CopyObjectToClipBoard(Control control_0)
+		public static void CopyObjectToClipBoard(Control control)
 		{
 			// DrawToBitmap renders the control itself, including parts covered by other windows. A
 			// zero width or height makes the Bitmap constructor throw.
-			var bmp = new Bitmap(control_0.Width, control_0.Height);
-		    control_0.DrawToBitmap(bmp, new Rectangle(0, 0, control_0.Width, control_0.Height));
+			var bmp = new Bitmap(control.Width, control.Height);
+		    control.DrawToBitmap(bmp, new Rectangle(0, 0, control.Width, control.Height));
             Clipboard.SetImage(bmp);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static Image CopyObjectToImage(Control control_0)
+		public static Image CopyObjectToImage(Control control)
 		{
-			var bmp = new Bitmap(control_0.Width, control_0.Height);
-			control_0.DrawToBitmap(bmp, new Rectangle(0, 0, control_0.Width, control_0.Height));
+			var bmp = new Bitmap(control.Width, control.Height);
+			control.DrawToBitmap(bmp, new Rectangle(0, 0, control.Width, control.Height));
 			return bmp;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static Image CopyObjectToImage2(Control control_0)
+		public static Image CopyObjectToImage2(Control control)
 		{
-			Bitmap bitmap = new Bitmap(control_0.Width, control_0.Height);
+			Bitmap bitmap = new Bitmap(control.Width, control.Height);
 			Graphics graphics = Graphics.FromImage(bitmap);
 			// Copies the pixels now on screen, so overlapping windows and off-screen parts appear
 			// as they are displayed. This differs from CopyObjectToImage.
-			graphics.CopyFromScreen(control_0.PointToScreen(new Point(0, 0)), new Point(0, 0), new Size(control_0.Width, control_0.Height), CopyPixelOperation.SourceCopy);
+			graphics.CopyFromScreen(control.PointToScreen(new Point(0, 0)), new Point(0, 0), new Size(control.Width, control.Height), CopyPixelOperation.SourceCopy);
 			graphics.Dispose();
 			return bitmap;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void CopyOutputCase(_Case critical_0, ref _Case critical_1)
+		public static void CopyOutputCase(_Case source, ref _Case target)
 		{
-		    critical_1.FOS = critical_0.FOS;
-		    critical_1.PowerTransferred = critical_0.PowerTransferred;
-		    critical_1.TensionLooseSide = critical_0.TensionLooseSide;
-		    critical_1.TensionTightSide = critical_0.TensionTightSide;
-		    critical_1.NormalForce = critical_0.NormalForce;
-		    critical_1.DriveHP = critical_0.DriveHP;
-		    critical_1.MotorSize = critical_0.MotorSize;
-		    critical_1.Msg = critical_0.Msg;
+		    target.FOS = source.FOS;
+		    target.PowerTransferred = source.PowerTransferred;
+		    target.TensionLooseSide = source.TensionLooseSide;
+		    target.TensionTightSide = source.TensionTightSide;
+		    target.NormalForce = source.NormalForce;
+		    target.DriveHP = source.DriveHP;
+		    target.MotorSize = source.MotorSize;
+		    target.Msg = source.Msg;
 		    // The drive arrays are copied slot by slot into the target's own collections. Both
 		    // sides need at least six slots.
 		    for (int i = 0; i < 6; i++)
 		    {
-		        critical_1.DriveFOS[i] = critical_0.DriveFOS[i];
-		        critical_1.DriveMotorSize[i] = critical_0.DriveMotorSize[i];
-		        critical_1.DriveHPAdj[i] = critical_0.DriveHPAdj[i];
+		        target.DriveFOS[i] = source.DriveFOS[i];
+		        target.DriveMotorSize[i] = source.DriveMotorSize[i];
+		        target.DriveHPAdj[i] = source.DriveHPAdj[i];
 		    }
-		    critical_1.CogHpAdj = critical_0.CogHpAdj;
-		    critical_1.CogFOS = critical_0.CogFOS;
-		    critical_1.CogMotorSize = critical_0.CogMotorSize;
+		    target.CogHpAdj = source.CogHpAdj;
+		    target.CogFOS = source.CogFOS;
+		    target.CogMotorSize = source.CogMotorSize;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string ConvertTensionToString_D321(float float_0)
+		public static string ConvertTensionToString_D321(float tension)
 		{
 		    // "n1" uses group separators and one decimal in the current culture: 12345.67 becomes
 		    // "12,345.7" in en-US.
-		    string str = float_0.ToString("n1");
-		    return str;
+		    return tension.ToString("n1");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static Font GetFont(float float_0)
+		public static Font GetFont(float size)
 		{
 		    // GraphicsUnit.World makes the size follow the Graphics transform. The caller disposes
 		    // the font.
-		    return new Font("Arial", float_0, GraphicsUnit.World);
+		    return new Font("Arial", size, GraphicsUnit.World);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float determinate3Point(float float_0, float float_1, float float_2, float float_3, float float_4, float float_5, float float_6, float float_7, float float_8)
+		public static float determinate3Point(float m11, float m12, float m13, float m21, float m22, float m23, float m31, float m32, float m33)
 		{
 		    // Computes the 3×3 determinant by expanding along the first row, with entries in row
 		    // order. The products are formed in double. The identity matrix gives 1.
 		    return
 		        (float)
-		        ((double) float_0*(float_4*(double) float_8 - float_5*(double) float_7) -
-		         float_1*(float_3*(double) float_8 - float_5*(double) float_6) + float_2*(float_3*(double) float_7 - float_4*(double) float_6));
+		        ((double) m11*(m22*(double) m33 - m23*(double) m32) -
+		         m12*(m21*(double) m33 - m23*(double) m31) + m13*(m21*(double) m32 - m22*(double) m31));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static double determinate3PointD(double double_0, double double_1, double double_2, double double_3, double double_4, double double_5, double double_6, double double_7, double double_8)
+		public static double determinate3PointD(double m11, double m12, double m13, double m21, double m22, double m23, double m31, double m32, double m33)
 		{
-		    return double_0*(double_4*double_8 - double_5*double_7) - double_1*(double_3*double_8 - double_5*double_6) +
-		           double_2*(double_3*double_7 - double_4*double_6);
+		    return m11*(m22*m33 - m23*m32) - m12*(m21*m33 - m23*m31) +
+		           m13*(m21*m32 - m22*m31);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
