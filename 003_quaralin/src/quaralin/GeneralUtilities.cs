@@ -1767,192 +1767,193 @@ namespace quaralin
 
 		/// <summary>
 		/// Computes fillet geometry from seven inputs and returns six values through the ref
-		/// parameters. Angles inside are in radians, and float_5 and float_6 are used as radii for
-		/// the output points.
+		/// parameters. Angles inside are in radians, and radius1 and radius2 are used as radii for
+		/// the output points. Both tangent points lie radius1 from (x2, y2) as it is after the
+		/// differences below, the first at normals[1] and the second at normals[0].
+		/// (centerX, centerY) lies radius2 back from the first one, against normals[2].
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void FilletCenterParallelCorner(float float_0, float float_1, float float_2, float float_3, float float_4, float float_5, float float_6, ref float float_7, ref float float_8, ref float float_9, ref float float_10, ref float float_11, ref float float_12)
+		public static void FilletCenterParallelCorner(float x1, float y1, float x2, float y2, float x3, float radius1, float radius2, ref float centerY, ref float centerX, ref float tangent1Y, ref float tangent1X, ref float tangent2Y, ref float tangent2X)
 		{
-		    var array = new float[6];
-		    var array2 = new float[7];
+		    var normals = new float[6];
+		    var angles = new float[7];
 		    // Each subtraction reads the next coordinate before that coordinate is overwritten two
-		    // lines later, so these five lines must stay in this order. Afterwards float_0 to
-		    // float_4 hold differences, while float_5 and float_6 keep their input values.
-		    float_0 = float_2 - float_0;
-		    float_1 = float_3 - float_1;
-		    float_2 = float_4 - float_2;
-		    float_3 = float_5 - float_3;
-		    float_4 = float_6 - float_4;
+		    // lines later, so these five lines must stay in this order. Afterwards x1, y1, x2, y2
+		    // and x3 hold differences, while radius1 and radius2 keep their input values.
+		    x1 = x2 - x1;
+		    y1 = y2 - y1;
+		    x2 = x3 - x2;
+		    y2 = radius1 - y2;
+		    x3 = radius2 - x3;
 		    // Math.Atan of a ratio covers only one half-plane, and Math.Abs removes the sign as
-		    // well, so the branches below rebuild the quadrant from the signs of float_0 and
-		    // float_1. A zero float_0 makes the ratio infinite and the angle π/2. Zero over zero
+		    // well, so the branches below rebuild the quadrant from the signs of x1 and y1.
+		    // A zero x1 makes the ratio infinite and the angle π/2. Zero over zero
 		    // gives NaN.
-		    float k = (float) Math.Abs(Math.Atan(float_1/float_0));
-		    float num5 = (float) Math.Abs(Math.Atan(float_3/float_2));
-		    float num6 = (float) Math.Abs(Math.Atan(float_4/float_5));
-		    if (float_0 > 0.0 && float_1 > 0.0)
+		    float angle1 = (float) Math.Abs(Math.Atan(y1/x1));
+		    float angle2 = (float) Math.Abs(Math.Atan(y2/x2));
+		    float angle3 = (float) Math.Abs(Math.Atan(x3/radius1));
+		    if (x1 > 0f && y1 > 0f)
 		    {
-		        num5 = 3.14159274f - num5;
-		        num6 = 6.28318548f - num6;
+		        angle2 = 3.14159274f - angle2;
+		        angle3 = 6.28318548f - angle3;
 		    }
-		    if (float_0 > 0.0 && float_1 < 0.0)
+		    if (x1 > 0f && y1 < 0f)
 		    {
-		        k = 6.28318548f - k;
-		        if (float_2 > 0.0)
+		        angle1 = 6.28318548f - angle1;
+		        if (x2 > 0f)
 		        {
-		            num5 = 3.14159274f - num5;
-		            num6 = 6.28318548f - num6;
+		            angle2 = 3.14159274f - angle2;
+		            angle3 = 6.28318548f - angle3;
 		        }
 		    }
-		    // This is computed before the branches for negative float_0, so the changes those
-		    // branches make to k, num5 and num6 never reach num7.
-		    float num7 = (((k - num5) - (num6 - num5))*4f + (k - num6))/5f;
-		    if (float_0 < 0.0 && float_1 > 0.0)
+		    // This is computed before the branches for negative x1, so the changes those
+		    // branches make to angle1, angle2 and angle3 never reach angleDifference.
+		    float angleDifference = (((angle1 - angle2) - (angle3 - angle2))*4f + (angle1 - angle3))/5f;
+		    if (x1 < 0f && y1 > 0f)
 		    {
-		        k = 3.14159274f - k;
-		        num5 -= 3.14159274f;
-		        num6 -= 3.14159274f;
-		        if (float_2 > 0.0)
+		        angle1 = 3.14159274f - angle1;
+		        angle2 -= 3.14159274f;
+		        angle3 -= 3.14159274f;
+		        if (x2 > 0f)
 		        {
-		            num5 = 3.14159274f - num5;
-		            num6 = 6.28318548f - num6;
+		            angle2 = 3.14159274f - angle2;
+		            angle3 = 6.28318548f - angle3;
 		        }
 		    }
-		    if (float_0 < 0.0 && float_1 < 0.0)
+		    if (x1 < 0f && y1 < 0f)
 		    {
-		        k = 3.14159274f - k;
-		        num5 -= 3.14159274f;
-		        num6 -= 3.14159274f;
-		        if (float_2 > 0.0)
+		        angle1 = 3.14159274f - angle1;
+		        angle2 -= 3.14159274f;
+		        angle3 -= 3.14159274f;
+		        if (x2 > 0f)
 		        {
-		            num5 = 3.14159274f + num5;
-		            num6 = 6.28318548f + num6;
+		            angle2 = 3.14159274f + angle2;
+		            angle3 = 6.28318548f + angle3;
 		        }
 		    }
-		    if (GeneralUtilities.Hypotenuse(float_0, float_1) < 0.0)
+		    if (GeneralUtilities.Hypotenuse(x1, y1) < 0f)
 		    {
-		        array2[0] = -1.57079637f;
-		        array2[1] = 1.57079637f;
-		        array2[2] = 0f;
-		        array2[3] = 0f;
-		        array2[4] = 0f;
-		        array2[5] = 0f;
-		        array2[6] = 0f;
+		        angles[0] = -1.57079637f;
+		        angles[1] = 1.57079637f;
+		        angles[2] = 0f;
+		        angles[3] = 0f;
+		        angles[4] = 0f;
+		        angles[5] = 0f;
+		        angles[6] = 0f;
 		    }
 		    else
 		    {
-		        array2[0] = num5;
-		        array2[1] = num6;
-		        array2[2] = num7;
-		        array2[3] = 0f;
-		        array2[4] = 0f;
-		        array2[5] = 0f;
-		        array2[6] = 0f;
+		        angles[0] = angle2;
+		        angles[1] = angle3;
+		        angles[2] = angleDifference;
+		        angles[3] = 0f;
+		        angles[4] = 0f;
+		        angles[5] = 0f;
+		        angles[6] = 0f;
 		    }
-		    array[0] = array2[0] + 3.14159274f/2f;
-		    array[1] = array2[1] + 3.14159274f/2f;
-		    array[2] = array2[2] + 3.14159274f/2f;
-		    array[3] = float_1 >= 0.0 ? Convert.ToSingle(3.14159274f/2f - Math.Abs(Math.Atan(float_1/float_0))) : Convert.ToSingle(Math.Abs(Math.Atan(float_1/float_0)) + 1.57079637f);
-		    array[4] = float_3 >= 0.0 ? Convert.ToSingle(3.1415926535897931/2.0 - Math.Abs(Math.Atan(float_3/float_2))) : Convert.ToSingle(Math.Abs(Math.Atan(float_3/float_2)) + 1.57079637f);
-		    array[5] = float_4 >= 0.0 ? Convert.ToSingle(3.1415926535897931/2.0 - Math.Abs(Math.Atan(float_4/float_5))) : Convert.ToSingle(Math.Abs(Math.Atan(float_4/float_5)) + 1.57079637f);
-		    // Only the first two angles are normalised. For each one, array2[3] or array2[4]
+		    normals[0] = angles[0] + 3.14159274f/2f;
+		    normals[1] = angles[1] + 3.14159274f/2f;
+		    normals[2] = angles[2] + 3.14159274f/2f;
+		    normals[3] = y1 >= 0f ? Convert.ToSingle(3.14159274f/2f - Math.Abs(Math.Atan(y1/x1))) : Convert.ToSingle(Math.Abs(Math.Atan(y1/x1)) + 1.57079637f);
+		    normals[4] = y2 >= 0f ? Convert.ToSingle(3.1415926535897931/2.0 - Math.Abs(Math.Atan(y2/x2))) : Convert.ToSingle(Math.Abs(Math.Atan(y2/x2)) + 1.57079637f);
+		    normals[5] = x3 >= 0f ? Convert.ToSingle(3.1415926535897931/2.0 - Math.Abs(Math.Atan(x3/radius1))) : Convert.ToSingle(Math.Abs(Math.Atan(x3/radius1)) + 1.57079637f);
+		    // Only the first two angles are normalised. For each one, angles[3] or angles[4]
 		    // records whether a π shift (1) or no shift or a 2π shift (2) was applied. The tests
 		    // below compare those two flags.
 		    for (int i = 0; i <= 1; i++)
 		    {
-		        if (array[i] >= 3.1415926535897931 && array2[i] <= 6.2831853071795862)
+		        if (normals[i] >= 3.1415926535897931 && angles[i] <= 6.2831853071795862)
 		        {
-		            array2[i + 3] = 1f;
-		            array[i] -= (float) System.Math.PI;
+		            angles[i + 3] = 1f;
+		            normals[i] -= (float) System.Math.PI;
 		        }
-		        if (array[i] >= 0.0 && array[i] <= 3.1415926535897931/2.0)
+		        if (normals[i] >= 0f && normals[i] <= 3.1415926535897931/2.0)
 		        {
-		            array2[i + 3] = 2f;
+		            angles[i + 3] = 2f;
 		        }
-		        if (array[i] >= 3.1415926535897931/2.0 && array[i] <= 3.1415926535897931)
+		        if (normals[i] >= 3.1415926535897931/2.0 && normals[i] <= 3.1415926535897931)
 		        {
-		            array2[i + 3] = 1f;
-		            array[i] -= (float) System.Math.PI;
+		            angles[i + 3] = 1f;
+		            normals[i] -= (float) System.Math.PI;
 		        }
-		        if (array[i] >= 6.2831853071795862)
+		        if (normals[i] >= 6.2831853071795862)
 		        {
-		            array2[i + 3] = 2f;
-		            array[i] -= 6.28318548f;
+		            angles[i + 3] = 2f;
+		            normals[i] -= 6.28318548f;
 		        }
 		    }
-		    int num8 = 0;
-		    if (array2[3] != (double) array2[4])
+		    int angleCase = 0;
+		    if (angles[3] != angles[4])
 		    {
-		        float a = (float) ((array[4] - array[3])*180f/Math.PI);
-		        if (a >= 180f)
+		        float differenceDegrees = (float) ((normals[4] - normals[3])*180f/Math.PI);
+		        if (differenceDegrees >= 180f)
 		        {
-		            num8 = 1;
+		            angleCase = 1;
 		        }
-		        if (Math.Abs(a) < 1E-05)
+		        if (Math.Abs(differenceDegrees) < 1E-05)
 		        {
-		            num8 = 2;
+		            angleCase = 2;
 		        }
 		    }
 		    else
 		    {
 		        // The difference is taken in whole tenths of a degree and reduced below 3600, one
 		        // full turn. For example, 0.5 rad gives 286.
-		        int num9 = (int) (Math.Abs(array[4] - array[3])*180*10.0/Math.PI)%3600;
-		        float num10 = 360 - Math.Abs(num9);
-		        float num11 = Convert.ToSingle((num9 < 0 ? num10 : num9)/10.0) * (float) Math.PI / 180f;
-		        if (num11 >= 179f)
+		        int tenthsOfDegree = (int) (Math.Abs(normals[4] - normals[3])*180*10.0/Math.PI)%3600;
+		        float complement = 360 - Math.Abs(tenthsOfDegree);
+		        float differenceRadians = Convert.ToSingle((tenthsOfDegree < 0 ? complement : tenthsOfDegree)/10.0) * (float) Math.PI / 180f;
+		        if (differenceRadians >= 179f)
 		        {
-		            num8 = 3;
+		            angleCase = 3;
 		        }
-		        if (num11 <= 1E-05)
+		        if (differenceRadians <= 1E-05)
 		        {
-		            num8 = 4;
+		            angleCase = 4;
 		        }
 		    }
-		    if (array2[3] != (double) array2[4])
+		    if (angles[3] != angles[4])
 		    {
-		        if (array2[2] - array2[0] > array2[2] - array2[1])
+		        if (angles[2] - angles[0] > angles[2] - angles[1])
 		        {
-		            array[2] = array[0];
+		            normals[2] = normals[0];
 		        }
 		        else
 		        {
-		            array[2] = array[1];
+		            normals[2] = normals[1];
 		        }
 		    }
-		    else if (num8 == 2 || num8 == 4)
+		    else if (angleCase == 2 || angleCase == 4)
 		    {
-		        float num12 = (array[0] + array[1])/2f;
-		        array[2] = num12;
+		        normals[2] = (normals[0] + normals[1])/2f;
 		    }
-		    else if (array2[2] != 0.0)
+		    else if (angles[2] != 0f)
 		    {
-		        array[2] = array2[2];
+		        normals[2] = angles[2];
 		    }
 		    else
 		    {
-		        float val = Math.Abs(array[1] - array[0]);
-		        var val2 = 2*Math.PI - Math.Abs(array[1] - array[0]);
-		        array[2] = (float) (array[0] + 6.2831853071795862 - val*0.8);
-		        if (val > val2)
+		        float gap = Math.Abs(normals[1] - normals[0]);
+		        var gapComplement = 2*Math.PI - Math.Abs(normals[1] - normals[0]);
+		        normals[2] = (float) (normals[0] + 6.2831853071795862 - gap*0.8);
+		        if (gap > gapComplement)
 		        {
-		            array[2] = (float) (array[1] + val2*0.8);
+		            normals[2] = (float) (normals[1] + gapComplement*0.8);
 		        }
-		        array[2] = (float) (Math.Atan(array[1] + Math.Sin(array[2])/float_5) + 4.71238899f);
-		        array[2] += -6.28318548f;
+		        normals[2] = (float) (Math.Atan(normals[1] + Math.Sin(normals[2])/radius1) + 4.71238899f);
+		        normals[2] += -6.28318548f;
 		    }
-		    float num13 = (float) (float_3 + Math.Sin(array[1])*float_5);
-		    float num14 = (float) (float_2 + Math.Cos(array[1])*float_5);
-		    float_7 = (float) (num13 - Math.Sin(array[2])*float_6);
-		    float_8 = (float) (num14 - Math.Cos(array[2])*float_6);
+		    float pointY = (float) (y2 + Math.Sin(normals[1])*radius1);
+		    float pointX = (float) (x2 + Math.Cos(normals[1])*radius1);
+		    centerY = (float) (pointY - Math.Sin(normals[2])*radius2);
+		    centerX = (float) (pointX - Math.Cos(normals[2])*radius2);
 		    // ToRadians turns radians into degrees, and the next lines multiply by π/180 again, so
-		    // the sine and cosine see array[1] in radians.
-		    float num17 = GeneralUtilities.ToRadians(array[1]);
-		    float_9 = (float) (float_3 + Math.Sin((double) num17*Math.PI/180.0)*float_5);
-		    float_10 = (float) (float_2 + Math.Cos((double) num17*Math.PI/180.0)*float_5);
-		    float num18 = GeneralUtilities.ToRadians(array[0]);
-		    float_11 = (float) (float_3 + Math.Sin((double) num18*Math.PI/180.0)*float_5);
-		    float_12 = (float) (float_2 + Math.Cos((double) num18*Math.PI/180.0)*float_5);
+		    // the sine and cosine see normals[1] in radians.
+		    float tangent1Degrees = GeneralUtilities.ToRadians(normals[1]);
+		    tangent1Y = (float) (y2 + Math.Sin((double) tangent1Degrees*Math.PI/180.0)*radius1);
+		    tangent1X = (float) (x2 + Math.Cos((double) tangent1Degrees*Math.PI/180.0)*radius1);
+		    float tangent2Degrees = GeneralUtilities.ToRadians(normals[0]);
+		    tangent2Y = (float) (y2 + Math.Sin((double) tangent2Degrees*Math.PI/180.0)*radius1);
+		    tangent2X = (float) (x2 + Math.Cos((double) tangent2Degrees*Math.PI/180.0)*radius1);
 		}
 
 		/// <summary>
