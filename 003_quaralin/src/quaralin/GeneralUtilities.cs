@@ -1957,320 +1957,324 @@ namespace quaralin
 		}
 
 		/// <summary>
-		/// This is the variant of FilletCenterParallelCorner with a bool_0 switch and a seventh
-		/// output.
+		/// This is the variant of FilletCenterParallelCorner with a useDirectionAngles switch and a
+		/// seventh output. When useDirectionAngles is true, out1 to out6 are filled the way
+		/// FilletCenterParallelCorner fills centerY, centerX, tangent1Y, tangent1X, tangent2Y and
+		/// tangent2X, and out7 is left as it is. When it is false, (out1, out3) and (out7, out5)
+		/// lie radius1 from (y2, x2) as it is after the differences, (out2, out4) lies radius2 on
+		/// from (out1, out3), and out6 is out5 plus a radius2 step.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void FilletCenterParallelCorner2(float float_0, float float_1, float float_2, float float_3, float float_4, float float_5, float float_6, bool bool_0, ref float float_7, ref float float_8, ref float float_9, ref float float_10, ref float float_11, ref float float_12, ref float float_13)
+		public static void FilletCenterParallelCorner2(float x1, float y1, float x2, float y2, float x3, float radius1, float radius2, bool useDirectionAngles, ref float out1, ref float out2, ref float out3, ref float out4, ref float out5, ref float out6, ref float out7)
 		{
-		    var array = new float[6];
-		    var array2 = new float[7];
+		    var normals = new float[6];
+		    var angles = new float[7];
 		    // The same order rule as above applies. Each line reads the next coordinate before
 		    // that coordinate is overwritten.
-		    float_0 = float_2 - float_0;
-		    float_1 = float_3 - float_1;
-		    float_2 = float_4 - float_2;
-		    float_3 = float_5 - float_3;
-		    float_4 = float_6 - float_4;
-		    float _a;
-		    // bool_0 picks which of the two angles sharing this tangent is used. For positive
-		    // float_0 it is atan itself or π minus it. Otherwise it is π plus atan, or atan
-		    // itself. _a2 and _a3 follow the same rule.
-		    if (float_0 > 0.0)
+		    x1 = x2 - x1;
+		    y1 = y2 - y1;
+		    x2 = x3 - x2;
+		    y2 = radius1 - y2;
+		    x3 = radius2 - x3;
+		    float angle1;
+		    // useDirectionAngles picks which of the two angles sharing this tangent is used. For
+		    // positive x1 it is atan itself or π minus it. Otherwise it is π plus atan, or atan
+		    // itself. angle2 and angle3 follow the same rule.
+		    if (x1 > 0f)
 		    {
-		        _a = bool_0 ? Convert.ToSingle(Math.Atan(float_1/float_0)) : (float) (Math.PI - Math.Atan(float_1/float_0));
+		        angle1 = useDirectionAngles ? Convert.ToSingle(Math.Atan(y1/x1)) : (float) (Math.PI - Math.Atan(y1/x1));
 		    }
 		    else
 		    {
-		        _a = bool_0 ? 3.14159274f + (float) Math.Atan(float_1/float_0) : (float) Math.Atan(float_1/float_0);
+		        angle1 = useDirectionAngles ? 3.14159274f + (float) Math.Atan(y1/x1) : (float) Math.Atan(y1/x1);
 		    }
-		    float _a2;
-		    if (float_2 > 0.0)
+		    float angle2;
+		    if (x2 > 0f)
 		    {
-		        _a2 = bool_0 ? Convert.ToSingle(Math.Atan(float_3/float_2)) : (float) (Math.PI - Math.Atan(float_3/float_2));
+		        angle2 = useDirectionAngles ? Convert.ToSingle(Math.Atan(y2/x2)) : (float) (Math.PI - Math.Atan(y2/x2));
 		    }
 		    else
 		    {
-		        _a2 = bool_0 ? 3.14159274f + (float) Math.Atan(float_3/float_2) : (float) Math.Atan(float_3/float_2);
+		        angle2 = useDirectionAngles ? 3.14159274f + (float) Math.Atan(y2/x2) : (float) Math.Atan(y2/x2);
 		    }
-		    float _a3;
-		    if (float_5 > 0.0)
+		    float angle3;
+		    if (radius1 > 0f)
 		    {
-		        _a3 = bool_0 ? Convert.ToSingle(Math.Atan(float_4/float_5)) : (float) (Math.PI - Math.Atan(float_4/float_5));
+		        angle3 = useDirectionAngles ? Convert.ToSingle(Math.Atan(x3/radius1)) : (float) (Math.PI - Math.Atan(x3/radius1));
 		    }
 		    else
 		    {
-		        _a3 = bool_0 ? 3.14159274f + (float) Math.Atan(float_4/float_5) : (float) Math.Atan(float_4/float_5);
+		        angle3 = useDirectionAngles ? 3.14159274f + (float) Math.Atan(x3/radius1) : (float) Math.Atan(x3/radius1);
 		    }
-		    float num2 = (((_a - _a2) - (_a3 - _a2))*4f + (_a - _a3))/5f;
-		    if (GeneralUtilities.Hypotenuse(float_0, float_1) == 0f)
+		    float angleDifference = (((angle1 - angle2) - (angle3 - angle2))*4f + (angle1 - angle3))/5f;
+		    if (GeneralUtilities.Hypotenuse(x1, y1) == 0f)
 		    {
-		        array2[0] = (_a - _a2)*4f/5f + _a2;
-		        array2[1] = (_a3 - _a2)*4f/5f + _a2;
-		        array2[2] = GeneralUtilities.Square(num2);
-		        array2[3] = 0f;
-		        array2[4] = 0f;
-		        array2[5] = 0f;
-		        array2[6] = 0f;
+		        angles[0] = (angle1 - angle2)*4f/5f + angle2;
+		        angles[1] = (angle3 - angle2)*4f/5f + angle2;
+		        angles[2] = GeneralUtilities.Square(angleDifference);
+		        angles[3] = 0f;
+		        angles[4] = 0f;
+		        angles[5] = 0f;
+		        angles[6] = 0f;
 		    }
 		    else
 		    {
-		        array2[0] = _a;
-		        array2[1] = _a3;
-		        array2[2] = num2;
-		        array2[3] = 0f;
-		        array2[4] = 0f;
-		        array2[5] = 0f;
-		        array2[6] = 0f;
+		        angles[0] = angle1;
+		        angles[1] = angle3;
+		        angles[2] = angleDifference;
+		        angles[3] = 0f;
+		        angles[4] = 0f;
+		        angles[5] = 0f;
+		        angles[6] = 0f;
 		    }
-		    array[0] = array2[0] + 3.14159274f/2f;
-		    array[1] = array2[1] + 3.14159274f/2f;
-		    array[2] = array2[2] + 3.14159274f/2f;
-		    array[3] = float_1 >= 0.0 ? Convert.ToSingle(3.14159274f/2f - Math.Abs(Math.Atan(float_1/float_0))) : Convert.ToSingle(Math.Abs(Math.Atan(float_1/float_0)) + 1.57079637f);
-		    array[4] = float_3 >= 0.0 ? Convert.ToSingle(3.14159274f/2f - Math.Abs(Math.Atan(float_3/float_2))) : Convert.ToSingle(Math.Abs(Math.Atan(float_3/float_2)) + 1.57079637f);
-		    array[5] = float_4 >= 0.0 ? Convert.ToSingle(3.14159274f/2f - Math.Abs(Math.Atan(float_4/float_5))) : Convert.ToSingle(Math.Abs(Math.Atan(float_4/float_5)) + 1.57079637f);
-		    float num10 = array[0];
-		    float num11 = array[1];
-		    float num12 = array[2];
-		    if (!bool_0)
+		    normals[0] = angles[0] + 3.14159274f/2f;
+		    normals[1] = angles[1] + 3.14159274f/2f;
+		    normals[2] = angles[2] + 3.14159274f/2f;
+		    normals[3] = y1 >= 0f ? Convert.ToSingle(3.14159274f/2f - Math.Abs(Math.Atan(y1/x1))) : Convert.ToSingle(Math.Abs(Math.Atan(y1/x1)) + 1.57079637f);
+		    normals[4] = y2 >= 0f ? Convert.ToSingle(3.14159274f/2f - Math.Abs(Math.Atan(y2/x2))) : Convert.ToSingle(Math.Abs(Math.Atan(y2/x2)) + 1.57079637f);
+		    normals[5] = x3 >= 0f ? Convert.ToSingle(3.14159274f/2f - Math.Abs(Math.Atan(x3/radius1))) : Convert.ToSingle(Math.Abs(Math.Atan(x3/radius1)) + 1.57079637f);
+		    float normal0 = normals[0];
+		    float normal1 = normals[1];
+		    float normal2 = normals[2];
+		    if (!useDirectionAngles)
 		    {
 		        // Float division by zero yields infinity instead of throwing, so vertical segments
 		        // still take part in the slope comparisons below.
-		        float slope0 = float_1/float_0;
-		        float slope1 = float_3/float_2;
-		        float slope2 = float_4/float_5;
-		        float num13 = num10;
-		        float num14 = num11;
-		        float num15 = num12;
-		        // Normalises array[0] and array[1] as the bool_0 branch does, each with its own flag,
-		        // and hands them back as num10 and num11.
+		        float slope0 = y1/x1;
+		        float slope1 = y2/x2;
+		        float slope2 = x3/radius1;
+		        float unshifted0 = normal0;
+		        float unshifted1 = normal1;
+		        float offsetAngle = normal2;
+		        // Normalises normals[0] and normals[1] as the useDirectionAngles branch does, each
+		        // with its own flag, and hands them back as normal0 and normal1.
 		        for (int i = 0; i <= 1; i++)
 		        {
-		            if (array[i] >= 3.1415926535897931 && array2[i] <= 6.2831853071795862)
+		            if (normals[i] >= 3.1415926535897931 && angles[i] <= 6.2831853071795862)
 		            {
-		                array2[i + 3] = 1f;
-		                array[i] -= (float) System.Math.PI;
+		                angles[i + 3] = 1f;
+		                normals[i] -= (float) System.Math.PI;
 		            }
-		            if (array[i] >= 0.0 && array[i] <= 3.1415926535897931/2.0)
+		            if (normals[i] >= 0f && normals[i] <= 3.1415926535897931/2.0)
 		            {
-		                array2[i + 3] = 2f;
+		                angles[i + 3] = 2f;
 		            }
-		            if (array[i] >= 3.1415926535897931/2.0 && array[i] <= 3.1415926535897931)
+		            if (normals[i] >= 3.1415926535897931/2.0 && normals[i] <= 3.1415926535897931)
 		            {
-		                array2[i + 3] = 1f;
-		                array[i] -= (float) System.Math.PI;
+		                angles[i + 3] = 1f;
+		                normals[i] -= (float) System.Math.PI;
 		            }
-		            if (array[i] >= 6.2831853071795862)
+		            if (normals[i] >= 6.2831853071795862)
 		            {
-		                array2[i + 3] = 2f;
-		                array[i] -= 6.28318548f;
+		                angles[i + 3] = 2f;
+		                normals[i] -= 6.28318548f;
 		            }
 		        }
-		        num10 = array[0];
-		        num11 = array[1];
-		        int num16 = 0;
-		        if (array2[3] != array2[4])
+		        normal0 = normals[0];
+		        normal1 = normals[1];
+		        int otherAngleCase = 0;
+		        if (angles[3] != angles[4])
 		        {
-		            float num17 = (float) ((num11 - num10)*180f/Math.PI);
-		            if (num17 >= 180f)
+		            float differenceDegrees = (float) ((normal1 - normal0)*180f/Math.PI);
+		            if (differenceDegrees >= 180f)
 		            {
-		                num16 = 1;
+		                otherAngleCase = 1;
 		            }
-		            if (Math.Abs(num17) < 1E-05)
+		            if (Math.Abs(differenceDegrees) < 1E-05)
 		            {
-		                num16 = 2;
+		                otherAngleCase = 2;
 		            }
 		        }
 		        else
 		        {
-		            float num33 = (int) (Math.Abs(num11 - num10)*180*10.0/Math.PI)%3600;
-		            float num34 = 360 - Math.Abs(num33);
-		            float num18 = Convert.ToSingle((num33 < 0 ? num34 : num33)/10.0)*3.14159274f/
+		            float tenthsOfDegree = (int) (Math.Abs(normal1 - normal0)*180*10.0/Math.PI)%3600;
+		            float complement = 360 - Math.Abs(tenthsOfDegree);
+		            float differenceRadians = Convert.ToSingle((tenthsOfDegree < 0 ? complement : tenthsOfDegree)/10.0)*3.14159274f/
 		                          180f;
-		            if (num18 >= 179f)
+		            if (differenceRadians >= 179f)
 		            {
-		                num16 = 3;
+		                otherAngleCase = 3;
 		            }
-		            if (num18 <= 1E-05)
+		            if (differenceRadians <= 1E-05)
 		            {
-		                num16 = 4;
+		                otherAngleCase = 4;
 		            }
 		        }
-		        if (array2[3] != array2[4])
+		        if (angles[3] != angles[4])
 		        {
-		            if (array2[2] - array2[0] > array2[2] - array2[1])
+		            if (angles[2] - angles[0] > angles[2] - angles[1])
 		            {
-		                num12 = num10;
+		                normal2 = normal0;
 		            }
 		            else
 		            {
-		                num12 = num11;
+		                normal2 = normal1;
 		            }
 		        }
-		        else if (num16 == 2 || num16 == 4)
+		        else if (otherAngleCase == 2 || otherAngleCase == 4)
 		        {
-		            float num19 = (num10 + array[1])/2f;
-		            num15 = num19;
-		            num12 = num19;
+		            float midAngle = (normal0 + normals[1])/2f;
+		            offsetAngle = midAngle;
+		            normal2 = midAngle;
 		        }
-		        else if (array2[2] != 0.0)
+		        else if (angles[2] != 0f)
 		        {
-		            num15 = array2[2];
-		            num12 = num15;
+		            offsetAngle = angles[2];
+		            normal2 = offsetAngle;
 		        }
 		        else
 		        {
-		            float num20 = Math.Abs(num11 - num13);
-		            float num21 = (float) (6.2831853071795862 - Math.Abs(num11 - num13));
-		            num15 = (float) (num13 + 6.2831853071795862 - num20*0.800000011920929);
-		            if (num20 > (double) num21)
+		            float gap = Math.Abs(normal1 - unshifted0);
+		            float gapComplement = (float) (6.2831853071795862 - Math.Abs(normal1 - unshifted0));
+		            offsetAngle = (float) (unshifted0 + 6.2831853071795862 - gap*0.800000011920929);
+		            if (gap > gapComplement)
 		            {
-		                num15 = (float) (num14 + num21*0.800000011920929);
+		                offsetAngle = (float) (unshifted1 + gapComplement*0.800000011920929);
 		            }
-		            num15 = (float) (Math.Atan(num14 + Math.Sin(num15)/(double) float_5) + 4.71238899f);
-		            num15 += -num11;
-		            num12 = num15;
+		            offsetAngle = (float) (Math.Atan(unshifted1 + Math.Sin(offsetAngle)/(double) radius1) + 4.71238899f);
+		            offsetAngle += -normal1;
+		            normal2 = offsetAngle;
 		        }
-		        // The three tests with a 0.01 tolerance treat _a and _a3 as coinciding when their
+		        // The three tests with a 0.01 tolerance treat angle1 and angle3 as coinciding when their
 		        // tangents, cosines or sines nearly match.
-		        if (!(slope1 < (double) slope2 && slope0 > (double) slope2 &&
-		              (Math.Abs(Math.Tan(_a) - Math.Tan(_a3)) < 0.0099999997764825821 ||
-		               Math.Abs(Math.Cos(_a) - Math.Cos(_a3)) < 0.0099999997764825821 ||
-		               Math.Abs(Math.Sin(_a) - Math.Sin(_a3)) < 0.0099999997764825821)))
+		        if (!(slope1 < slope2 && slope0 > slope2 &&
+		              (Math.Abs(Math.Tan(angle1) - Math.Tan(angle3)) < 0.0099999997764825821 ||
+		               Math.Abs(Math.Cos(angle1) - Math.Cos(angle3)) < 0.0099999997764825821 ||
+		               Math.Abs(Math.Sin(angle1) - Math.Sin(angle3)) < 0.0099999997764825821)))
 		        {
-		            if (slope2 < (double) slope1 && slope0 > (double) slope1 &&
-		                (Math.Abs(Math.Tan(_a) - Math.Tan(_a3)) < 0.0099999997764825821 ||
-		                 Math.Abs(Math.Cos(_a) - Math.Cos(_a3)) < 0.0099999997764825821 ||
-		                 Math.Abs(Math.Sin(_a) - Math.Sin(_a3)) < 0.0099999997764825821))
+		            if (slope2 < slope1 && slope0 > slope1 &&
+		                (Math.Abs(Math.Tan(angle1) - Math.Tan(angle3)) < 0.0099999997764825821 ||
+		                 Math.Abs(Math.Cos(angle1) - Math.Cos(angle3)) < 0.0099999997764825821 ||
+		                 Math.Abs(Math.Sin(angle1) - Math.Sin(angle3)) < 0.0099999997764825821))
 		            {
-		                if ((double) array2[2] < 3.1415926535897931/2.0)
+		                if (angles[2] < 3.1415926535897931/2.0)
 		                {
-		                    num15 = (float) (3.1415926535897931 - Math.Tan(num15) + 4.712389);
+		                    offsetAngle = (float) (3.1415926535897931 - Math.Tan(offsetAngle) + 4.712389);
 		                }
 		                else
 		                {
-		                    num15 = (float) (3.1415926535897931 + Math.Tan(num15) + 4.712389);
+		                    offsetAngle = (float) (3.1415926535897931 + Math.Tan(offsetAngle) + 4.712389);
 		                }
 		            }
 		        }
 		        else
 		        {
-		            if ((double) array2[2] < 3.1415926535897931/2.0)
+		            if (angles[2] < 3.1415926535897931/2.0)
 		            {
-		                num15 = (float) (3.1415926535897931 - Math.Tan(num15) + 4.712389);
+		                offsetAngle = (float) (3.1415926535897931 - Math.Tan(offsetAngle) + 4.712389);
 		            }
 		            else
 		            {
-		                num15 = (float) (3.1415926535897931 + Math.Tan(num15) + 4.712389);
+		                offsetAngle = (float) (3.1415926535897931 + Math.Tan(offsetAngle) + 4.712389);
 		            }
 		        }
-		        float_7 = float_3 + (float) Math.Cos(-num11)*float_5;
-		        float_8 = float_7 + (float) Math.Cos(-num15)*float_6;
-		        float_9 = float_2 + (float) Math.Sin(-num11)*float_5;
-		        float_10 = (float) Math.Sin(-num15)*float_6 + float_9;
-		        float_13 = float_3 + (float) Math.Cos(-num14)*float_5;
-		        float_12 = float_13 + (float) Math.Cos(-num12)*float_6;
-		        float_11 = float_2 + (float) Math.Sin(-num14)*float_5;
-		        float_12 = (float) Math.Sin(-num12)*float_6 + float_11;
-		        // The !bool_0 branch ends here, so everything below runs only when bool_0 is true.
+		        out1 = y2 + (float) Math.Cos(-normal1)*radius1;
+		        out2 = out1 + (float) Math.Cos(-offsetAngle)*radius2;
+		        out3 = x2 + (float) Math.Sin(-normal1)*radius1;
+		        out4 = (float) Math.Sin(-offsetAngle)*radius2 + out3;
+		        out7 = y2 + (float) Math.Cos(-unshifted1)*radius1;
+		        out6 = out7 + (float) Math.Cos(-normal2)*radius2;
+		        out5 = x2 + (float) Math.Sin(-unshifted1)*radius1;
+		        out6 = (float) Math.Sin(-normal2)*radius2 + out5;
+		        // This branch ends here, so everything below runs only when useDirectionAngles is true.
 		        return;
 		    }
 		    for (int j = 0; j <= 1; j++)
 		    {
-		        if (array[j] >= 3.1415926535897931 && array2[j] <= 6.2831853071795862)
+		        if (normals[j] >= 3.1415926535897931 && angles[j] <= 6.2831853071795862)
 		        {
-		            array2[j + 3] = 1f;
-		            array[j] -= (float) System.Math.PI;
+		            angles[j + 3] = 1f;
+		            normals[j] -= (float) System.Math.PI;
 		        }
-		        if (array[j] > 0.0 && array[j] < 3.1415926535897931/2.0)
+		        if (normals[j] > 0f && normals[j] < 3.1415926535897931/2.0)
 		        {
-		            array2[j + 3] = 2f;
+		            angles[j + 3] = 2f;
 		        }
-		        if (array[j] >= 3.1415926535897931/2.0 && array[j] <= 3.1415926535897931)
+		        if (normals[j] >= 3.1415926535897931/2.0 && normals[j] <= 3.1415926535897931)
 		        {
-		            array2[j + 3] = 1f;
-		            array[j] -= (float) System.Math.PI;
+		            angles[j + 3] = 1f;
+		            normals[j] -= (float) System.Math.PI;
 		        }
-		        if (array[j] >= 6.2831853071795862)
+		        if (normals[j] >= 6.2831853071795862)
 		        {
-		            array2[j + 3] = 2f;
-		            array[j] -= 6.28318548f;
+		            angles[j + 3] = 2f;
+		            normals[j] -= 6.28318548f;
 		        }
 		    }
-		    int num22 = 0;
-		    if (array2[3] != (double) array2[4])
+		    int angleCase = 0;
+		    if (angles[3] != angles[4])
 		    {
-		        float a = (float) ((array[1] - array[0])*180f/Math.PI);
-		        if (a >= 180f)
+		        float differenceDegrees = (float) ((normals[1] - normals[0])*180f/Math.PI);
+		        if (differenceDegrees >= 180f)
 		        {
-		            num22 = 1;
+		            angleCase = 1;
 		        }
-		        if (Math.Abs(a) < 1E-05)
+		        if (Math.Abs(differenceDegrees) < 1E-05)
 		        {
-		            num22 = 2;
+		            angleCase = 2;
 		        }
 		    }
 		    else
 		    {
-		        float num23 = (int) (Math.Abs(array[1] - array[0])*180*10.0/Math.PI)%3600;
-		        float num24 = 360 - Math.Abs(num23);
-		        float num25 = Convert.ToSingle((num23 < 0 ? num24 : num23)/10.0) * 3.14159274f / 180f;
-		        if (num25 >= 179f)
+		        float tenthsOfDegree = (int) (Math.Abs(normals[1] - normals[0])*180*10.0/Math.PI)%3600;
+		        float complement = 360 - Math.Abs(tenthsOfDegree);
+		        float differenceRadians = Convert.ToSingle((tenthsOfDegree < 0 ? complement : tenthsOfDegree)/10.0) * 3.14159274f / 180f;
+		        if (differenceRadians >= 179f)
 		        {
-		            num22 = 3;
+		            angleCase = 3;
 		        }
-		        if (num25 <= 1E-05)
+		        if (differenceRadians <= 1E-05)
 		        {
-		            num22 = 4;
+		            angleCase = 4;
 		        }
 		    }
-		    if (array2[3] != (double) array2[4])
+		    if (angles[3] != angles[4])
 		    {
-		        if (array2[2] - array2[0] > array2[2] - array2[1])
+		        if (angles[2] - angles[0] > angles[2] - angles[1])
 		        {
-		            array[2] = array[0];
+		            normals[2] = normals[0];
 		        }
 		        else
 		        {
-		            array[2] = array[1];
+		            normals[2] = normals[1];
 		        }
 		    }
-		    else if (num22 == 2 || num22 == 4)
+		    else if (angleCase == 2 || angleCase == 4)
 		    {
-		        float num26 = (array[0] + array[1])/2f;
-		        num12 = num26;
-		        array[2] = num26;
+		        float midAngle = (normals[0] + normals[1])/2f;
+		        normal2 = midAngle;
+		        normals[2] = midAngle;
 		    }
-		    else if (array2[2] != 0.0)
+		    else if (angles[2] != 0f)
 		    {
-		        num12 = array2[2];
-		        array[2] = num12;
+		        normal2 = angles[2];
+		        normals[2] = normal2;
 		    }
 		    else
 		    {
-		        float val = Math.Abs(array[1] - array[0]);
-		        var val2 = 2*Math.PI - Math.Abs(array[1] - array[0]);
-		        num12 = (float) (array[0] + 2*Math.PI - val*0.8);
-		        if (val > val2)
+		        float gap = Math.Abs(normals[1] - normals[0]);
+		        var gapComplement = 2*Math.PI - Math.Abs(normals[1] - normals[0]);
+		        normal2 = (float) (normals[0] + 2*Math.PI - gap*0.8);
+		        if (gap > gapComplement)
 		        {
-		            num12 = (float) (array[1] + val2*0.8);
+		            normal2 = (float) (normals[1] + gapComplement*0.8);
 		        }
-		        num12 = (float) (Math.Atan(array[1] + Math.Sin(num12)/float_5) + 5.14159298);
-		        num12 += -6.28318548f;
-		        array[2] = num12;
+		        normal2 = (float) (Math.Atan(normals[1] + Math.Sin(normal2)/radius1) + 5.14159298);
+		        normal2 += -6.28318548f;
+		        normals[2] = normal2;
 		    }
-		    float num27 = (float) (float_3 + Math.Sin(array[1])*float_5);
-		    float num28 = (float) (float_2 + Math.Cos(array[1])*float_5);
-		    float_7 = (float) (num27 - Math.Sin(num12)*float_6);
-		    float_8 = (float) (num28 - Math.Cos(num12)*float_6);
+		    float pointY = (float) (y2 + Math.Sin(normals[1])*radius1);
+		    float pointX = (float) (x2 + Math.Cos(normals[1])*radius1);
+		    out1 = (float) (pointY - Math.Sin(normal2)*radius2);
+		    out2 = (float) (pointX - Math.Cos(normal2)*radius2);
 		    // As in the first variant, this converts to degrees and back, so the sine and cosine
-		    // receive array[1] and array[0] in radians.
-		    float num31 = GeneralUtilities.ToRadians(array[1]);
-		    float_9 = (float) (float_3 + Math.Sin((double) num31*Math.PI/180.0)*float_5);
-		    float_10 = (float) (float_2 + Math.Cos((double) num31*Math.PI/180.0)*float_5);
-		    float num32 = GeneralUtilities.ToRadians(array[0]);
-		    float_11 = (float) (float_3 + Math.Sin((double) num32*Math.PI/180.0)*float_5);
-		    float_12 = (float) (float_2 + Math.Cos((double) num32*Math.PI/180.0)*float_5);
+		    // receive normals[1] and normals[0] in radians.
+		    float tangent1Degrees = GeneralUtilities.ToRadians(normals[1]);
+		    out3 = (float) (y2 + Math.Sin((double) tangent1Degrees*Math.PI/180.0)*radius1);
+		    out4 = (float) (x2 + Math.Cos((double) tangent1Degrees*Math.PI/180.0)*radius1);
+		    float tangent2Degrees = GeneralUtilities.ToRadians(normals[0]);
+		    out5 = (float) (y2 + Math.Sin((double) tangent2Degrees*Math.PI/180.0)*radius1);
+		    out6 = (float) (x2 + Math.Cos((double) tangent2Degrees*Math.PI/180.0)*radius1);
 		}
 
 		/// <summary>
