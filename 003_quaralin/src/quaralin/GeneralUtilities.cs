@@ -2282,17 +2282,17 @@ namespace quaralin
 		/// Values 0 to 9 map to slot 0, then to slot value + 2.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string SetMaterialLabel(int int_0, _PulleyType _PulleyType_0)
+		public static string SetMaterialLabel(int material, _PulleyType pulleyType)
 		{
-		    if (_PulleyType_0 == _PulleyType.Drive && int_0 == 10)
+		    if (pulleyType == _PulleyType.Drive && material == 10)
 		    {
 		        return GeneralUtilities.MaterialLabels[1];
 		    }
-		    if (_PulleyType_0 == _PulleyType.Tail && int_0 == 10)
+		    if (pulleyType == _PulleyType.Tail && material == 10)
 		    {
 		        return GeneralUtilities.MaterialLabels[2];
 		    }
-		    switch (int_0)
+		    switch (material)
 		    {
 		        case 0:
 		            return GeneralUtilities.MaterialLabels[0];
@@ -2320,15 +2320,15 @@ namespace quaralin
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static double quadraticPlus(double double_0, double double_1, double double_2)
+		public static double quadraticPlus(double a, double b, double c)
 		{
-			return (-double_1 - Math.Sqrt(double_1 * double_1 - 4.0 * double_0 * double_2)) / (2.0 * double_0);
+			return (-b - Math.Sqrt(b * b - 4.0 * a * c)) / (2.0 * a);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static double quadraticNegative(double double_0, double double_1, double double_2)
+		public static double quadraticNegative(double a, double b, double c)
 		{
-			return (-double_1 + Math.Sqrt(double_1 * double_1 - 4.0 * double_0 * double_2)) / (2.0 * double_0);
+			return (-b + Math.Sqrt(b * b - 4.0 * a * c)) / (2.0 * a);
 		}
 
 		/// <summary>
