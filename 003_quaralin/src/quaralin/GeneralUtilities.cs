@@ -2333,43 +2333,41 @@ namespace quaralin
 
 		/// <summary>
 		/// ".pl2" is appended to the path. If that file already exists, it is left as it is and
-		/// nothing is written. int_0 must not exceed the length of either array.
+		/// nothing is written. nodeCount must not exceed the length of either array.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void exportPolyLine(int int_0, float[] float_0, float[] float_1, string string_0, string string_1)
+		public static void exportPolyLine(int nodeCount, float[] y, float[] x, string path, string timestep)
 		{
-			string_0 += ".pl2";
-			if (!File.Exists(string_0))
+			path += ".pl2";
+			if (!File.Exists(path))
 			{
-				using (StreamWriter streamWriter = new StreamWriter(string_0))
+				using (StreamWriter streamWriter = new StreamWriter(path))
 				{
 					streamWriter.WriteLine(";PL2 Version 3.0");
-					streamWriter.WriteLine("TIMESTEP (" + string_1 + ") 0 0");
-					streamWriter.WriteLine("No of Nodes = " + int_0);
+					streamWriter.WriteLine("TIMESTEP (" + timestep + ") 0 0");
+					streamWriter.WriteLine("No of Nodes = " + nodeCount);
 					streamWriter.WriteLine("          Y             X             R");
-					int num = int_0 - 1;
-					int num2 = 0;
-					for (int i = num2; i <= num; i++)
+					for (int i = 0; i <= nodeCount - 1; i++)
 					{
-						string text = float_0[i].ToString() + " ";
-						string text2 = float_1[i].ToString() + " ";
-						string text3 = " 9999 ";
+						string yText = y[i].ToString() + " ";
+						string xText = x[i].ToString() + " ";
+						string rText = " 9999 ";
 						// The loop bound is re-read as the text grows, so a field of length L gets
 						// (14 - L) / 2 spaces, rounded down. A 5-character value becomes 9
 						// characters long, and " 9999 " becomes 10.
-						for (int j = 1; j <= 13 - text.Length; j++)
+						for (int j = 1; j <= 13 - yText.Length; j++)
 						{
-							text = text + " ";
+							yText = yText + " ";
 						}
-						for (int j = 1; j <= 13 - text2.Length; j++)
+						for (int j = 1; j <= 13 - xText.Length; j++)
 						{
-							text2 = text2 + " ";
+							xText = xText + " ";
 						}
-						for (int j = 1; j <= 13 - text3.Length; j++)
+						for (int j = 1; j <= 13 - rText.Length; j++)
 						{
-							text3 = text3 + " ";
+							rText = rText + " ";
 						}
-						streamWriter.WriteLine(text + text2 + text3);
+						streamWriter.WriteLine(yText + xText + rText);
 					}
 				}
 			}
@@ -2380,141 +2378,137 @@ namespace quaralin
 		/// error is shown and nothing is written.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void exportPolyLine(int int_0, float[] float_0, float[] float_1, int int_1, float[] float_2, float[] float_3, string string_0, string string_1)
+		public static void exportPolyLine(int nodeCount, float[] y, float[] x, int segmentMode, float[] segmentY, float[] segmentX, string path, string timestep)
 		{
-		    bool flag = true;
-		    if (File.Exists(string_0))
+		    bool canWrite = true;
+		    if (File.Exists(path))
 		    {
 		        try
 		        {
-		            File.Delete(string_0);
+		            File.Delete(path);
 		        }
 		        catch (Exception err)
 		        {
 		            GMsgBox.show("Error", err.Message, 0);
-		            flag = false;
+		            canWrite = false;
 		        }
 		    }
-		    if (flag)
+		    if (canWrite)
 		    {
-		        using (var streamWriter = new StreamWriter(string_0))
+		        using (var streamWriter = new StreamWriter(path))
 		        {
 		            streamWriter.WriteLine(";PL2 Version 3.0");
-		            streamWriter.WriteLine("TIMESTEP (" + string_1 + ") 0 0");
-		            if (int_1 == 0)
+		            streamWriter.WriteLine("TIMESTEP (" + timestep + ") 0 0");
+		            if (segmentMode == 0)
 		            {
-		                streamWriter.WriteLine("No of Nodes = " + int_0);
+		                streamWriter.WriteLine("No of Nodes = " + nodeCount);
 		            }
 		            else
 		            {
-		                // The header counts the extra rows the block below writes: 101 for int_1 = 2
-		                // (the first point, 99 rows in between, and the last point), 2 for int_1 = 1,
+		                // The header counts the extra rows the block below writes: 101 for segmentMode = 2
+		                // (the first point, 99 rows in between, and the last point), 2 for segmentMode = 1,
 		                // and none for other values.
-		                streamWriter.WriteLine("No of Nodes = " + Convert.ToString(int_0 + (int_1 == 2 ? 101 : int_1 == 1 ? 2 : 0)));
+		                streamWriter.WriteLine("No of Nodes = " + Convert.ToString(nodeCount + (segmentMode == 2 ? 101 : segmentMode == 1 ? 2 : 0)));
 		            }
 		            streamWriter.WriteLine("          Y             X             R");
-		            var num = int_0 - 1;
-		            var num2 = 0;
-		            for (var i = num2; i <= num; i += 1)
+		            for (var i = 0; i <= nodeCount - 1; i += 1)
 		            {
-		                var text = float_0[i] + " ";
-		                var text2 = float_1[i] + " ";
-		                string text3;
-		                if (int_1 == 0)
+		                var yText = y[i] + " ";
+		                var xText = x[i] + " ";
+		                string rText;
+		                if (segmentMode == 0)
 		                {
-		                    text3 = " 9999 ";
+		                    rText = " 9999 ";
 		                }
 		                else
 		                {
-		                    text3 = " 2 ";
+		                    rText = " 2 ";
 		                }
-		                for (var j = 1; j <= 13 - text.Length; j += 1)
+		                for (var j = 1; j <= 13 - yText.Length; j += 1)
 		                {
-		                    text += " ";
+		                    yText += " ";
 		                }
-		                for (var j = 1; j <= 13 - text2.Length; j += 1)
+		                for (var j = 1; j <= 13 - xText.Length; j += 1)
 		                {
-		                    text2 += " ";
+		                    xText += " ";
 		                }
-		                for (var j = 1; j <= 13 - text3.Length; j += 1)
+		                for (var j = 1; j <= 13 - rText.Length; j += 1)
 		                {
-		                    text3 += " ";
+		                    rText += " ";
 		                }
-		                streamWriter.WriteLine(text + text2 + text3);
+		                streamWriter.WriteLine(yText + xText + rText);
 		            }
-		            if (int_1 != 0)
+		            if (segmentMode != 0)
 		            {
-		                int num3;
-		                switch (int_1)
+		                int steps;
+		                switch (segmentMode)
 		                {
 		                    case 1:
-		                        num3 = 0;
+		                        steps = 0;
 		                        break;
 		                    case 2:
-		                        num3 = 100;
+		                        steps = 100;
 		                        break;
 		                    default:
 		                        // Returning here leaves the using block, so the writer is still
 		                        // disposed and the rows already written reach the file.
 		                        return;
 		                }
-		                var text = float_2[0] + " ";
-		                var text2 = float_3[0] + " ";
-		                var text3 = " 2 ";
-		                for (var j = 1; j <= 13 - text.Length; j += 1)
+		                var yText = segmentY[0] + " ";
+		                var xText = segmentX[0] + " ";
+		                var rText = " 2 ";
+		                for (var j = 1; j <= 13 - yText.Length; j += 1)
 		                {
-		                    text += " ";
+		                    yText += " ";
 		                }
-		                for (var j = 1; j <= 13 - text2.Length; j += 1)
+		                for (var j = 1; j <= 13 - xText.Length; j += 1)
 		                {
-		                    text2 += " ";
+		                    xText += " ";
 		                }
-		                for (var j = 1; j <= 13 - text3.Length; j += 1)
+		                for (var j = 1; j <= 13 - rText.Length; j += 1)
 		                {
-		                    text3 += " ";
+		                    rText += " ";
 		                }
-		                streamWriter.WriteLine(text + text2 + text3);
-		                var num4 = num3 - 1;
-		                num2 = 1;
-		                for (var i = num2; i <= num4; i += 1)
+		                streamWriter.WriteLine(yText + xText + rText);
+		                for (var i = 1; i <= steps - 1; i += 1)
 		                {
-		                    // Reads float_2[num3] and float_3[num3], so both arrays need num3 + 1
+		                    // Reads segmentY[steps] and segmentX[steps], so both arrays need steps + 1
 		                    // entries.
-		                    var v = (float_2[num3] - float_2[0])/num3;
-		                    var v2 = (float_3[num3] - float_3[0])/num3;
-		                    text = float_2[0] + v* Convert.ToSingle(i) + " ";
-		                    text2 = float_3[0] + v2*Convert.ToSingle(i) + " ";
-		                    text3 = " 9999 ";
-		                    for (var j = 1; j <= 13 - text.Length; j += 1)
+		                    var stepY = (segmentY[steps] - segmentY[0])/steps;
+		                    var stepX = (segmentX[steps] - segmentX[0])/steps;
+		                    yText = segmentY[0] + stepY* Convert.ToSingle(i) + " ";
+		                    xText = segmentX[0] + stepX*Convert.ToSingle(i) + " ";
+		                    rText = " 9999 ";
+		                    for (var j = 1; j <= 13 - yText.Length; j += 1)
 		                    {
-		                        text += " ";
+		                        yText += " ";
 		                    }
-		                    for (var j = 1; j <= 13 - text2.Length; j += 1)
+		                    for (var j = 1; j <= 13 - xText.Length; j += 1)
 		                    {
-		                        text2 += " ";
+		                        xText += " ";
 		                    }
-		                    for (var j = 1; j <= 13 - text3.Length; j += 1)
+		                    for (var j = 1; j <= 13 - rText.Length; j += 1)
 		                    {
-		                        text3 += " ";
+		                        rText += " ";
 		                    }
-		                    streamWriter.WriteLine(text + text2 + text3);
+		                    streamWriter.WriteLine(yText + xText + rText);
 		                }
-		                text = float_2[num3] + " ";
-		                text2 = float_3[num3] + " ";
-		                text3 = " 9999 ";
-		                for (var j = 1; j <= 13 - text.Length; j += 1)
+		                yText = segmentY[steps] + " ";
+		                xText = segmentX[steps] + " ";
+		                rText = " 9999 ";
+		                for (var j = 1; j <= 13 - yText.Length; j += 1)
 		                {
-		                    text += " ";
+		                    yText += " ";
 		                }
-		                for (var j = 1; j <= 13 - text2.Length; j += 1)
+		                for (var j = 1; j <= 13 - xText.Length; j += 1)
 		                {
-		                    text2 += " ";
+		                    xText += " ";
 		                }
-		                for (var j = 1; j <= 13 - text3.Length; j += 1)
+		                for (var j = 1; j <= 13 - rText.Length; j += 1)
 		                {
-		                    text3 += " ";
+		                    rText += " ";
 		                }
-		                streamWriter.WriteLine(text + text2 + text3);
+		                streamWriter.WriteLine(yText + xText + rText);
 		            }
 		        }
 		    }
@@ -2525,22 +2519,22 @@ namespace quaralin
 		/// through GMsgBox and returns false.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static bool DeleteFile(string string_0)
+		public static bool DeleteFile(string path)
 		{
-		    var flag = true;
+		    var succeeded = true;
 		    try
 		    {
-		        if (File.Exists(string_0))
+		        if (File.Exists(path))
 		        {
-		            File.Delete(string_0);
+		            File.Delete(path);
 		        }
 		    }
 		    catch (Exception err)
 		    {
 		        GMsgBox.show("Error", err.Message, 0);
-		        flag = false;
+		        succeeded = false;
 		    }
-		    return flag;
+		    return succeeded;
 		}
 	}
 }
