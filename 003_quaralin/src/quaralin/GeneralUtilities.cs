@@ -1766,509 +1766,514 @@ namespace quaralin
 
 		/// <summary>
 		/// Computes fillet geometry from seven inputs and returns six values through the ref
-		/// parameters. Angles inside are in radians, and float_5 and float_6 are used as radii for
-		/// the output points.
+		/// parameters. Angles inside are in radians, and radius1 and radius2 are used as radii for
+		/// the output points. Both tangent points lie radius1 from (x2, y2) as it is after the
+		/// differences below, the first at normals[1] and the second at normals[0].
+		/// (centerX, centerY) lies radius2 back from the first one, against normals[2].
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void FilletCenterParallelCorner(float float_0, float float_1, float float_2, float float_3, float float_4, float float_5, float float_6, ref float float_7, ref float float_8, ref float float_9, ref float float_10, ref float float_11, ref float float_12)
+		public static void FilletCenterParallelCorner(float x1, float y1, float x2, float y2, float x3, float radius1, float radius2, ref float centerY, ref float centerX, ref float tangent1Y, ref float tangent1X, ref float tangent2Y, ref float tangent2X)
 		{
-		    var array = new float[6];
-		    var array2 = new float[7];
+		    var normals = new float[6];
+		    var angles = new float[7];
 		    // Each subtraction reads the next coordinate before that coordinate is overwritten two
-		    // lines later, so these five lines must stay in this order. Afterwards float_0 to
-		    // float_4 hold differences, while float_5 and float_6 keep their input values.
-		    float_0 = float_2 - float_0;
-		    float_1 = float_3 - float_1;
-		    float_2 = float_4 - float_2;
-		    float_3 = float_5 - float_3;
-		    float_4 = float_6 - float_4;
+		    // lines later, so these five lines must stay in this order. Afterwards x1, y1, x2, y2
+		    // and x3 hold differences, while radius1 and radius2 keep their input values.
+		    x1 = x2 - x1;
+		    y1 = y2 - y1;
+		    x2 = x3 - x2;
+		    y2 = radius1 - y2;
+		    x3 = radius2 - x3;
 		    // Math.Atan of a ratio covers only one half-plane, and Math.Abs removes the sign as
-		    // well, so the branches below rebuild the quadrant from the signs of float_0 and
-		    // float_1. A zero float_0 makes the ratio infinite and the angle π/2. Zero over zero
+		    // well, so the branches below rebuild the quadrant from the signs of x1 and y1.
+		    // A zero x1 makes the ratio infinite and the angle π/2. Zero over zero
 		    // gives NaN.
-		    float k = (float) Math.Abs(Math.Atan(float_1/float_0));
-		    float num5 = (float) Math.Abs(Math.Atan(float_3/float_2));
-		    float num6 = (float) Math.Abs(Math.Atan(float_4/float_5));
-		    if (float_0 > 0.0 && float_1 > 0.0)
+		    float angle1 = (float) Math.Abs(Math.Atan(y1/x1));
+		    float angle2 = (float) Math.Abs(Math.Atan(y2/x2));
+		    float angle3 = (float) Math.Abs(Math.Atan(x3/radius1));
+		    if (x1 > 0f && y1 > 0f)
 		    {
-		        num5 = 3.14159274f - num5;
-		        num6 = 6.28318548f - num6;
+		        angle2 = 3.14159274f - angle2;
+		        angle3 = 6.28318548f - angle3;
 		    }
-		    if (float_0 > 0.0 && float_1 < 0.0)
+		    if (x1 > 0f && y1 < 0f)
 		    {
-		        k = 6.28318548f - k;
-		        if (float_2 > 0.0)
+		        angle1 = 6.28318548f - angle1;
+		        if (x2 > 0f)
 		        {
-		            num5 = 3.14159274f - num5;
-		            num6 = 6.28318548f - num6;
+		            angle2 = 3.14159274f - angle2;
+		            angle3 = 6.28318548f - angle3;
 		        }
 		    }
-		    // This is computed before the branches for negative float_0, so the changes those
-		    // branches make to k, num5 and num6 never reach num7.
-		    float num7 = (((k - num5) - (num6 - num5))*4f + (k - num6))/5f;
-		    if (float_0 < 0.0 && float_1 > 0.0)
+		    // This is computed before the branches for negative x1, so the changes those
+		    // branches make to angle1, angle2 and angle3 never reach angleDifference.
+		    float angleDifference = (((angle1 - angle2) - (angle3 - angle2))*4f + (angle1 - angle3))/5f;
+		    if (x1 < 0f && y1 > 0f)
 		    {
-		        k = 3.14159274f - k;
-		        num5 -= 3.14159274f;
-		        num6 -= 3.14159274f;
-		        if (float_2 > 0.0)
+		        angle1 = 3.14159274f - angle1;
+		        angle2 -= 3.14159274f;
+		        angle3 -= 3.14159274f;
+		        if (x2 > 0f)
 		        {
-		            num5 = 3.14159274f - num5;
-		            num6 = 6.28318548f - num6;
+		            angle2 = 3.14159274f - angle2;
+		            angle3 = 6.28318548f - angle3;
 		        }
 		    }
-		    if (float_0 < 0.0 && float_1 < 0.0)
+		    if (x1 < 0f && y1 < 0f)
 		    {
-		        k = 3.14159274f - k;
-		        num5 -= 3.14159274f;
-		        num6 -= 3.14159274f;
-		        if (float_2 > 0.0)
+		        angle1 = 3.14159274f - angle1;
+		        angle2 -= 3.14159274f;
+		        angle3 -= 3.14159274f;
+		        if (x2 > 0f)
 		        {
-		            num5 = 3.14159274f + num5;
-		            num6 = 6.28318548f + num6;
+		            angle2 = 3.14159274f + angle2;
+		            angle3 = 6.28318548f + angle3;
 		        }
 		    }
-		    if (GeneralUtilities.Hypotenuse(float_0, float_1) < 0.0)
+		    if (GeneralUtilities.Hypotenuse(x1, y1) < 0f)
 		    {
-		        array2[0] = -1.57079637f;
-		        array2[1] = 1.57079637f;
-		        array2[2] = 0f;
-		        array2[3] = 0f;
-		        array2[4] = 0f;
-		        array2[5] = 0f;
-		        array2[6] = 0f;
+		        angles[0] = -1.57079637f;
+		        angles[1] = 1.57079637f;
+		        angles[2] = 0f;
+		        angles[3] = 0f;
+		        angles[4] = 0f;
+		        angles[5] = 0f;
+		        angles[6] = 0f;
 		    }
 		    else
 		    {
-		        array2[0] = num5;
-		        array2[1] = num6;
-		        array2[2] = num7;
-		        array2[3] = 0f;
-		        array2[4] = 0f;
-		        array2[5] = 0f;
-		        array2[6] = 0f;
+		        angles[0] = angle2;
+		        angles[1] = angle3;
+		        angles[2] = angleDifference;
+		        angles[3] = 0f;
+		        angles[4] = 0f;
+		        angles[5] = 0f;
+		        angles[6] = 0f;
 		    }
-		    array[0] = array2[0] + 3.14159274f/2f;
-		    array[1] = array2[1] + 3.14159274f/2f;
-		    array[2] = array2[2] + 3.14159274f/2f;
-		    array[3] = float_1 >= 0.0 ? Convert.ToSingle(3.14159274f/2f - Math.Abs(Math.Atan(float_1/float_0))) : Convert.ToSingle(Math.Abs(Math.Atan(float_1/float_0)) + 1.57079637f);
-		    array[4] = float_3 >= 0.0 ? Convert.ToSingle(3.1415926535897931/2.0 - Math.Abs(Math.Atan(float_3/float_2))) : Convert.ToSingle(Math.Abs(Math.Atan(float_3/float_2)) + 1.57079637f);
-		    array[5] = float_4 >= 0.0 ? Convert.ToSingle(3.1415926535897931/2.0 - Math.Abs(Math.Atan(float_4/float_5))) : Convert.ToSingle(Math.Abs(Math.Atan(float_4/float_5)) + 1.57079637f);
-		    // Only the first two angles are normalised. For each one, array2[3] or array2[4]
+		    normals[0] = angles[0] + 3.14159274f/2f;
+		    normals[1] = angles[1] + 3.14159274f/2f;
+		    normals[2] = angles[2] + 3.14159274f/2f;
+		    normals[3] = y1 >= 0f ? Convert.ToSingle(3.14159274f/2f - Math.Abs(Math.Atan(y1/x1))) : Convert.ToSingle(Math.Abs(Math.Atan(y1/x1)) + 1.57079637f);
+		    normals[4] = y2 >= 0f ? Convert.ToSingle(3.1415926535897931/2.0 - Math.Abs(Math.Atan(y2/x2))) : Convert.ToSingle(Math.Abs(Math.Atan(y2/x2)) + 1.57079637f);
+		    normals[5] = x3 >= 0f ? Convert.ToSingle(3.1415926535897931/2.0 - Math.Abs(Math.Atan(x3/radius1))) : Convert.ToSingle(Math.Abs(Math.Atan(x3/radius1)) + 1.57079637f);
+		    // Only the first two angles are normalised. For each one, angles[3] or angles[4]
 		    // records whether a π shift (1) or no shift or a 2π shift (2) was applied. The tests
 		    // below compare those two flags.
 		    for (int i = 0; i <= 1; i++)
 		    {
-		        if (array[i] >= 3.1415926535897931 && array2[i] <= 6.2831853071795862)
+		        if (normals[i] >= 3.1415926535897931 && angles[i] <= 6.2831853071795862)
 		        {
-		            array2[i + 3] = 1f;
-		            array[i] -= (float) System.Math.PI;
+		            angles[i + 3] = 1f;
+		            normals[i] -= (float) System.Math.PI;
 		        }
-		        if (array[i] >= 0.0 && array[i] <= 3.1415926535897931/2.0)
+		        if (normals[i] >= 0f && normals[i] <= 3.1415926535897931/2.0)
 		        {
-		            array2[i + 3] = 2f;
+		            angles[i + 3] = 2f;
 		        }
-		        if (array[i] >= 3.1415926535897931/2.0 && array[i] <= 3.1415926535897931)
+		        if (normals[i] >= 3.1415926535897931/2.0 && normals[i] <= 3.1415926535897931)
 		        {
-		            array2[i + 3] = 1f;
-		            array[i] -= (float) System.Math.PI;
+		            angles[i + 3] = 1f;
+		            normals[i] -= (float) System.Math.PI;
 		        }
-		        if (array[i] >= 6.2831853071795862)
+		        if (normals[i] >= 6.2831853071795862)
 		        {
-		            array2[i + 3] = 2f;
-		            array[i] -= 6.28318548f;
+		            angles[i + 3] = 2f;
+		            normals[i] -= 6.28318548f;
 		        }
 		    }
-		    int num8 = 0;
-		    if (array2[3] != (double) array2[4])
+		    int angleCase = 0;
+		    if (angles[3] != angles[4])
 		    {
-		        float a = (float) ((array[4] - array[3])*180f/Math.PI);
-		        if (a >= 180f)
+		        float differenceDegrees = (float) ((normals[4] - normals[3])*180f/Math.PI);
+		        if (differenceDegrees >= 180f)
 		        {
-		            num8 = 1;
+		            angleCase = 1;
 		        }
-		        if (Math.Abs(a) < 1E-05)
+		        if (Math.Abs(differenceDegrees) < 1E-05)
 		        {
-		            num8 = 2;
+		            angleCase = 2;
 		        }
 		    }
 		    else
 		    {
 		        // The difference is taken in whole tenths of a degree and reduced below 3600, one
 		        // full turn. For example, 0.5 rad gives 286.
-		        int num9 = (int) (Math.Abs(array[4] - array[3])*180*10.0/Math.PI)%3600;
-		        float num10 = 360 - Math.Abs(num9);
-		        float num11 = Convert.ToSingle((num9 < 0 ? num10 : num9)/10.0) * (float) Math.PI / 180f;
-		        if (num11 >= 179f)
+		        int tenthsOfDegree = (int) (Math.Abs(normals[4] - normals[3])*180*10.0/Math.PI)%3600;
+		        float complement = 360 - Math.Abs(tenthsOfDegree);
+		        float differenceRadians = Convert.ToSingle((tenthsOfDegree < 0 ? complement : tenthsOfDegree)/10.0) * (float) Math.PI / 180f;
+		        if (differenceRadians >= 179f)
 		        {
-		            num8 = 3;
+		            angleCase = 3;
 		        }
-		        if (num11 <= 1E-05)
+		        if (differenceRadians <= 1E-05)
 		        {
-		            num8 = 4;
+		            angleCase = 4;
 		        }
 		    }
-		    if (array2[3] != (double) array2[4])
+		    if (angles[3] != angles[4])
 		    {
-		        if (array2[2] - array2[0] > array2[2] - array2[1])
+		        if (angles[2] - angles[0] > angles[2] - angles[1])
 		        {
-		            array[2] = array[0];
+		            normals[2] = normals[0];
 		        }
 		        else
 		        {
-		            array[2] = array[1];
+		            normals[2] = normals[1];
 		        }
 		    }
-		    else if (num8 == 2 || num8 == 4)
+		    else if (angleCase == 2 || angleCase == 4)
 		    {
-		        float num12 = (array[0] + array[1])/2f;
-		        array[2] = num12;
+		        normals[2] = (normals[0] + normals[1])/2f;
 		    }
-		    else if (array2[2] != 0.0)
+		    else if (angles[2] != 0f)
 		    {
-		        array[2] = array2[2];
+		        normals[2] = angles[2];
 		    }
 		    else
 		    {
-		        float val = Math.Abs(array[1] - array[0]);
-		        var val2 = 2*Math.PI - Math.Abs(array[1] - array[0]);
-		        array[2] = (float) (array[0] + 6.2831853071795862 - val*0.8);
-		        if (val > val2)
+		        float gap = Math.Abs(normals[1] - normals[0]);
+		        var gapComplement = 2*Math.PI - Math.Abs(normals[1] - normals[0]);
+		        normals[2] = (float) (normals[0] + 6.2831853071795862 - gap*0.8);
+		        if (gap > gapComplement)
 		        {
-		            array[2] = (float) (array[1] + val2*0.8);
+		            normals[2] = (float) (normals[1] + gapComplement*0.8);
 		        }
-		        array[2] = (float) (Math.Atan(array[1] + Math.Sin(array[2])/float_5) + 4.71238899f);
-		        array[2] += -6.28318548f;
+		        normals[2] = (float) (Math.Atan(normals[1] + Math.Sin(normals[2])/radius1) + 4.71238899f);
+		        normals[2] += -6.28318548f;
 		    }
-		    float num13 = (float) (float_3 + Math.Sin(array[1])*float_5);
-		    float num14 = (float) (float_2 + Math.Cos(array[1])*float_5);
-		    float_7 = (float) (num13 - Math.Sin(array[2])*float_6);
-		    float_8 = (float) (num14 - Math.Cos(array[2])*float_6);
+		    float pointY = (float) (y2 + Math.Sin(normals[1])*radius1);
+		    float pointX = (float) (x2 + Math.Cos(normals[1])*radius1);
+		    centerY = (float) (pointY - Math.Sin(normals[2])*radius2);
+		    centerX = (float) (pointX - Math.Cos(normals[2])*radius2);
 		    // ToRadians turns radians into degrees, and the next lines multiply by π/180 again, so
-		    // the sine and cosine see array[1] in radians.
-		    float num17 = GeneralUtilities.ToRadians(array[1]);
-		    float_9 = (float) (float_3 + Math.Sin((double) num17*Math.PI/180.0)*float_5);
-		    float_10 = (float) (float_2 + Math.Cos((double) num17*Math.PI/180.0)*float_5);
-		    float num18 = GeneralUtilities.ToRadians(array[0]);
-		    float_11 = (float) (float_3 + Math.Sin((double) num18*Math.PI/180.0)*float_5);
-		    float_12 = (float) (float_2 + Math.Cos((double) num18*Math.PI/180.0)*float_5);
+		    // the sine and cosine see normals[1] in radians.
+		    float tangent1Degrees = GeneralUtilities.ToRadians(normals[1]);
+		    tangent1Y = (float) (y2 + Math.Sin((double) tangent1Degrees*Math.PI/180.0)*radius1);
+		    tangent1X = (float) (x2 + Math.Cos((double) tangent1Degrees*Math.PI/180.0)*radius1);
+		    float tangent2Degrees = GeneralUtilities.ToRadians(normals[0]);
+		    tangent2Y = (float) (y2 + Math.Sin((double) tangent2Degrees*Math.PI/180.0)*radius1);
+		    tangent2X = (float) (x2 + Math.Cos((double) tangent2Degrees*Math.PI/180.0)*radius1);
 		}
 
 		/// <summary>
-		/// This is the variant of FilletCenterParallelCorner with a bool_0 switch and a seventh
-		/// output.
+		/// This is the variant of FilletCenterParallelCorner with a useDirectionAngles switch and a
+		/// seventh output. When useDirectionAngles is true, out1 to out6 are filled the way
+		/// FilletCenterParallelCorner fills centerY, centerX, tangent1Y, tangent1X, tangent2Y and
+		/// tangent2X, and out7 is left as it is. When it is false, (out1, out3) and (out7, out5)
+		/// lie radius1 from (y2, x2) as it is after the differences, (out2, out4) lies radius2 on
+		/// from (out1, out3), and out6 is out5 plus a radius2 step.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void FilletCenterParallelCorner2(float float_0, float float_1, float float_2, float float_3, float float_4, float float_5, float float_6, bool bool_0, ref float float_7, ref float float_8, ref float float_9, ref float float_10, ref float float_11, ref float float_12, ref float float_13)
+		public static void FilletCenterParallelCorner2(float x1, float y1, float x2, float y2, float x3, float radius1, float radius2, bool useDirectionAngles, ref float out1, ref float out2, ref float out3, ref float out4, ref float out5, ref float out6, ref float out7)
 		{
-		    var array = new float[6];
-		    var array2 = new float[7];
+		    var normals = new float[6];
+		    var angles = new float[7];
 		    // The same order rule as above applies. Each line reads the next coordinate before
 		    // that coordinate is overwritten.
-		    float_0 = float_2 - float_0;
-		    float_1 = float_3 - float_1;
-		    float_2 = float_4 - float_2;
-		    float_3 = float_5 - float_3;
-		    float_4 = float_6 - float_4;
-		    float _a;
-		    // bool_0 picks which of the two angles sharing this tangent is used. For positive
-		    // float_0 it is atan itself or π minus it. Otherwise it is π plus atan, or atan
-		    // itself. _a2 and _a3 follow the same rule.
-		    if (float_0 > 0.0)
+		    x1 = x2 - x1;
+		    y1 = y2 - y1;
+		    x2 = x3 - x2;
+		    y2 = radius1 - y2;
+		    x3 = radius2 - x3;
+		    float angle1;
+		    // useDirectionAngles picks which of the two angles sharing this tangent is used. For
+		    // positive x1 it is atan itself or π minus it. Otherwise it is π plus atan, or atan
+		    // itself. angle2 and angle3 follow the same rule.
+		    if (x1 > 0f)
 		    {
-		        _a = bool_0 ? Convert.ToSingle(Math.Atan(float_1/float_0)) : (float) (Math.PI - Math.Atan(float_1/float_0));
+		        angle1 = useDirectionAngles ? Convert.ToSingle(Math.Atan(y1/x1)) : (float) (Math.PI - Math.Atan(y1/x1));
 		    }
 		    else
 		    {
-		        _a = bool_0 ? 3.14159274f + (float) Math.Atan(float_1/float_0) : (float) Math.Atan(float_1/float_0);
+		        angle1 = useDirectionAngles ? 3.14159274f + (float) Math.Atan(y1/x1) : (float) Math.Atan(y1/x1);
 		    }
-		    float _a2;
-		    if (float_2 > 0.0)
+		    float angle2;
+		    if (x2 > 0f)
 		    {
-		        _a2 = bool_0 ? Convert.ToSingle(Math.Atan(float_3/float_2)) : (float) (Math.PI - Math.Atan(float_3/float_2));
+		        angle2 = useDirectionAngles ? Convert.ToSingle(Math.Atan(y2/x2)) : (float) (Math.PI - Math.Atan(y2/x2));
 		    }
 		    else
 		    {
-		        _a2 = bool_0 ? 3.14159274f + (float) Math.Atan(float_3/float_2) : (float) Math.Atan(float_3/float_2);
+		        angle2 = useDirectionAngles ? 3.14159274f + (float) Math.Atan(y2/x2) : (float) Math.Atan(y2/x2);
 		    }
-		    float _a3;
-		    if (float_5 > 0.0)
+		    float angle3;
+		    if (radius1 > 0f)
 		    {
-		        _a3 = bool_0 ? Convert.ToSingle(Math.Atan(float_4/float_5)) : (float) (Math.PI - Math.Atan(float_4/float_5));
+		        angle3 = useDirectionAngles ? Convert.ToSingle(Math.Atan(x3/radius1)) : (float) (Math.PI - Math.Atan(x3/radius1));
 		    }
 		    else
 		    {
-		        _a3 = bool_0 ? 3.14159274f + (float) Math.Atan(float_4/float_5) : (float) Math.Atan(float_4/float_5);
+		        angle3 = useDirectionAngles ? 3.14159274f + (float) Math.Atan(x3/radius1) : (float) Math.Atan(x3/radius1);
 		    }
-		    float num2 = (((_a - _a2) - (_a3 - _a2))*4f + (_a - _a3))/5f;
-		    if (GeneralUtilities.Hypotenuse(float_0, float_1) == 0f)
+		    float angleDifference = (((angle1 - angle2) - (angle3 - angle2))*4f + (angle1 - angle3))/5f;
+		    if (GeneralUtilities.Hypotenuse(x1, y1) == 0f)
 		    {
-		        array2[0] = (_a - _a2)*4f/5f + _a2;
-		        array2[1] = (_a3 - _a2)*4f/5f + _a2;
-		        array2[2] = GeneralUtilities.Square(num2);
-		        array2[3] = 0f;
-		        array2[4] = 0f;
-		        array2[5] = 0f;
-		        array2[6] = 0f;
+		        angles[0] = (angle1 - angle2)*4f/5f + angle2;
+		        angles[1] = (angle3 - angle2)*4f/5f + angle2;
+		        angles[2] = GeneralUtilities.Square(angleDifference);
+		        angles[3] = 0f;
+		        angles[4] = 0f;
+		        angles[5] = 0f;
+		        angles[6] = 0f;
 		    }
 		    else
 		    {
-		        array2[0] = _a;
-		        array2[1] = _a3;
-		        array2[2] = num2;
-		        array2[3] = 0f;
-		        array2[4] = 0f;
-		        array2[5] = 0f;
-		        array2[6] = 0f;
+		        angles[0] = angle1;
+		        angles[1] = angle3;
+		        angles[2] = angleDifference;
+		        angles[3] = 0f;
+		        angles[4] = 0f;
+		        angles[5] = 0f;
+		        angles[6] = 0f;
 		    }
-		    array[0] = array2[0] + 3.14159274f/2f;
-		    array[1] = array2[1] + 3.14159274f/2f;
-		    array[2] = array2[2] + 3.14159274f/2f;
-		    array[3] = float_1 >= 0.0 ? Convert.ToSingle(3.14159274f/2f - Math.Abs(Math.Atan(float_1/float_0))) : Convert.ToSingle(Math.Abs(Math.Atan(float_1/float_0)) + 1.57079637f);
-		    array[4] = float_3 >= 0.0 ? Convert.ToSingle(3.14159274f/2f - Math.Abs(Math.Atan(float_3/float_2))) : Convert.ToSingle(Math.Abs(Math.Atan(float_3/float_2)) + 1.57079637f);
-		    array[5] = float_4 >= 0.0 ? Convert.ToSingle(3.14159274f/2f - Math.Abs(Math.Atan(float_4/float_5))) : Convert.ToSingle(Math.Abs(Math.Atan(float_4/float_5)) + 1.57079637f);
-		    float num10 = array[0];
-		    float num11 = array[1];
-		    float num12 = array[2];
-		    if (!bool_0)
+		    normals[0] = angles[0] + 3.14159274f/2f;
+		    normals[1] = angles[1] + 3.14159274f/2f;
+		    normals[2] = angles[2] + 3.14159274f/2f;
+		    normals[3] = y1 >= 0f ? Convert.ToSingle(3.14159274f/2f - Math.Abs(Math.Atan(y1/x1))) : Convert.ToSingle(Math.Abs(Math.Atan(y1/x1)) + 1.57079637f);
+		    normals[4] = y2 >= 0f ? Convert.ToSingle(3.14159274f/2f - Math.Abs(Math.Atan(y2/x2))) : Convert.ToSingle(Math.Abs(Math.Atan(y2/x2)) + 1.57079637f);
+		    normals[5] = x3 >= 0f ? Convert.ToSingle(3.14159274f/2f - Math.Abs(Math.Atan(x3/radius1))) : Convert.ToSingle(Math.Abs(Math.Atan(x3/radius1)) + 1.57079637f);
+		    float normal0 = normals[0];
+		    float normal1 = normals[1];
+		    float normal2 = normals[2];
+		    if (!useDirectionAngles)
 		    {
 		        // Float division by zero yields infinity instead of throwing, so vertical segments
 		        // still take part in the slope comparisons below.
-		        float slope0 = float_1/float_0;
-		        float slope1 = float_3/float_2;
-		        float slope2 = float_4/float_5;
-		        float num13 = num10;
-		        float num14 = num11;
-		        float num15 = num12;
-		        // Normalises array[0] and array[1] as the bool_0 branch does, each with its own flag,
-		        // and hands them back as num10 and num11.
+		        float slope0 = y1/x1;
+		        float slope1 = y2/x2;
+		        float slope2 = x3/radius1;
+		        float unshifted0 = normal0;
+		        float unshifted1 = normal1;
+		        float offsetAngle = normal2;
+		        // Normalises normals[0] and normals[1] as the useDirectionAngles branch does, each
+		        // with its own flag, and hands them back as normal0 and normal1.
 		        for (int i = 0; i <= 1; i++)
 		        {
-		            if (array[i] >= 3.1415926535897931 && array2[i] <= 6.2831853071795862)
+		            if (normals[i] >= 3.1415926535897931 && angles[i] <= 6.2831853071795862)
 		            {
-		                array2[i + 3] = 1f;
-		                array[i] -= (float) System.Math.PI;
+		                angles[i + 3] = 1f;
+		                normals[i] -= (float) System.Math.PI;
 		            }
-		            if (array[i] >= 0.0 && array[i] <= 3.1415926535897931/2.0)
+		            if (normals[i] >= 0f && normals[i] <= 3.1415926535897931/2.0)
 		            {
-		                array2[i + 3] = 2f;
+		                angles[i + 3] = 2f;
 		            }
-		            if (array[i] >= 3.1415926535897931/2.0 && array[i] <= 3.1415926535897931)
+		            if (normals[i] >= 3.1415926535897931/2.0 && normals[i] <= 3.1415926535897931)
 		            {
-		                array2[i + 3] = 1f;
-		                array[i] -= (float) System.Math.PI;
+		                angles[i + 3] = 1f;
+		                normals[i] -= (float) System.Math.PI;
 		            }
-		            if (array[i] >= 6.2831853071795862)
+		            if (normals[i] >= 6.2831853071795862)
 		            {
-		                array2[i + 3] = 2f;
-		                array[i] -= 6.28318548f;
+		                angles[i + 3] = 2f;
+		                normals[i] -= 6.28318548f;
 		            }
 		        }
-		        num10 = array[0];
-		        num11 = array[1];
-		        int num16 = 0;
-		        if (array2[3] != array2[4])
+		        normal0 = normals[0];
+		        normal1 = normals[1];
+		        int otherAngleCase = 0;
+		        if (angles[3] != angles[4])
 		        {
-		            float num17 = (float) ((num11 - num10)*180f/Math.PI);
-		            if (num17 >= 180f)
+		            float differenceDegrees = (float) ((normal1 - normal0)*180f/Math.PI);
+		            if (differenceDegrees >= 180f)
 		            {
-		                num16 = 1;
+		                otherAngleCase = 1;
 		            }
-		            if (Math.Abs(num17) < 1E-05)
+		            if (Math.Abs(differenceDegrees) < 1E-05)
 		            {
-		                num16 = 2;
+		                otherAngleCase = 2;
 		            }
 		        }
 		        else
 		        {
-		            float num33 = (int) (Math.Abs(num11 - num10)*180*10.0/Math.PI)%3600;
-		            float num34 = 360 - Math.Abs(num33);
-		            float num18 = Convert.ToSingle((num33 < 0 ? num34 : num33)/10.0)*3.14159274f/
+		            float tenthsOfDegree = (int) (Math.Abs(normal1 - normal0)*180*10.0/Math.PI)%3600;
+		            float complement = 360 - Math.Abs(tenthsOfDegree);
+		            float differenceRadians = Convert.ToSingle((tenthsOfDegree < 0 ? complement : tenthsOfDegree)/10.0)*3.14159274f/
 		                          180f;
-		            if (num18 >= 179f)
+		            if (differenceRadians >= 179f)
 		            {
-		                num16 = 3;
+		                otherAngleCase = 3;
 		            }
-		            if (num18 <= 1E-05)
+		            if (differenceRadians <= 1E-05)
 		            {
-		                num16 = 4;
+		                otherAngleCase = 4;
 		            }
 		        }
-		        if (array2[3] != array2[4])
+		        if (angles[3] != angles[4])
 		        {
-		            if (array2[2] - array2[0] > array2[2] - array2[1])
+		            if (angles[2] - angles[0] > angles[2] - angles[1])
 		            {
-		                num12 = num10;
+		                normal2 = normal0;
 		            }
 		            else
 		            {
-		                num12 = num11;
+		                normal2 = normal1;
 		            }
 		        }
-		        else if (num16 == 2 || num16 == 4)
+		        else if (otherAngleCase == 2 || otherAngleCase == 4)
 		        {
-		            float num19 = (num10 + array[1])/2f;
-		            num15 = num19;
-		            num12 = num19;
+		            float midAngle = (normal0 + normals[1])/2f;
+		            offsetAngle = midAngle;
+		            normal2 = midAngle;
 		        }
-		        else if (array2[2] != 0.0)
+		        else if (angles[2] != 0f)
 		        {
-		            num15 = array2[2];
-		            num12 = num15;
+		            offsetAngle = angles[2];
+		            normal2 = offsetAngle;
 		        }
 		        else
 		        {
-		            float num20 = Math.Abs(num11 - num13);
-		            float num21 = (float) (6.2831853071795862 - Math.Abs(num11 - num13));
-		            num15 = (float) (num13 + 6.2831853071795862 - num20*0.800000011920929);
-		            if (num20 > (double) num21)
+		            float gap = Math.Abs(normal1 - unshifted0);
+		            float gapComplement = (float) (6.2831853071795862 - Math.Abs(normal1 - unshifted0));
+		            offsetAngle = (float) (unshifted0 + 6.2831853071795862 - gap*0.800000011920929);
+		            if (gap > gapComplement)
 		            {
-		                num15 = (float) (num14 + num21*0.800000011920929);
+		                offsetAngle = (float) (unshifted1 + gapComplement*0.800000011920929);
 		            }
-		            num15 = (float) (Math.Atan(num14 + Math.Sin(num15)/(double) float_5) + 4.71238899f);
-		            num15 += -num11;
-		            num12 = num15;
+		            offsetAngle = (float) (Math.Atan(unshifted1 + Math.Sin(offsetAngle)/(double) radius1) + 4.71238899f);
+		            offsetAngle += -normal1;
+		            normal2 = offsetAngle;
 		        }
-		        // The three tests with a 0.01 tolerance treat _a and _a3 as coinciding when their
+		        // The three tests with a 0.01 tolerance treat angle1 and angle3 as coinciding when their
 		        // tangents, cosines or sines nearly match.
-		        if (!(slope1 < (double) slope2 && slope0 > (double) slope2 &&
-		              (Math.Abs(Math.Tan(_a) - Math.Tan(_a3)) < 0.0099999997764825821 ||
-		               Math.Abs(Math.Cos(_a) - Math.Cos(_a3)) < 0.0099999997764825821 ||
-		               Math.Abs(Math.Sin(_a) - Math.Sin(_a3)) < 0.0099999997764825821)))
+		        if (!(slope1 < slope2 && slope0 > slope2 &&
+		              (Math.Abs(Math.Tan(angle1) - Math.Tan(angle3)) < 0.0099999997764825821 ||
+		               Math.Abs(Math.Cos(angle1) - Math.Cos(angle3)) < 0.0099999997764825821 ||
+		               Math.Abs(Math.Sin(angle1) - Math.Sin(angle3)) < 0.0099999997764825821)))
 		        {
-		            if (slope2 < (double) slope1 && slope0 > (double) slope1 &&
-		                (Math.Abs(Math.Tan(_a) - Math.Tan(_a3)) < 0.0099999997764825821 ||
-		                 Math.Abs(Math.Cos(_a) - Math.Cos(_a3)) < 0.0099999997764825821 ||
-		                 Math.Abs(Math.Sin(_a) - Math.Sin(_a3)) < 0.0099999997764825821))
+		            if (slope2 < slope1 && slope0 > slope1 &&
+		                (Math.Abs(Math.Tan(angle1) - Math.Tan(angle3)) < 0.0099999997764825821 ||
+		                 Math.Abs(Math.Cos(angle1) - Math.Cos(angle3)) < 0.0099999997764825821 ||
+		                 Math.Abs(Math.Sin(angle1) - Math.Sin(angle3)) < 0.0099999997764825821))
 		            {
-		                if ((double) array2[2] < 3.1415926535897931/2.0)
+		                if (angles[2] < 3.1415926535897931/2.0)
 		                {
-		                    num15 = (float) (3.1415926535897931 - Math.Tan(num15) + 4.712389);
+		                    offsetAngle = (float) (3.1415926535897931 - Math.Tan(offsetAngle) + 4.712389);
 		                }
 		                else
 		                {
-		                    num15 = (float) (3.1415926535897931 + Math.Tan(num15) + 4.712389);
+		                    offsetAngle = (float) (3.1415926535897931 + Math.Tan(offsetAngle) + 4.712389);
 		                }
 		            }
 		        }
 		        else
 		        {
-		            if ((double) array2[2] < 3.1415926535897931/2.0)
+		            if (angles[2] < 3.1415926535897931/2.0)
 		            {
-		                num15 = (float) (3.1415926535897931 - Math.Tan(num15) + 4.712389);
+		                offsetAngle = (float) (3.1415926535897931 - Math.Tan(offsetAngle) + 4.712389);
 		            }
 		            else
 		            {
-		                num15 = (float) (3.1415926535897931 + Math.Tan(num15) + 4.712389);
+		                offsetAngle = (float) (3.1415926535897931 + Math.Tan(offsetAngle) + 4.712389);
 		            }
 		        }
-		        float_7 = float_3 + (float) Math.Cos(-num11)*float_5;
-		        float_8 = float_7 + (float) Math.Cos(-num15)*float_6;
-		        float_9 = float_2 + (float) Math.Sin(-num11)*float_5;
-		        float_10 = (float) Math.Sin(-num15)*float_6 + float_9;
-		        float_13 = float_3 + (float) Math.Cos(-num14)*float_5;
-		        float_12 = float_13 + (float) Math.Cos(-num12)*float_6;
-		        float_11 = float_2 + (float) Math.Sin(-num14)*float_5;
-		        float_12 = (float) Math.Sin(-num12)*float_6 + float_11;
-		        // The !bool_0 branch ends here, so everything below runs only when bool_0 is true.
+		        out1 = y2 + (float) Math.Cos(-normal1)*radius1;
+		        out2 = out1 + (float) Math.Cos(-offsetAngle)*radius2;
+		        out3 = x2 + (float) Math.Sin(-normal1)*radius1;
+		        out4 = (float) Math.Sin(-offsetAngle)*radius2 + out3;
+		        out7 = y2 + (float) Math.Cos(-unshifted1)*radius1;
+		        out6 = out7 + (float) Math.Cos(-normal2)*radius2;
+		        out5 = x2 + (float) Math.Sin(-unshifted1)*radius1;
+		        out6 = (float) Math.Sin(-normal2)*radius2 + out5;
+		        // This branch ends here, so everything below runs only when useDirectionAngles is true.
 		        return;
 		    }
 		    for (int j = 0; j <= 1; j++)
 		    {
-		        if (array[j] >= 3.1415926535897931 && array2[j] <= 6.2831853071795862)
+		        if (normals[j] >= 3.1415926535897931 && angles[j] <= 6.2831853071795862)
 		        {
-		            array2[j + 3] = 1f;
-		            array[j] -= (float) System.Math.PI;
+		            angles[j + 3] = 1f;
+		            normals[j] -= (float) System.Math.PI;
 		        }
-		        if (array[j] > 0.0 && array[j] < 3.1415926535897931/2.0)
+		        if (normals[j] > 0f && normals[j] < 3.1415926535897931/2.0)
 		        {
-		            array2[j + 3] = 2f;
+		            angles[j + 3] = 2f;
 		        }
-		        if (array[j] >= 3.1415926535897931/2.0 && array[j] <= 3.1415926535897931)
+		        if (normals[j] >= 3.1415926535897931/2.0 && normals[j] <= 3.1415926535897931)
 		        {
-		            array2[j + 3] = 1f;
-		            array[j] -= (float) System.Math.PI;
+		            angles[j + 3] = 1f;
+		            normals[j] -= (float) System.Math.PI;
 		        }
-		        if (array[j] >= 6.2831853071795862)
+		        if (normals[j] >= 6.2831853071795862)
 		        {
-		            array2[j + 3] = 2f;
-		            array[j] -= 6.28318548f;
+		            angles[j + 3] = 2f;
+		            normals[j] -= 6.28318548f;
 		        }
 		    }
-		    int num22 = 0;
-		    if (array2[3] != (double) array2[4])
+		    int angleCase = 0;
+		    if (angles[3] != angles[4])
 		    {
-		        float a = (float) ((array[1] - array[0])*180f/Math.PI);
-		        if (a >= 180f)
+		        float differenceDegrees = (float) ((normals[1] - normals[0])*180f/Math.PI);
+		        if (differenceDegrees >= 180f)
 		        {
-		            num22 = 1;
+		            angleCase = 1;
 		        }
-		        if (Math.Abs(a) < 1E-05)
+		        if (Math.Abs(differenceDegrees) < 1E-05)
 		        {
-		            num22 = 2;
+		            angleCase = 2;
 		        }
 		    }
 		    else
 		    {
-		        float num23 = (int) (Math.Abs(array[1] - array[0])*180*10.0/Math.PI)%3600;
-		        float num24 = 360 - Math.Abs(num23);
-		        float num25 = Convert.ToSingle((num23 < 0 ? num24 : num23)/10.0) * 3.14159274f / 180f;
-		        if (num25 >= 179f)
+		        float tenthsOfDegree = (int) (Math.Abs(normals[1] - normals[0])*180*10.0/Math.PI)%3600;
+		        float complement = 360 - Math.Abs(tenthsOfDegree);
+		        float differenceRadians = Convert.ToSingle((tenthsOfDegree < 0 ? complement : tenthsOfDegree)/10.0) * 3.14159274f / 180f;
+		        if (differenceRadians >= 179f)
 		        {
-		            num22 = 3;
+		            angleCase = 3;
 		        }
-		        if (num25 <= 1E-05)
+		        if (differenceRadians <= 1E-05)
 		        {
-		            num22 = 4;
+		            angleCase = 4;
 		        }
 		    }
-		    if (array2[3] != (double) array2[4])
+		    if (angles[3] != angles[4])
 		    {
-		        if (array2[2] - array2[0] > array2[2] - array2[1])
+		        if (angles[2] - angles[0] > angles[2] - angles[1])
 		        {
-		            array[2] = array[0];
+		            normals[2] = normals[0];
 		        }
 		        else
 		        {
-		            array[2] = array[1];
+		            normals[2] = normals[1];
 		        }
 		    }
-		    else if (num22 == 2 || num22 == 4)
+		    else if (angleCase == 2 || angleCase == 4)
 		    {
-		        float num26 = (array[0] + array[1])/2f;
-		        num12 = num26;
-		        array[2] = num26;
+		        float midAngle = (normals[0] + normals[1])/2f;
+		        normal2 = midAngle;
+		        normals[2] = midAngle;
 		    }
-		    else if (array2[2] != 0.0)
+		    else if (angles[2] != 0f)
 		    {
-		        num12 = array2[2];
-		        array[2] = num12;
+		        normal2 = angles[2];
+		        normals[2] = normal2;
 		    }
 		    else
 		    {
-		        float val = Math.Abs(array[1] - array[0]);
-		        var val2 = 2*Math.PI - Math.Abs(array[1] - array[0]);
-		        num12 = (float) (array[0] + 2*Math.PI - val*0.8);
-		        if (val > val2)
+		        float gap = Math.Abs(normals[1] - normals[0]);
+		        var gapComplement = 2*Math.PI - Math.Abs(normals[1] - normals[0]);
+		        normal2 = (float) (normals[0] + 2*Math.PI - gap*0.8);
+		        if (gap > gapComplement)
 		        {
-		            num12 = (float) (array[1] + val2*0.8);
+		            normal2 = (float) (normals[1] + gapComplement*0.8);
 		        }
-		        num12 = (float) (Math.Atan(array[1] + Math.Sin(num12)/float_5) + 5.14159298);
-		        num12 += -6.28318548f;
-		        array[2] = num12;
+		        normal2 = (float) (Math.Atan(normals[1] + Math.Sin(normal2)/radius1) + 5.14159298);
+		        normal2 += -6.28318548f;
+		        normals[2] = normal2;
 		    }
-		    float num27 = (float) (float_3 + Math.Sin(array[1])*float_5);
-		    float num28 = (float) (float_2 + Math.Cos(array[1])*float_5);
-		    float_7 = (float) (num27 - Math.Sin(num12)*float_6);
-		    float_8 = (float) (num28 - Math.Cos(num12)*float_6);
+		    float pointY = (float) (y2 + Math.Sin(normals[1])*radius1);
+		    float pointX = (float) (x2 + Math.Cos(normals[1])*radius1);
+		    out1 = (float) (pointY - Math.Sin(normal2)*radius2);
+		    out2 = (float) (pointX - Math.Cos(normal2)*radius2);
 		    // As in the first variant, this converts to degrees and back, so the sine and cosine
-		    // receive array[1] and array[0] in radians.
-		    float num31 = GeneralUtilities.ToRadians(array[1]);
-		    float_9 = (float) (float_3 + Math.Sin((double) num31*Math.PI/180.0)*float_5);
-		    float_10 = (float) (float_2 + Math.Cos((double) num31*Math.PI/180.0)*float_5);
-		    float num32 = GeneralUtilities.ToRadians(array[0]);
-		    float_11 = (float) (float_3 + Math.Sin((double) num32*Math.PI/180.0)*float_5);
-		    float_12 = (float) (float_2 + Math.Cos((double) num32*Math.PI/180.0)*float_5);
+		    // receive normals[1] and normals[0] in radians.
+		    float tangent1Degrees = GeneralUtilities.ToRadians(normals[1]);
+		    out3 = (float) (y2 + Math.Sin((double) tangent1Degrees*Math.PI/180.0)*radius1);
+		    out4 = (float) (x2 + Math.Cos((double) tangent1Degrees*Math.PI/180.0)*radius1);
+		    float tangent2Degrees = GeneralUtilities.ToRadians(normals[0]);
+		    out5 = (float) (y2 + Math.Sin((double) tangent2Degrees*Math.PI/180.0)*radius1);
+		    out6 = (float) (x2 + Math.Cos((double) tangent2Degrees*Math.PI/180.0)*radius1);
 		}
 
 		/// <summary>
@@ -2276,17 +2281,17 @@ namespace quaralin
 		/// Values 0 to 9 map to slot 0, then to slot value + 2.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string SetMaterialLabel(int int_0, _PulleyType _PulleyType_0)
+		public static string SetMaterialLabel(int material, _PulleyType pulleyType)
 		{
-		    if (_PulleyType_0 == _PulleyType.Drive && int_0 == 10)
+		    if (pulleyType == _PulleyType.Drive && material == 10)
 		    {
 		        return GeneralUtilities.MaterialLabels[1];
 		    }
-		    if (_PulleyType_0 == _PulleyType.Tail && int_0 == 10)
+		    if (pulleyType == _PulleyType.Tail && material == 10)
 		    {
 		        return GeneralUtilities.MaterialLabels[2];
 		    }
-		    switch (int_0)
+		    switch (material)
 		    {
 		        case 0:
 		            return GeneralUtilities.MaterialLabels[0];
@@ -2314,56 +2319,54 @@ namespace quaralin
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static double quadraticPlus(double double_0, double double_1, double double_2)
+		public static double quadraticPlus(double a, double b, double c)
 		{
-			return (-double_1 - Math.Sqrt(double_1 * double_1 - 4.0 * double_0 * double_2)) / (2.0 * double_0);
+			return (-b - Math.Sqrt(b * b - 4.0 * a * c)) / (2.0 * a);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static double quadraticNegative(double double_0, double double_1, double double_2)
+		public static double quadraticNegative(double a, double b, double c)
 		{
-			return (-double_1 + Math.Sqrt(double_1 * double_1 - 4.0 * double_0 * double_2)) / (2.0 * double_0);
+			return (-b + Math.Sqrt(b * b - 4.0 * a * c)) / (2.0 * a);
 		}
 
 		/// <summary>
 		/// ".pl2" is appended to the path. If that file already exists, it is left as it is and
-		/// nothing is written. int_0 must not exceed the length of either array.
+		/// nothing is written. nodeCount must not exceed the length of either array.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void exportPolyLine(int int_0, float[] float_0, float[] float_1, string string_0, string string_1)
+		public static void exportPolyLine(int nodeCount, float[] y, float[] x, string path, string timestep)
 		{
-			string_0 += ".pl2";
-			if (!File.Exists(string_0))
+			path += ".pl2";
+			if (!File.Exists(path))
 			{
-				using (StreamWriter streamWriter = new StreamWriter(string_0))
+				using (StreamWriter streamWriter = new StreamWriter(path))
 				{
 					streamWriter.WriteLine(";PL2 Version 3.0");
-					streamWriter.WriteLine("TIMESTEP (" + string_1 + ") 0 0");
-					streamWriter.WriteLine("No of Nodes = " + int_0);
+					streamWriter.WriteLine("TIMESTEP (" + timestep + ") 0 0");
+					streamWriter.WriteLine("No of Nodes = " + nodeCount);
 					streamWriter.WriteLine("          Y             X             R");
-					int num = int_0 - 1;
-					int num2 = 0;
-					for (int i = num2; i <= num; i++)
+					for (int i = 0; i <= nodeCount - 1; i++)
 					{
-						string text = float_0[i].ToString() + " ";
-						string text2 = float_1[i].ToString() + " ";
-						string text3 = " 9999 ";
+						string yText = y[i].ToString() + " ";
+						string xText = x[i].ToString() + " ";
+						string rText = " 9999 ";
 						// The loop bound is re-read as the text grows, so a field of length L gets
 						// (14 - L) / 2 spaces, rounded down. A 5-character value becomes 9
 						// characters long, and " 9999 " becomes 10.
-						for (int j = 1; j <= 13 - text.Length; j++)
+						for (int j = 1; j <= 13 - yText.Length; j++)
 						{
-							text = text + " ";
+							yText = yText + " ";
 						}
-						for (int j = 1; j <= 13 - text2.Length; j++)
+						for (int j = 1; j <= 13 - xText.Length; j++)
 						{
-							text2 = text2 + " ";
+							xText = xText + " ";
 						}
-						for (int j = 1; j <= 13 - text3.Length; j++)
+						for (int j = 1; j <= 13 - rText.Length; j++)
 						{
-							text3 = text3 + " ";
+							rText = rText + " ";
 						}
-						streamWriter.WriteLine(text + text2 + text3);
+						streamWriter.WriteLine(yText + xText + rText);
 					}
 				}
 			}
@@ -2374,141 +2377,137 @@ namespace quaralin
 		/// error is shown and nothing is written.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void exportPolyLine(int int_0, float[] float_0, float[] float_1, int int_1, float[] float_2, float[] float_3, string string_0, string string_1)
+		public static void exportPolyLine(int nodeCount, float[] y, float[] x, int segmentMode, float[] segmentY, float[] segmentX, string path, string timestep)
 		{
-		    bool flag = true;
-		    if (File.Exists(string_0))
+		    bool canWrite = true;
+		    if (File.Exists(path))
 		    {
 		        try
 		        {
-		            File.Delete(string_0);
+		            File.Delete(path);
 		        }
 		        catch (Exception err)
 		        {
 		            GMsgBox.show("Error", err.Message, 0);
-		            flag = false;
+		            canWrite = false;
 		        }
 		    }
-		    if (flag)
+		    if (canWrite)
 		    {
-		        using (var streamWriter = new StreamWriter(string_0))
+		        using (var streamWriter = new StreamWriter(path))
 		        {
 		            streamWriter.WriteLine(";PL2 Version 3.0");
-		            streamWriter.WriteLine("TIMESTEP (" + string_1 + ") 0 0");
-		            if (int_1 == 0)
+		            streamWriter.WriteLine("TIMESTEP (" + timestep + ") 0 0");
+		            if (segmentMode == 0)
 		            {
-		                streamWriter.WriteLine("No of Nodes = " + int_0);
+		                streamWriter.WriteLine("No of Nodes = " + nodeCount);
 		            }
 		            else
 		            {
-		                // The header counts the extra rows the block below writes: 101 for int_1 = 2
-		                // (the first point, 99 rows in between, and the last point), 2 for int_1 = 1,
+		                // The header counts the extra rows the block below writes: 101 for segmentMode = 2
+		                // (the first point, 99 rows in between, and the last point), 2 for segmentMode = 1,
 		                // and none for other values.
-		                streamWriter.WriteLine("No of Nodes = " + Convert.ToString(int_0 + (int_1 == 2 ? 101 : int_1 == 1 ? 2 : 0)));
+		                streamWriter.WriteLine("No of Nodes = " + Convert.ToString(nodeCount + (segmentMode == 2 ? 101 : segmentMode == 1 ? 2 : 0)));
 		            }
 		            streamWriter.WriteLine("          Y             X             R");
-		            var num = int_0 - 1;
-		            var num2 = 0;
-		            for (var i = num2; i <= num; i += 1)
+		            for (var i = 0; i <= nodeCount - 1; i += 1)
 		            {
-		                var text = float_0[i] + " ";
-		                var text2 = float_1[i] + " ";
-		                string text3;
-		                if (int_1 == 0)
+		                var yText = y[i] + " ";
+		                var xText = x[i] + " ";
+		                string rText;
+		                if (segmentMode == 0)
 		                {
-		                    text3 = " 9999 ";
+		                    rText = " 9999 ";
 		                }
 		                else
 		                {
-		                    text3 = " 2 ";
+		                    rText = " 2 ";
 		                }
-		                for (var j = 1; j <= 13 - text.Length; j += 1)
+		                for (var j = 1; j <= 13 - yText.Length; j += 1)
 		                {
-		                    text += " ";
+		                    yText += " ";
 		                }
-		                for (var j = 1; j <= 13 - text2.Length; j += 1)
+		                for (var j = 1; j <= 13 - xText.Length; j += 1)
 		                {
-		                    text2 += " ";
+		                    xText += " ";
 		                }
-		                for (var j = 1; j <= 13 - text3.Length; j += 1)
+		                for (var j = 1; j <= 13 - rText.Length; j += 1)
 		                {
-		                    text3 += " ";
+		                    rText += " ";
 		                }
-		                streamWriter.WriteLine(text + text2 + text3);
+		                streamWriter.WriteLine(yText + xText + rText);
 		            }
-		            if (int_1 != 0)
+		            if (segmentMode != 0)
 		            {
-		                int num3;
-		                switch (int_1)
+		                int steps;
+		                switch (segmentMode)
 		                {
 		                    case 1:
-		                        num3 = 0;
+		                        steps = 0;
 		                        break;
 		                    case 2:
-		                        num3 = 100;
+		                        steps = 100;
 		                        break;
 		                    default:
 		                        // Returning here leaves the using block, so the writer is still
 		                        // disposed and the rows already written reach the file.
 		                        return;
 		                }
-		                var text = float_2[0] + " ";
-		                var text2 = float_3[0] + " ";
-		                var text3 = " 2 ";
-		                for (var j = 1; j <= 13 - text.Length; j += 1)
+		                var yText = segmentY[0] + " ";
+		                var xText = segmentX[0] + " ";
+		                var rText = " 2 ";
+		                for (var j = 1; j <= 13 - yText.Length; j += 1)
 		                {
-		                    text += " ";
+		                    yText += " ";
 		                }
-		                for (var j = 1; j <= 13 - text2.Length; j += 1)
+		                for (var j = 1; j <= 13 - xText.Length; j += 1)
 		                {
-		                    text2 += " ";
+		                    xText += " ";
 		                }
-		                for (var j = 1; j <= 13 - text3.Length; j += 1)
+		                for (var j = 1; j <= 13 - rText.Length; j += 1)
 		                {
-		                    text3 += " ";
+		                    rText += " ";
 		                }
-		                streamWriter.WriteLine(text + text2 + text3);
-		                var num4 = num3 - 1;
-		                num2 = 1;
-		                for (var i = num2; i <= num4; i += 1)
+		                streamWriter.WriteLine(yText + xText + rText);
+		                for (var i = 1; i <= steps - 1; i += 1)
 		                {
-		                    // Reads float_2[num3] and float_3[num3], so both arrays need num3 + 1
+		                    // Reads segmentY[steps] and segmentX[steps], so both arrays need steps + 1
 		                    // entries.
-		                    var v = (float_2[num3] - float_2[0])/num3;
-		                    var v2 = (float_3[num3] - float_3[0])/num3;
-		                    text = float_2[0] + v* Convert.ToSingle(i) + " ";
-		                    text2 = float_3[0] + v2*Convert.ToSingle(i) + " ";
-		                    text3 = " 9999 ";
-		                    for (var j = 1; j <= 13 - text.Length; j += 1)
+		                    var stepY = (segmentY[steps] - segmentY[0])/steps;
+		                    var stepX = (segmentX[steps] - segmentX[0])/steps;
+		                    yText = segmentY[0] + stepY* Convert.ToSingle(i) + " ";
+		                    xText = segmentX[0] + stepX*Convert.ToSingle(i) + " ";
+		                    rText = " 9999 ";
+		                    for (var j = 1; j <= 13 - yText.Length; j += 1)
 		                    {
-		                        text += " ";
+		                        yText += " ";
 		                    }
-		                    for (var j = 1; j <= 13 - text2.Length; j += 1)
+		                    for (var j = 1; j <= 13 - xText.Length; j += 1)
 		                    {
-		                        text2 += " ";
+		                        xText += " ";
 		                    }
-		                    for (var j = 1; j <= 13 - text3.Length; j += 1)
+		                    for (var j = 1; j <= 13 - rText.Length; j += 1)
 		                    {
-		                        text3 += " ";
+		                        rText += " ";
 		                    }
-		                    streamWriter.WriteLine(text + text2 + text3);
+		                    streamWriter.WriteLine(yText + xText + rText);
 		                }
-		                text = float_2[num3] + " ";
-		                text2 = float_3[num3] + " ";
-		                text3 = " 9999 ";
-		                for (var j = 1; j <= 13 - text.Length; j += 1)
+		                yText = segmentY[steps] + " ";
+		                xText = segmentX[steps] + " ";
+		                rText = " 9999 ";
+		                for (var j = 1; j <= 13 - yText.Length; j += 1)
 		                {
-		                    text += " ";
+		                    yText += " ";
 		                }
-		                for (var j = 1; j <= 13 - text2.Length; j += 1)
+		                for (var j = 1; j <= 13 - xText.Length; j += 1)
 		                {
-		                    text2 += " ";
+		                    xText += " ";
 		                }
-		                for (var j = 1; j <= 13 - text3.Length; j += 1)
+		                for (var j = 1; j <= 13 - rText.Length; j += 1)
 		                {
-		                    text3 += " ";
+		                    rText += " ";
 		                }
-		                streamWriter.WriteLine(text + text2 + text3);
+		                streamWriter.WriteLine(yText + xText + rText);
 		            }
 		        }
 		    }
@@ -2519,22 +2518,22 @@ namespace quaralin
 		/// through GMsgBox and returns false.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static bool DeleteFile(string string_0)
+		public static bool DeleteFile(string path)
 		{
-		    var flag = true;
+		    var succeeded = true;
 		    try
 		    {
-		        if (File.Exists(string_0))
+		        if (File.Exists(path))
 		        {
-		            File.Delete(string_0);
+		            File.Delete(path);
 		        }
 		    }
 		    catch (Exception err)
 		    {
 		        GMsgBox.show("Error", err.Message, 0);
-		        flag = false;
+		        succeeded = false;
 		    }
-		    return flag;
+		    return succeeded;
 		}
 	}
 }
