@@ -85,31 +85,30 @@ namespace quaralin
             /// reordering a call shifts every later value in the stream, including the values of
             /// the classes stored after this one.
             /// </summary>
-            public void readwrite(BinaryReadWrite form1, float version)
+            public void readwrite(BinaryReadWrite rw, float version)
             {
-                form1.ReadWrite(ref this.materialType);
-                form1.ReadWrite(ref this.TPH);
-                form1.ReadWrite(ref this.matLump);
+                rw.ReadWrite(ref this.materialType);
+                rw.ReadWrite(ref this.TPH);
+                rw.ReadWrite(ref this.matLump);
                 // Files at version 30722 or lower carry four extra values between matLump and
                 // beltSpeed: a float, an int and two bools. They are read into locals and dropped
-                // so that beltSpeed lines up. When written, they go out as 0, 0, true, true. The
-                // float version is converted to double; 30722 is a whole number well inside float
-                // precision, so the test is exact.
-                if ((double)version <= 30722)
+                // so that beltSpeed lines up. When written, they go out as 0, 0, true, true.
+                // 30722 is a whole number well inside float precision, so the test is exact.
+                if (version <= 30722)
                 {
-                    float num = 0f;
-                    int num2 = 0;
-                    bool flag = true;
-                    bool flag2 = true;
-                    form1.ReadWrite(ref num);
-                    form1.ReadWrite(ref num2);
-                    form1.ReadWrite(ref flag);
-                    form1.ReadWrite(ref flag2);
+                    float droppedFloat = 0f;
+                    int droppedInt = 0;
+                    bool droppedFlag1 = true;
+                    bool droppedFlag2 = true;
+                    rw.ReadWrite(ref droppedFloat);
+                    rw.ReadWrite(ref droppedInt);
+                    rw.ReadWrite(ref droppedFlag1);
+                    rw.ReadWrite(ref droppedFlag2);
                 }
-                form1.ReadWrite(ref this.beltSpeed);
-                form1.ReadWrite(ref this.matAreaInput);
-                form1.ReadWrite(ref this.maxMaterialSurchargeAngle);
-                form1.ReadWrite(ref this.materialDisplacement);
+                rw.ReadWrite(ref this.beltSpeed);
+                rw.ReadWrite(ref this.matAreaInput);
+                rw.ReadWrite(ref this.maxMaterialSurchargeAngle);
+                rw.ReadWrite(ref this.materialDisplacement);
             }
         }
         /// <summary>
@@ -260,21 +259,21 @@ namespace quaralin
             /// Only displacement, thickness, width, numRolls, centerPoint, filletRadiusInput and,
             /// for newer files, bankAngleRad are stored. The order is the file layout.
             /// </summary>
-            public void readwrite(BinaryReadWrite form1, float version)
+            public void readwrite(BinaryReadWrite rw, float version)
             {
-                form1.ReadWrite(ref this.displacement);
-                form1.ReadWrite(ref this.thickness);
-                form1.ReadWrite(ref this.width);
-                form1.ReadWrite(ref this.numRolls);
-                form1.ReadWrite(ref this.centerPoint);
-                form1.ReadWrite(ref this.filletRadiusInput);
+                rw.ReadWrite(ref this.displacement);
+                rw.ReadWrite(ref this.thickness);
+                rw.ReadWrite(ref this.width);
+                rw.ReadWrite(ref this.numRolls);
+                rw.ReadWrite(ref this.centerPoint);
+                rw.ReadWrite(ref this.filletRadiusInput);
                 // bankAngleRad is stored only from version 30614 on. For older files it keeps its
                 // prior value, which is 0 after Initialize. This range overlaps the legacy block
                 // in MaterialPosition: a version 30700 file has both the four dropped material
                 // values and the bank angle.
-                if ((double)version >= 30614)
+                if (version >= 30614)
                 {
-                    form1.ReadWrite(ref this.bankAngleRad);
+                    rw.ReadWrite(ref this.bankAngleRad);
                 }
             }       
         }
@@ -329,62 +328,62 @@ namespace quaralin
             public float[] RollLabelY;
             public void Initialize()
             {
-                // num sizes every per-roll array except guideRollGap, which uses a literal 4.
-                // Changing num leaves guideRollGap at length 4.
-                int num = 4;
+                // maxRolls sizes every per-roll array except guideRollGap, which uses a literal 4.
+                // Changing maxRolls leaves guideRollGap at length 4.
+                int maxRolls = 4;
                 this.beltThickness = 1f;
                 this.numRoll = 2;
                 this.idler = _IdlerType.single;
                 this.idlerType = 3;
-                this.angle = new float[num];
-                this.diameter = new float[num];
-                this.shaftDiameter = new float[num];
-                this.length = new float[num];
-                this.blength = new float[num];
-                this.RollWeight = new float[num];
+                this.angle = new float[maxRolls];
+                this.diameter = new float[maxRolls];
+                this.shaftDiameter = new float[maxRolls];
+                this.length = new float[maxRolls];
+                this.blength = new float[maxRolls];
+                this.RollWeight = new float[maxRolls];
                 this.guideRollGap = new float[4];
-                this.RollInertia = new float[num];
-                this.RollSpacing = new float[num];
-                this.RollBearingLoad = new float[num];
-                this.RollTilt = new float[num];
-                this.RollOffsetX = new float[num];
-                this.RollOffsetY = new float[num];
-                this.RollRadiusInner = new float[num];
-                this.RollRadiusOuter = new float[num];
-                this.RollMassFactor = new float[num];
-                this.RollSupportHeight = new float[num];
-                this.RollSupportWidth = new float[num];
-                this.RollAxisX = new float[num];
-                this.RollAxisY = new float[num];
-                this.RollGapLeft = new float[num];
-                this.RollGapRight = new float[num];
-                this.RollStartAngle = new float[num];
-                this.RollEndAngle = new float[num];
-                this.RollArcX = new float[num];
-                this.RollArcY = new float[num];
-                this.RollChordLength = new float[num];
-                this.RollSagHeight = new float[num];
-                this.RollLoadCapacity = new float[num];
-                this.RollLoadFactor = new float[num];
-                this.RollShaftLength = new float[num];
-                this.RollHubWidth = new float[num];
-                this.RollHubDiameter = new float[num];
-                this.RollLabelX = new float[num];
-                this.RollLabelY = new float[num];
+                this.RollInertia = new float[maxRolls];
+                this.RollSpacing = new float[maxRolls];
+                this.RollBearingLoad = new float[maxRolls];
+                this.RollTilt = new float[maxRolls];
+                this.RollOffsetX = new float[maxRolls];
+                this.RollOffsetY = new float[maxRolls];
+                this.RollRadiusInner = new float[maxRolls];
+                this.RollRadiusOuter = new float[maxRolls];
+                this.RollMassFactor = new float[maxRolls];
+                this.RollSupportHeight = new float[maxRolls];
+                this.RollSupportWidth = new float[maxRolls];
+                this.RollAxisX = new float[maxRolls];
+                this.RollAxisY = new float[maxRolls];
+                this.RollGapLeft = new float[maxRolls];
+                this.RollGapRight = new float[maxRolls];
+                this.RollStartAngle = new float[maxRolls];
+                this.RollEndAngle = new float[maxRolls];
+                this.RollArcX = new float[maxRolls];
+                this.RollArcY = new float[maxRolls];
+                this.RollChordLength = new float[maxRolls];
+                this.RollSagHeight = new float[maxRolls];
+                this.RollLoadCapacity = new float[maxRolls];
+                this.RollLoadFactor = new float[maxRolls];
+                this.RollShaftLength = new float[maxRolls];
+                this.RollHubWidth = new float[maxRolls];
+                this.RollHubDiameter = new float[maxRolls];
+                this.RollLabelX = new float[maxRolls];
+                this.RollLabelY = new float[maxRolls];
             }
-            public void readwrite(BinaryReadWrite form1, float version)
+            public void readwrite(BinaryReadWrite rw, float version)
             {
-                form1.ReadWrite(ref this.beltThickness);
-                form1.ReadWrite(ref this.numRoll);
+                rw.ReadWrite(ref this.beltThickness);
+                rw.ReadWrite(ref this.numRoll);
                 // The enum goes through an int so that it uses the integer ReadWrite overload. On
                 // load, the stored int is cast back without a range check, so a number with no
                 // matching _IdlerType member becomes an unnamed enum value rather than an error.
-                int num = (int)this.idler;
-                form1.ReadWrite(ref num);
-                this.idler = (_IdlerType)num;
+                int idlerValue = (int)this.idler;
+                rw.ReadWrite(ref idlerValue);
+                this.idler = (_IdlerType)idlerValue;
                 // idlerType is a separate int from idler, and both are stored. Neither is derived
                 // from the other here.
-                form1.ReadWrite(ref this.idlerType);
+                rw.ReadWrite(ref this.idlerType);
             }
 
         }
@@ -431,16 +430,16 @@ namespace quaralin
                 this.groundX = new float[2];
                 this.groundY = new float[2];
             }
-            public void readwrite(BinaryReadWrite form1, float version)
+            public void readwrite(BinaryReadWrite rw, float version)
             {
                 // The values are interleaved by point: coverX[0], coverY[0], groundX[0],
                 // groundY[0], then the same four for index 1. Eight floats in all.
                 for (int i = 0; i < 2; i++)
                 {
-                    form1.ReadWrite(ref this.coverX[i]);
-                    form1.ReadWrite(ref this.coverY[i]);
-                    form1.ReadWrite(ref this.groundX[i]);
-                    form1.ReadWrite(ref this.groundY[i]);
+                    rw.ReadWrite(ref this.coverX[i]);
+                    rw.ReadWrite(ref this.coverY[i]);
+                    rw.ReadWrite(ref this.groundX[i]);
+                    rw.ReadWrite(ref this.groundY[i]);
                 }
             }
         }
