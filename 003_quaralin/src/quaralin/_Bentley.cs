@@ -98,7 +98,7 @@ namespace quaralin
         public void UpdatePulleyTypes()
         {
             string currdataline;
-            int num3;
+            int cell;
             maxPulleyData = 0;
             tpData[0, 0] = 0f;
             tpData[0, 1] = 0f;
@@ -112,11 +112,11 @@ namespace quaralin
             tpData[0, 9] = 0f;
             tpData[0, 10] = 0f;
             int index = 11;
-            int num2 = 0;
+            int offset = 0;
             // The offset is the first number before ';'. For example "3;" gives 3, so the scan
             // starts at row 14. The 5 is used only in the error text.
-            num2 = (int)Math.Round(DataFromString(5, tpStr[6, 1].Split(new string[] { "\n", "*" }, StringSplitOptions.RemoveEmptyEntries)));
-            index = index + num2;
+            offset = (int)Math.Round(DataFromString(5, tpStr[6, 1].Split(new string[] { "\n", "*" }, StringSplitOptions.RemoveEmptyEntries)));
+            index = index + offset;
             do
             {
                 if (tpStr[index, 0] == "END_PULLEY")
@@ -125,15 +125,15 @@ namespace quaralin
                 }
                 if (tpStr[index, 0] == "DEFINITION")
                 {
-                    num3 = 1;
+                    cell = 1;
                     do
                     {
-                        if (string.IsNullOrEmpty(tpStr[index, num3]) || (tpStr[index, num3].Length == 0))
+                        if (string.IsNullOrEmpty(tpStr[index, cell]) || (tpStr[index, cell].Length == 0))
                         {
                             break;
                         }
-                        currdataline = tpStr[index, num3];
-                        num3++;
+                        currdataline = tpStr[index, cell];
+                        cell++;
                         // Only the first non-blank cell of a DEFINITION row decides the type; any
                         // name but standard_circle sets its code and reads no fields.
                         if (currdataline != "standard_circle")
@@ -157,28 +157,28 @@ namespace quaralin
                             break;
                         }
                         tpData[index, 2] = 3f;
-                        // Field names are searched in cells num3 to 10, and each value is read
+                        // Field names are searched from cell through cell 10, and each value is read
                         // from the next cell, so cell 11 can be read as a value.
-                        while (num3 <= 10)
+                        while (cell <= 10)
                         {
-                            if (tpStr[index, num3] == "outside_radius")
+                            if (tpStr[index, cell] == "outside_radius")
                             {
-                                tpData[index, 3] = DataFromString(num3 + 1, tpStr[index, num3 + 1].Split(new string[] { "*" }, StringSplitOptions.RemoveEmptyEntries));
+                                tpData[index, 3] = DataFromString(cell + 1, tpStr[index, cell + 1].Split(new string[] { "*" }, StringSplitOptions.RemoveEmptyEntries));
                             }
-                            else if (tpStr[index, num3] == "inside_radius")
+                            else if (tpStr[index, cell] == "inside_radius")
                             {
-                                tpData[index, 7] = DataFromString(num3 + 1, tpStr[index, num3 + 1].Split(new string[] { "*" }, StringSplitOptions.RemoveEmptyEntries));
+                                tpData[index, 7] = DataFromString(cell + 1, tpStr[index, cell + 1].Split(new string[] { "*" }, StringSplitOptions.RemoveEmptyEntries));
                             }
-                            else if (tpStr[index, num3] == "center")
+                            else if (tpStr[index, cell] == "center")
                             {
-                                tpData[index, 8] = DataFromString(num3 + 1, tpStr[index, num3 + 1].Split(new string[] { "X=", "*", "Y=" }, StringSplitOptions.RemoveEmptyEntries));
-                                tpData[index, 9] = DataFromString(num3 + 2, tpStr[index, num3 + 1].Substring(tpStr[index, num3 + 1].IndexOf("Y=")).Split(new string[] { "X=", "*", "Y=" }, StringSplitOptions.RemoveEmptyEntries));
+                                tpData[index, 8] = DataFromString(cell + 1, tpStr[index, cell + 1].Split(new string[] { "X=", "*", "Y=" }, StringSplitOptions.RemoveEmptyEntries));
+                                tpData[index, 9] = DataFromString(cell + 2, tpStr[index, cell + 1].Substring(tpStr[index, cell + 1].IndexOf("Y=")).Split(new string[] { "X=", "*", "Y=" }, StringSplitOptions.RemoveEmptyEntries));
                             }
-                            else if (tpStr[index, num3] == "angle")
+                            else if (tpStr[index, cell] == "angle")
                             {
-                                tpData[index, 10] = DataFromString(num3 + 1, tpStr[index, num3 + 1].Split(new string[] { "*" }, StringSplitOptions.RemoveEmptyEntries));
+                                tpData[index, 10] = DataFromString(cell + 1, tpStr[index, cell + 1].Split(new string[] { "*" }, StringSplitOptions.RemoveEmptyEntries));
                             }
-                            num3++;
+                            cell++;
                         }
                         break;
                     } while (true);
@@ -230,14 +230,14 @@ namespace quaralin
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void ImportElementData()
         {
-            string str;
-            string str2;
-            string str3;
+            string label;
+            string firstValue;
+            string typeRow;
             int index;
-            int num4;
+            int elementNumber;
 
             index = 0;
-            num4 = 0;
+            elementNumber = 0;
             InputReader.ReadLine();
             string input = InputReader.ReadLine();
             float tFloat;
@@ -260,11 +260,11 @@ namespace quaralin
                     MessageBox.Show("Error=18 is there a space between line numbers and the bracket?" + index.ToString());
                     return;
                 }
-                str = parts[0];
-                str2 = parts[1];
-                str3 = parts[2];
-                num4 = num4 + 1;
-                tStr[index, 0] = str;
+                label = parts[0];
+                firstValue = parts[1];
+                typeRow = parts[2];
+                elementNumber = elementNumber + 1;
+                tStr[index, 0] = label;
                 // A Load Profile line ends the import after skipping through END_DEFINITION or to
                 // the end of the file; rows already read are kept.
                 if (parts[1] == "Load Profile")
@@ -276,28 +276,28 @@ namespace quaralin
                     }
                     return;
                 }
-                tStr[index, 1] = str2;
+                tStr[index, 1] = firstValue;
                 try
                 {
                     // The third token is a tpStr row number, stored as the element's type for the
                     // writers. Reading that row checks it: a non-numeric or out-of-range number
                     // ends the import through the catch.
-                    tStr[index, 2] = Convert.ToInt32(str3).ToString();
-                    tpStr.GetValue(Convert.ToInt32(str3), 2);
+                    tStr[index, 2] = Convert.ToInt32(typeRow).ToString();
+                    tpStr.GetValue(Convert.ToInt32(typeRow), 2);
                 }
                 catch (Exception)
                 {
-                    string str6;
-                    MessageBox.Show("Error=19 Error finding element type  data=" + str3, "Error ID=19)");
-                    if ((str3.Length == 0) && string.IsNullOrEmpty(str3))
+                    string shownData;
+                    MessageBox.Show("Error=19 Error finding element type  data=" + typeRow, "Error ID=19)");
+                    if ((typeRow.Length == 0) && string.IsNullOrEmpty(typeRow))
                     {
-                        str6 = "empty data";
+                        shownData = "empty data";
                     }
                     else
                     {
-                        str6 = str3;
+                        shownData = typeRow;
                     }
-                    MessageBox.Show("Error=20 invalid data was: " + str6 + ", At element: " + num4.ToString());
+                    MessageBox.Show("Error=20 invalid data was: " + shownData + ", At element: " + elementNumber.ToString());
                     return;
                 }
 
@@ -310,7 +310,7 @@ namespace quaralin
                     if (i == 1)
                     {
                         float.TryParse(parts[i], out tFloat);
-                        tData[index, Convert.ToInt32(tpStr[Convert.ToInt32(str3), 1])] = tFloat;
+                        tData[index, Convert.ToInt32(tpStr[Convert.ToInt32(typeRow), 1])] = tFloat;
                     }
                     else
                     {
@@ -358,7 +358,7 @@ namespace quaralin
             while (true)
             {
                 // A line that ends in '*' continues on the next line.
-                int num = instr.LastIndexOf("*") + 1;
+                int afterLastStar = instr.LastIndexOf("*") + 1;
                 if (!instr.EndsWith("*"))
                 {
                     break;
@@ -382,7 +382,7 @@ namespace quaralin
                     currdataline = "* " + currdataline;
                 }
                 // The trailing '*' is dropped and the continuation is joined in its place.
-                instr = instr.Substring(0, num - 1);
+                instr = instr.Substring(0, afterLastStar - 1);
                 currdataline = currdataline.Remove(0, 2);
                 // If the continuation held only its prefix, the next raw line is used as it
                 // stands, with no blank skipping and no prefix removal.
@@ -405,12 +405,12 @@ namespace quaralin
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public float ReadDatafloat()
         {
-            float num;
+            float value;
 
             var instr = ReadDataString();
-            if (float.TryParse(instr, out num))
+            if (float.TryParse(instr, out value))
             {
-                return num;
+                return value;
             }
             MessageBox.Show("File read error. Cannot convert string to float while reading input file in Bentley.Cls.ReadDatafloat", "error=16");
             InputReader.Close();
