@@ -10,7 +10,7 @@ namespace quaralin
 		/// </summary>
 		public static Tensions._CemaKyTable[] cemaKyTable;
 
-		public static HorzCurve._beltLoad _beltLoad_0;
+		public static HorzCurve._beltLoad beltLoad;
 
 		public static _Case mCase;
 
