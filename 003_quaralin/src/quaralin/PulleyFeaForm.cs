@@ -27,7 +27,7 @@ namespace quaralin
 
         public MeshObject shaft;
         public MeshObject endDisk;
-        public MeshObject meshObject_0;
+        public MeshObject rim;
         public MeshObject lockingDeviceShaft;
         public MeshObject lockingDeviceShaft2;
         public MeshObject lockingDeviceEndDisk;
