@@ -144,7 +144,7 @@ namespace quaralin
 			groundE = new float[nPoints];
 			var index = 0;
 			heightDiff = new float[nPoints];
-			float value;
+			float rise;
 			for (int i = 1; i < Form1.centerLineCBGCoordinates.Count; i++)
           	{
 				// Each station is handled once, inside the first span whose end lies past it.
@@ -152,10 +152,10 @@ namespace quaralin
 				{
 					// Ground height is Item3 plus heightProfileCenterline. For example, with 10 at
 					// Item1 = 0 and 20 at Item1 = 100, station 25 gets 10 + 10 * 25 / 100 = 12.5.
-					value = Form1.centerLineCBGCoordinates[i].Item3 - Form1.centerLineCBGCoordinates[i - 1].Item3 +
+					rise = Form1.centerLineCBGCoordinates[i].Item3 - Form1.centerLineCBGCoordinates[i - 1].Item3 +
 						Form1.heightProfileCenterline[i] - Form1.heightProfileCenterline[i - 1];
 					groundE[index] = Form1.centerLineCBGCoordinates[i - 1].Item3 + Form1.heightProfileCenterline[i-1] +
-						value * (station[index] - Form1.centerLineCBGCoordinates[i - 1].Item1) / (Form1.centerLineCBGCoordinates[i].Item1 -
+						rise * (station[index] - Form1.centerLineCBGCoordinates[i - 1].Item1) / (Form1.centerLineCBGCoordinates[i].Item1 -
 						Form1.centerLineCBGCoordinates[i - 1].Item1);
 					index++;
 				}
