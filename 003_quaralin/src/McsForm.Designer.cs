@@ -16,13 +16,13 @@ public partial class McsForm
     {
         this.components = new System.ComponentModel.Container();
         this.tabControl1 = new System.Windows.Forms.TabControl();
-        this.summaryPage_0 = new System.Windows.Forms.TabPage();
-        this.generalPage_1 = new System.Windows.Forms.TabPage();
-        this.tqsettingsPage_2 = new System.Windows.Forms.TabPage();
-        this.pulleyPage_3 = new System.Windows.Forms.TabPage();
-        this.plotPage_4 = new System.Windows.Forms.TabPage();
-        this.labelsPage_5 = new System.Windows.Forms.TabPage();
-        this.hardwarePage_6 = new System.Windows.Forms.TabPage();
+        this.summaryTab = new System.Windows.Forms.TabPage();
+        this.generalTab = new System.Windows.Forms.TabPage();
+        this.tqSettingsTab = new System.Windows.Forms.TabPage();
+        this.pulleyTab = new System.Windows.Forms.TabPage();
+        this.plotTab = new System.Windows.Forms.TabPage();
+        this.labelsTab = new System.Windows.Forms.TabPage();
+        this.hardwareTab = new System.Windows.Forms.TabPage();
         this.gcSummaryResults = new Xceed.Grid.GridControl();
         this.gcLabelTable = new Xceed.Grid.GridControl();
         this.labelhideTQItemsText = new System.Windows.Forms.Label();
@@ -58,19 +58,19 @@ public partial class McsForm
         //
         // tabControl1
         //
-        this.summaryPage_0.Text = "Summary";
-        this.summaryPage_0.Controls.Add(this.gcSummaryResults);
-        this.generalPage_1.Text = "General";
-        this.tqsettingsPage_2.Text = "TQ settings";
-        this.pulleyPage_3.Text = "Pulleys";
-        this.plotPage_4.Text = "Plot";
-        this.labelsPage_5.Text = "Labels";
-        this.labelsPage_5.Controls.Add(this.gcLabelTable);
-        this.hardwarePage_6.Text = "Hardware";
+        this.summaryTab.Text = "Summary";
+        this.summaryTab.Controls.Add(this.gcSummaryResults);
+        this.generalTab.Text = "General";
+        this.tqSettingsTab.Text = "TQ settings";
+        this.pulleyTab.Text = "Pulleys";
+        this.plotTab.Text = "Plot";
+        this.labelsTab.Text = "Labels";
+        this.labelsTab.Controls.Add(this.gcLabelTable);
+        this.hardwareTab.Text = "Hardware";
         this.tabControl1.Controls.AddRange(new System.Windows.Forms.Control[]
         {
-            this.summaryPage_0, this.generalPage_1, this.tqsettingsPage_2, this.pulleyPage_3,
-            this.plotPage_4, this.labelsPage_5, this.hardwarePage_6
+            this.summaryTab, this.generalTab, this.tqSettingsTab, this.pulleyTab,
+            this.plotTab, this.labelsTab, this.hardwareTab
         });
         this.tabControl1.Name = "tabControl1";
         this.tabControl1.Size = new System.Drawing.Size(900, 560);
