@@ -258,25 +258,25 @@ public partial class McsForm : System.Windows.Forms.Form
         if (lines == null || lines.Length <= 0)
             return;
 
-        string val;
+        string fileName;
         for (int i = 0; i < lines.Length; ++i)
         {
-            val = lines[i];
-            val = val.Trim();
-            if (val.StartsWith("end mcs"))
+            fileName = lines[i];
+            fileName = fileName.Trim();
+            if (fileName.StartsWith("end mcs"))
                 break;
 
             // Only an occurrence after the first character triggers this; Replace then changes
             // every "ccs" in the line to "msc", e.g. "a.ccs" becomes "a.msc".
-            if (val.IndexOf("ccs") > 0)
+            if (fileName.IndexOf("ccs") > 0)
             {
-                val = val.Replace("ccs", "msc");
+                fileName = fileName.Replace("ccs", "msc");
             }
 
             // saveFile is true only while the listed files are being opened, and is set back to
             // false once the loop ends.
             saveFile = true;
-            OpenMcs(val);
+            OpenMcs(fileName);
         }
         saveFile = false;
     }
@@ -335,7 +335,7 @@ public partial class McsForm : System.Windows.Forms.Form
         gcLabelTable.SetBounds(outPos.X, outPos.Y, outPos.W, outPos.H);
 
         int i = 0;
-        int temp;
+        int pairRows;
 
         // The counts come from fixed cells of dataRow3; an empty (null) cell reads as 0, and a
         // non-numeric value throws FormatException.
@@ -348,16 +348,16 @@ public partial class McsForm : System.Windows.Forms.Form
         //
         // Idlers
         //
-        temp = nIdlerCount / 2;
-        labelID = new int[temp + (nIdlerCount & 1) + nPulleyCount + nMotorsCount + nBackstopsCount + nBrakesCount, 2];
-        // Idlers fill two columns: row i holds idler i+1 on the left and idler i+1+temp on the
-        // right. With 7 idlers, temp is 3 and the rows are 1|4, 2|5, 3|6, then 7 alone.
-        while (i < temp)
+        pairRows = nIdlerCount / 2;
+        labelID = new int[pairRows + (nIdlerCount & 1) + nPulleyCount + nMotorsCount + nBackstopsCount + nBrakesCount, 2];
+        // Idlers fill two columns: row i holds idler i+1 on the left and idler i+1+pairRows on the
+        // right. With 7 idlers, pairRows is 3 and the rows are 1|4, 2|5, 3|6, then 7 alone.
+        while (i < pairRows)
         {
             dataRow9 = AddLabelRow(" Idler " + (i + 1),
             " Idler " + (i + 1), "",
-            " Idler " + (i + 1 + temp),
-            " Idler " + (i + 1 + temp), "");
+            " Idler " + (i + 1 + pairRows),
+            " Idler " + (i + 1 + pairRows), "");
             // Column 0 holds the kind (0 idler, 1 pulley, 2 motor, 3 backstop, 4 brake) and column
             // 1 its 1-based number. A paired idler row stores only its left-hand idler.
             labelID[i, 0] = 0;
@@ -436,9 +436,9 @@ public partial class McsForm : System.Windows.Forms.Form
         tabControl1.Height = outPos.H - 40;
     }
 
-    private void ShowMessage(string str)
+    private void ShowMessage(string message)
     {
-        labelhideTQItemsText.Text = str;
+        labelhideTQItemsText.Text = message;
         // DoEvents repaints the label during long loops such as GetData. Queued input and Resize
         // handlers can run here too.
         Application.DoEvents();
