@@ -1144,57 +1144,57 @@ namespace quaralin
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static int ConvertToInt(string string_0)
+		public static int ConvertToInt(string text)
 		{
 		    // Math.Round sends halves to the even neighbour: "2.5" gives 2 and "3.5" gives 4.
-		    return Convert.ToInt32(Math.Round(Convert.ToDouble(GeneralUtilities.ProcessAndRemoveProblem(string_0, null))));
+		    return Convert.ToInt32(Math.Round(Convert.ToDouble(GeneralUtilities.ProcessAndRemoveProblem(text, null))));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static int ConvertToInt(string string_0, StreamWriter streamWriter_0)
+		public static int ConvertToInt(string text, StreamWriter log)
 		{
-		    return Convert.ToInt32(Math.Round(Convert.ToDouble(GeneralUtilities.ProcessAndRemoveProblem(string_0, streamWriter_0))));
+		    return Convert.ToInt32(Math.Round(Convert.ToDouble(GeneralUtilities.ProcessAndRemoveProblem(text, log))));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float ConvertToSingle(string string_0)
+		public static float ConvertToSingle(string text)
 		{
-		    return Convert.ToSingle(GeneralUtilities.ProcessAndRemoveProblem(string_0, null));
+		    return Convert.ToSingle(GeneralUtilities.ProcessAndRemoveProblem(text, null));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static double ConvertToDouble(string string_0)
+		public static double ConvertToDouble(string text)
 		{
-			return Convert.ToDouble(GeneralUtilities.ProcessAndRemoveProblem(string_0, null));
+			return Convert.ToDouble(GeneralUtilities.ProcessAndRemoveProblem(text, null));
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float ConvertToSingle(string string_0, StreamWriter streamWriter_0)
+		public static float ConvertToSingle(string text, StreamWriter log)
 		{
-		    return Convert.ToSingle(GeneralUtilities.ProcessAndRemoveProblem(string_0, streamWriter_0));
+		    return Convert.ToSingle(GeneralUtilities.ProcessAndRemoveProblem(text, log));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float ConvertToSingle(string string_0, NumberFormatInfo numberFormatInfo_0, StreamWriter streamWriter_0)
+		public static float ConvertToSingle(string text, NumberFormatInfo numberFormat, StreamWriter log)
 		{
 		    // Parsing uses the given NumberFormatInfo. The overloads without it use the current
 		    // culture.
 		    return
 		        Convert.ToSingle(
-		            Convert.ToDouble(GeneralUtilities.ProcessAndRemoveProblem(string_0, streamWriter_0),
-		                numberFormatInfo_0));
+		            Convert.ToDouble(GeneralUtilities.ProcessAndRemoveProblem(text, log),
+		                numberFormat));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float ConvertToSingle(string string_0, NumberFormatInfo numberFormatInfo_0)
+		public static float ConvertToSingle(string text, NumberFormatInfo numberFormat)
 		{
 		    return
 		        Convert.ToSingle(
-		            Convert.ToDouble(GeneralUtilities.ProcessAndRemoveProblem(string_0, null), numberFormatInfo_0));
+		            Convert.ToDouble(GeneralUtilities.ProcessAndRemoveProblem(text, null), numberFormat));
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static double ConvertToDouble(string string_0, NumberFormatInfo numberFormatInfo_0)
+		public static double ConvertToDouble(string text, NumberFormatInfo numberFormat)
 		{
-			return Convert.ToDouble(GeneralUtilities.ProcessAndRemoveProblem(string_0, null), numberFormatInfo_0);
+			return Convert.ToDouble(GeneralUtilities.ProcessAndRemoveProblem(text, null), numberFormat);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1454,15 +1454,15 @@ namespace quaralin
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static double Convertdb(string string_0)
+		public static double Convertdb(string text)
 		{
-		    return Convert.ToDouble(GeneralUtilities.ProcessAndRemoveProblem(string_0, null));
+		    return Convert.ToDouble(GeneralUtilities.ProcessAndRemoveProblem(text, null));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static int ConvertInt(string string_0)
+		public static int ConvertInt(string text)
 		{
-		    return Convert.ToInt32(Math.Round(Convert.ToDouble(GeneralUtilities.ProcessAndRemoveProblem(string_0, null))));
+		    return Convert.ToInt32(Math.Round(Convert.ToDouble(GeneralUtilities.ProcessAndRemoveProblem(text, null))));
 		}
 
 		/// <summary>
