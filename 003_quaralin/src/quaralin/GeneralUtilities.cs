@@ -1198,17 +1198,17 @@ namespace quaralin
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string ConvertToHEX(string string_0)
+		public static string ConvertToHEX(string text)
 		{
 			try
 			{
 				// Values that do not fit a uint, and text that is not a number, are caught and
 				// give "". A null string converts to 0.
-				uint num = Convert.ToUInt32(string_0);
-				byte byte1 = (byte)(num >> 24);
-				byte byte2 = (byte)(num >> 16);
-				byte byte3 = (byte)(num >> 8);
-				byte byte4 = (byte)num;
+				uint value = Convert.ToUInt32(text);
+				byte byte1 = (byte)(value >> 24);
+				byte byte2 = (byte)(value >> 16);
+				byte byte3 = (byte)(value >> 8);
+				byte byte4 = (byte)value;
 				// Bytes are listed from most significant to least: 258 gives "{00, 00, 01, 02}".
 				return "{" + GeneralUtilities.IntToHex(byte1) + ", " + GeneralUtilities.IntToHex(byte2) + ", " + GeneralUtilities.IntToHex(byte3) + ", " + GeneralUtilities.IntToHex(byte4) + "}";
 			}
@@ -1219,58 +1219,58 @@ namespace quaralin
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string ChangeDotToRtfDot(string string_0)
+		public static string ChangeDotToRtfDot(string text)
 		{
-		    string_0 = GeneralUtilities.RtfTokens[0] + "rm " + string_0;
-		    string_0 = string_0.Replace(" ", "");
-		    string_0 = string_0.Replace("\r", "");
+		    text = GeneralUtilities.RtfTokens[0] + "rm " + text;
+		    text = text.Replace(" ", "");
+		    text = text.Replace("\r", "");
 		    // Line breaks are first marked as "##" and turned back into "\r\n" after the dot
 		    // replacement. Any "##" already in the input also becomes a line break.
-		    string_0 = string_0.Replace("\n", "##");
-		    string_0 = string_0.Replace(".", "." + GeneralUtilities.RtfTokens[0] + "rm ");
-		    string_0 = string_0.Replace("##", "\r\n" + GeneralUtilities.RtfTokens[0] + "rm ");
-		    return string_0;
+		    text = text.Replace("\n", "##");
+		    text = text.Replace(".", "." + GeneralUtilities.RtfTokens[0] + "rm ");
+		    text = text.Replace("##", "\r\n" + GeneralUtilities.RtfTokens[0] + "rm ");
+		    return text;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static int Triangular(int int_0)
+		public static int Triangular(int value)
 		{
 			// Integer division truncates toward zero: 25 gives 2, and -25 gives -2.
-			return int_0 / 10;
+			return value / 10;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string shaftMaterial(string string_0)
+		public static string shaftMaterial(string text)
 		{
-		    string str4;
-		    var str = ".(";
+		    string rest;
+		    var marker = ".(";
 		    // ".(" at index 0 is not matched. At least two characters must follow the last ")", or
 		    // the Substring on the next lines throws.
-		    if (string_0.IndexOf(str, StringComparison.Ordinal) > 0)
+		    if (text.IndexOf(marker, StringComparison.Ordinal) > 0)
 		    {
-		        var num = string_0.LastIndexOf(str, StringComparison.Ordinal) + 1;
-		        var num2 = string_0.LastIndexOf(")", StringComparison.Ordinal) + 1;
-		        string str2 = string_0.Substring(num, num2 - num);
-		        string str3 = string_0.Substring(num2, str.Length);
-		        if (string_0.Length > num2 + str.Length)
+		        var openIndex = text.LastIndexOf(marker, StringComparison.Ordinal) + 1;
+		        var afterClose = text.LastIndexOf(")", StringComparison.Ordinal) + 1;
+		        string bracketed = text.Substring(openIndex, afterClose - openIndex);
+		        string afterBracket = text.Substring(afterClose, marker.Length);
+		        if (text.Length > afterClose + marker.Length)
 		        {
-		            str4 = string_0.Substring(num2 + str.Length);
+		            rest = text.Substring(afterClose + marker.Length);
 		        }
 		        else
 		        {
-		            str4 = "";
+		            rest = "";
 		        }
-		        return str3 + str2 + str4;
+		        return afterBracket + bracketed + rest;
 		    }
-		    return string_0;
+		    return text;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string GetTextNumberFromValue(int int_0)
+		public static string GetTextNumberFromValue(int value)
 		{
 		    // Values 1 to 19 map to slot value - 1, 200 maps to slot 19, and anything else maps to
 		    // slot 20. TextNumbers must hold 21 entries.
-		    switch (int_0)
+		    switch (value)
 		    {
 		        case 1:
 		            return GeneralUtilities.TextNumbers[0];
@@ -1318,30 +1318,30 @@ namespace quaralin
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static int CountSubStringInString(string string_0, string string_1)
+		public static int CountSubStringInString(string text, string part)
 		{
 			// Without this guard, IndexOf of an empty string would return the start index and the
 			// loop would never end.
-			if (string.IsNullOrEmpty(string_1))
+			if (string.IsNullOrEmpty(part))
 			{
 				return 0;
 			}
-			int num = 0;
-			int num2 = string_1.Length;
+			int count = 0;
+			int partLength = part.Length;
 			int start = 0;
 			for (;;)
 			{
-				int num4 = string_0.IndexOf(string_1, start);
-				if (num4 < 0)
+				int index = text.IndexOf(part, start);
+				if (index < 0)
 				{
 					break;
 				}
-				num++;
+				count++;
 				// Advancing by the match length counts non-overlapping matches: "aaaa" contains
 				// "aa" twice. This IndexOf overload compares using the current culture.
-				start = num4 + num2;
+				start = index + partLength;
 			}
-			return num;
+			return count;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
