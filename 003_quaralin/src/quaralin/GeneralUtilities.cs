@@ -1345,112 +1345,112 @@ namespace quaralin
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float scale1(float float_0)
+		public static float scale1(float x)
 		{
 		    float result;
 		    // A positive x gives (x - 1)/4 + 1, so 5 gives 2. Otherwise the reciprocal of the same
 		    // form on |x| is used, so -5 gives 0.5, and 0 gives 1/0.75 = 1.333.
-		    if (float_0 > 0.0)
+		    if (x > 0f)
 		    {
-		        result = (float_0 - 1f)/4f + 1f;
+		        result = (x - 1f)/4f + 1f;
 		    }
 		    else
 		    {
-		        result = 1f/((((float) Math.Abs(float_0) - 1f)/4f) + 1f);
+		        result = 1f/(((Math.Abs(x) - 1f)/4f) + 1f);
 		    }
 		    return result;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static bool isPulley(int int_0)
+		public static bool isPulley(int typeCode)
 		{
-			return int_0 == 5 || int_0 == 6 || int_0 == 20 || int_0 == 21;
+			return typeCode == 5 || typeCode == 6 || typeCode == 20 || typeCode == 21;
 		}
 
 		/// <summary>
-		/// The table needs at least five columns and a row int_0. Floats are written in the current
+		/// The table needs at least five columns and the given row. Floats are written in the current
 		/// culture.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void addTableLine(int int_0, string string_0, float float_0, float float_1, string string_1, string string_2, ref string[,] string_3)
+		public static void addTableLine(int row, string label, float first, float second, string third, string fourth, ref string[,] table)
 		{
-			string_3[int_0, 0] = string_0;
-			string_3[int_0, 1] = Convert.ToString(float_0);
-			string_3[int_0, 2] = Convert.ToString(float_1);
-			string_3[int_0, 3] = Convert.ToString(string_1);
-			string_3[int_0, 4] = Convert.ToString(string_2);
+			table[row, 0] = label;
+			table[row, 1] = Convert.ToString(first);
+			table[row, 2] = Convert.ToString(second);
+			table[row, 3] = Convert.ToString(third);
+			table[row, 4] = Convert.ToString(fourth);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void addTableLine(int int_0, string string_0, float float_0, int int_1, float float_1, string string_1, string string_2, ref string[,] string_3)
+		public static void addTableLine(int row, string label, float first, int replacement, float second, string third, string fourth, ref string[,] table)
 		{
-			string_3[int_0, 0] = string_0;
-			string_3[int_0, 1] = Convert.ToString(float_0);
-			// A nonzero int_1 replaces column 1. Column 2 is then (float_1 - float_0)/1.325 +
-			// float_0, so 10 and 23.25 give 20. Otherwise it is float_1/1.318065, so 13.18065
+			table[row, 0] = label;
+			table[row, 1] = Convert.ToString(first);
+			// A nonzero replacement replaces column 1. Column 2 is then (second - first)/1.325 +
+			// first, so 10 and 23.25 give 20. Otherwise it is second/1.318065, so 13.18065
 			// gives 10.
-			if (int_1 != 0)
+			if (replacement != 0)
 			{
-				string_3[int_0, 1] = Convert.ToString(int_1);
+				table[row, 1] = Convert.ToString(replacement);
 			}
-			if (int_1 != 0)
+			if (replacement != 0)
 			{
-			    string_3[int_0, 2] = Convert.ToString((float_1 - float_0)/1.325f + float_0);
-			}
-			else
-			{
-			    string_3[int_0, 2] = Convert.ToString(float_1/1.318065f);
-			}
-			string_3[int_0, 3] = Convert.ToString(string_1);
-			string_3[int_0, 4] = Convert.ToString(string_2);
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void addTableLine(int int_0, string string_0, string string_1, string string_2, ref string[,] string_3)
-		{
-			string_3[int_0, 0] = string_0;
-			string_3[int_0, 1] = Convert.ToString(string_1);
-			string_3[int_0, 2] = Convert.ToString(string_2);
-			string_3[int_0, 3] = "";
-			string_3[int_0, 4] = "";
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void addTableLine(int int_0, string string_0, string string_1, int int_1, string string_2, ref string[,] string_3)
-		{
-			string_3[int_0, 0] = string_0;
-			string_3[int_0, 1] = Convert.ToString(string_1);
-			if (int_1 != 0)
-			{
-				string_3[int_0, 1] = Convert.ToString(int_1);
-			}
-			if (int_1 != 0)
-			{
-			    string_3[int_0, 2] = Convert.ToString((Convert.ToSingle(string_2) - Convert.ToSingle(string_1))/1.325f +
-			                          Convert.ToSingle(string_1));
+			    table[row, 2] = Convert.ToString((second - first)/1.325f + first);
 			}
 			else
 			{
-				string_3[int_0, 2] = Convert.ToString(Convert.ToSingle(string_2) / 1.318065f);
+			    table[row, 2] = Convert.ToString(second/1.318065f);
 			}
-			string_3[int_0, 3] = "";
-			string_3[int_0, 4] = "";
+			table[row, 3] = Convert.ToString(third);
+			table[row, 4] = Convert.ToString(fourth);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static void addTableLine(int row, string label, string first, string second, ref string[,] table)
+		{
+			table[row, 0] = label;
+			table[row, 1] = Convert.ToString(first);
+			table[row, 2] = Convert.ToString(second);
+			table[row, 3] = "";
+			table[row, 4] = "";
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static void addTableLine(int row, string label, string first, int replacement, string second, ref string[,] table)
+		{
+			table[row, 0] = label;
+			table[row, 1] = Convert.ToString(first);
+			if (replacement != 0)
+			{
+				table[row, 1] = Convert.ToString(replacement);
+			}
+			if (replacement != 0)
+			{
+			    table[row, 2] = Convert.ToString((Convert.ToSingle(second) - Convert.ToSingle(first))/1.325f +
+			                          Convert.ToSingle(first));
+			}
+			else
+			{
+				table[row, 2] = Convert.ToString(Convert.ToSingle(second) / 1.318065f);
+			}
+			table[row, 3] = "";
+			table[row, 4] = "";
 		}
 
 		/// <summary>
-		/// Rotates (float_0, float_1) counter-clockwise about the origin by float_2 degrees. For
+		/// Rotates (x, y) counter-clockwise about the origin by the given degrees. For
 		/// example, (1, 0) turned by 90 gives about (0, 1).
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void rotatePt(ref float float_0, ref float float_1, float float_2)
+		public static void rotatePt(ref float x, ref float y, float degrees)
 		{
-		    // The new x is held in num2 because the new y on the next line still needs the
+		    // The new x is held in newX because the new y on the next line still needs the
 		    // original x.
-		    var num2 = (float) (Math.Cos((double) float_2*Math.PI/180.0)*float_0) -
-		               (float) (Math.Sin((double) float_2*Math.PI/180.0)*float_1);
-		    float_1 = (float) (Math.Sin((double) float_2*Math.PI/180.0)*float_0) +
-		              (float) (Math.Cos((double) float_2*Math.PI/180.0)*float_1);
-		    float_0 = num2;
+		    var newX = (float) (Math.Cos((double) degrees*Math.PI/180.0)*x) -
+		               (float) (Math.Sin((double) degrees*Math.PI/180.0)*y);
+		    y = (float) (Math.Sin((double) degrees*Math.PI/180.0)*x) +
+		              (float) (Math.Cos((double) degrees*Math.PI/180.0)*y);
+		    x = newX;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
