@@ -1466,198 +1466,187 @@ namespace quaralin
 		}
 
 		/// <summary>
-		/// Multiplies double_0 (int_0 rows, with as many columns as double_0 has) by the vector
-		/// double_1 into double_2. The product is built in a separate buffer first, so double_2 may
-		/// be the same array as double_1. double_2 needs at least int_0 entries.
+		/// Multiplies the first rows of matrix (all its columns) by vector into result. The
+		/// product is built in a separate buffer first, so result may be the same array as vector.
+		/// result needs at least that many entries.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void MatdotAb(int int_0, double[,] double_0, double[] double_1, double[] double_2)
+		public static void MatdotAb(int rows, double[,] matrix, double[] vector, double[] result)
 		{
-			double[] array = new double[double_2.GetUpperBound(0) + 1];
-		    var num = (uint) int_0;
-			for (uint num2 = 0u; num2 < num; num2 += 1u)
-			    array[(int) num2] = 0;
+			double[] product = new double[result.GetUpperBound(0) + 1];
+		    var limit = (uint) rows;
+			for (uint i = 0u; i < limit; i += 1u)
+			    product[(int) i] = 0;
 
-			int num4 = double_0.GetLength(1);
-			num = (uint)(num4 - 1);
-			for (uint j = 0u; j <= num; j += 1u)
+			int columns = matrix.GetLength(1);
+			limit = (uint)(columns - 1);
+			for (uint j = 0u; j <= limit; j += 1u)
 			{
-				for (int num5 = 0; num5 <= int_0 - 1; num5++)
+				for (int i = 0; i <= rows - 1; i++)
 				{
-					array[num5] += double_0[num5, (int)j] * double_1[(int)j];
+					product[i] += matrix[i, (int)j] * vector[(int)j];
 				}
 			}
-		    var num6 = int_0 - 1;
-		    for (var num7 = 0; num7 <= num6; num7 += 1)
-		        double_2[num7] = array[num7];
+		    for (var i = 0; i <= rows - 1; i += 1)
+		        result[i] = product[i];
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string mPaToPSI_string(float float_0)
+		public static string mPaToPSI_string(float mpa)
 		{
 		    // The result is truncated, not rounded, to two decimals: 100 gives 14.5038, written as
 		    // "14.5".
-		    var asDouble = float_0/6.89476;
-		    asDouble = Math.Floor(asDouble * 100.0) / 100.0;
-		    return asDouble.ToString();
+		    var psi = mpa/6.89476;
+		    psi = Math.Floor(psi * 100.0) / 100.0;
+		    return psi.ToString();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string figNumber(int int_0, int int_1, int int_2)
+		public static string figNumber(int first, int second, int third)
 		{
-		    return GeneralUtilities.FigureLabels[0] + int_0.ToString() + "." + int_1.ToString() + "." + int_2.ToString();
+		    return GeneralUtilities.FigureLabels[0] + first.ToString() + "." + second.ToString() + "." + third.ToString();
 		}
 
 		/// <summary>
-		/// Multiplies double_0 (int_0 rows) by double_1 (int_2 columns). The inner size comes from
-		/// the column count of double_0. The result is buffered, so double_2 may share an array
-		/// with an input whose size fits. double_2 needs at least int_0 rows and int_2 columns.
+		/// Multiplies left by right for the first rows × columns entries of the product. The inner
+		/// size comes from the column count of left, not from inner. The result is buffered, so
+		/// result may share an array with an input whose size fits. result needs at least that size.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void Matdotdifsize(int int_0, int int_1, int int_2, double[,] double_0, double[,] double_1, double[,] double_2)
+		public static void Matdotdifsize(int rows, int inner, int columns, double[,] left, double[,] right, double[,] result)
 		{
-			double[,] array = new double[double_2.GetUpperBound(0) + 1, double_2.GetUpperBound(1) + 1];
-			uint num = (uint)int_0;
-			for (uint i = 0u; i < num; i += 1u)
+			double[,] product = new double[result.GetUpperBound(0) + 1, result.GetUpperBound(1) + 1];
+			uint limit = (uint)rows;
+			for (uint i = 0u; i < limit; i += 1u)
 			{
-				uint num2 = (uint)int_2;
-				for (uint num3 = 0u; num3 < num2; num3 += 1u)
+				for (uint j = 0u; j < (uint)columns; j += 1u)
 				{
-					array[(int)i, (int)num3] = 0.0;
+					product[(int)i, (int)j] = 0.0;
 				}
 			}
-			int num4 = double_0.GetLength(1);
-			num = (uint)(num4 - 1);
-			for (uint num5 = 0u; num5 <= num; num5 += 1u)
+			int innerSize = left.GetLength(1);
+			limit = (uint)(innerSize - 1);
+			for (uint k = 0u; k <= limit; k += 1u)
 			{
-				for (int num6 = 0; num6 <= int_0 - 1; num6++)
+				for (int i = 0; i <= rows - 1; i++)
 				{
-					for (int num7 = 0; num7 <= int_2 - 1; num7++)
+					for (int j = 0; j <= columns - 1; j++)
 					{
-						array[num6, num7] += double_0[num6, (int)num5] * double_1[(int)num5, num7];
+						product[i, j] += left[i, (int)k] * right[(int)k, j];
 					}
 				}
 			}
-		    var num8 = int_0 - 1;
-		    for (var num9 = 0; num9 <= num8; num9 += 1)
+		    for (var i = 0; i <= rows - 1; i += 1)
 		    {
-		        var num10 = int_2 - 1;
-		        for (var num11 = 0; num11 <= num10; num11 += 1)
-		            double_2[num9, num11] = array[num9, num11];
+		        for (var j = 0; j <= columns - 1; j += 1)
+		            result[i, j] = product[i, j];
 		    }
 		}
 
 		/// <summary>
-		/// Multiplies the int_0 × int_1 matrix double_0 by the vector double_1. The result is
-		/// buffered, so double_2 may be double_1 when the sizes allow it.
+		/// Multiplies the rows × columns matrix by vector. The result is buffered, so result may
+		/// be vector when the sizes allow it.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void Matdotdifsize1(int int_0, int int_1, double[,] double_0, double[] double_1, double[] double_2)
+		public static void Matdotdifsize1(int rows, int columns, double[,] matrix, double[] vector, double[] result)
 		{
-		    var arrOut = new double[int_0];
-			for (var i = 0; i <= int_0 - 1; i += 1)
+		    var arrOut = new double[rows];
+			for (var i = 0; i <= rows - 1; i += 1)
 			{
 				arrOut[i] = 0.0;
-				for (var j = 0; j <= int_1 - 1; j += 1)
+				for (var j = 0; j <= columns - 1; j += 1)
 				{
-					arrOut[i] += double_0[i, j]*double_1[j];
+					arrOut[i] += matrix[i, j]*vector[j];
 				}
 			}
-			for (var num4 = 0; num4 <= int_0 - 1; num4 += 1)
-			    double_2[num4] = arrOut[num4];
+			for (var i = 0; i <= rows - 1; i += 1)
+			    result[i] = arrOut[i];
 		}
 
 		/// <summary>
-		/// Transposes the int_0 × int_1 matrix double_0 into the int_1 × int_0 matrix double_1. The
+		/// Transposes the rows × columns matrix into the columns × rows matrix result. The
 		/// copy goes through a buffer, so a square matrix can be transposed in place by passing the
 		/// same array twice.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void Transpose(int int_0, int int_1, double[,] double_0, double[,] double_1)
+		public static void Transpose(int rows, int columns, double[,] matrix, double[,] result)
 		{
-			double[,] array = new double[int_1 - 1 + 1, int_0 - 1 + 1];
-			int num = int_1 - 1;
-			int num2 = 0;
-			while (num2 <= num)
+			double[,] transposed = new double[columns, rows];
+			int column = 0;
+			while (column <= columns - 1)
 			{
-				int num3 = int_0 - 1;
-				for (int num4 = 0; num4 <= num3; num4++)
+				for (int row = 0; row <= rows - 1; row++)
 				{
-					array[num2, num4] = double_0[num4, num2];
+					transposed[column, row] = matrix[row, column];
 				}
-				num2++;
+				column++;
 			}
-		    var num5 = int_0 - 1;
-		    for (var num6 = 0; num6 <= num5; num6 += 1)
+		    for (var i = 0; i <= rows - 1; i += 1)
 		    {
-		        var num7 = int_1 - 1;
-		        for (var num8 = 0; num8 <= num7; num8 += 1)
-		            double_1[num8, num6] = array[num8, num6];
+		        for (var j = 0; j <= columns - 1; j += 1)
+		            result[j, i] = transposed[j, i];
 		    }
 		}
 
 		/// <summary>
-		/// Scales the int_0 × int_0 block of double_0 by double_1. The result is buffered, so
-		/// double_2 may be double_0.
+		/// Scales the size × size block of matrix by factor. The result is buffered, so result
+		/// may be matrix.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void MatdotAscalarb(int int_0, double[,] double_0, double double_1, double[,] double_2)
+		public static void MatdotAscalarb(int size, double[,] matrix, double factor, double[,] result)
 		{
-			var array = new double[int_0 - 1 + 1,int_0 - 1 + 1];
-			uint num = (uint)(int_0 - 1);
-			uint num2 = 0u;
-			while (num2 <= num)
+			var scaled = new double[size, size];
+			uint limit = (uint)(size - 1);
+			uint row = 0u;
+			while (row <= limit)
 			{
-				uint num3 = (uint)(int_0 - 1);
-				for (uint num4 = 0u; num4 <= num3; num4 += 1u)
+				for (uint column = 0u; column <= (uint)(size - 1); column += 1u)
 				{
-					array[(int)num2, (int)num4] = double_0[(int)num2, (int)num4] * double_1;
+					scaled[(int)row, (int)column] = matrix[(int)row, (int)column] * factor;
 				}
-				num2 += 1u;
+				row += 1u;
 			}
-		    var num5 = int_0 - 1;
-		    for (var num6 = 0; num6 <= num5; num6 += 1)
+		    for (var i = 0; i <= size - 1; i += 1)
 		    {
-		        var num7 = int_0 - 1;
-		        for (var num8 = 0; num8 <= num7; num8 += 1)
-		            double_2[num6, num8] = array[num6, num8];
+		        for (var j = 0; j <= size - 1; j += 1)
+		            result[i, j] = scaled[i, j];
 		    }
 		}
 
 		/// <summary>
-		/// This is the rectangular form of the scaling, for int_0 rows and int_1 columns.
+		/// This is the rectangular form of the scaling, for a rows × columns matrix.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void MatdotAscalarb1(int int_0, int int_1, double[,] double_0, double double_1, double[,] double_2)
+		public static void MatdotAscalarb1(int rows, int columns, double[,] matrix, double factor, double[,] result)
 		{
-		    var arrOut = new double[int_0 - 1 + 1, int_1 - 1 + 1];
-			for (var i = 0; i <= int_0 - 1; i += 1)
+		    var arrOut = new double[rows, columns];
+			for (var i = 0; i <= rows - 1; i += 1)
 			{
-				for (var j = 0; j <= int_1 - 1; j += 1)
+				for (var j = 0; j <= columns - 1; j += 1)
 				{
-					arrOut[i, j] = double_0[i, j]*double_1;
+					arrOut[i, j] = matrix[i, j]*factor;
 				}
 			}
 
-		    for (var num3 = 0; num3 <= int_0 - 1; num3 += 1)
-		        for (var num4 = 0; num4 <= int_1 - 1; num4 += 1)
-		            double_2[num3, num4] = arrOut[num3, num4];
+		    for (var i = 0; i <= rows - 1; i += 1)
+		        for (var j = 0; j <= columns - 1; j += 1)
+		            result[i, j] = arrOut[i, j];
 		}
 
 		/// <summary>
-		/// Scales the first int_0 entries of a vector. The output array may be the input.
+		/// Scales the first count entries of a vector. The output array may be the input.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void Matdotascalarb(int int_0, double[] double_0, double double_1, double[] double_2)
+		public static void Matdotascalarb(int count, double[] vector, double factor, double[] result)
 		{
-			double[] array = new double[int_0 - 1 + 1];
-			for (int i = 0; i <= int_0 - 1; i += 1)
+			double[] scaled = new double[count];
+			for (int i = 0; i <= count - 1; i += 1)
 			{
-				array[i] = double_0[i] * double_1;
+				scaled[i] = vector[i] * factor;
 			}
-			for (int num2 = 0; num2 <= int_0 - 1; num2 += 1)
+			for (int i = 0; i <= count - 1; i += 1)
 			{
-				double_2[num2] = array[num2];
+				result[i] = scaled[i];
 			}
 		}
 
