@@ -1651,95 +1651,93 @@ namespace quaralin
 		}
 
 		/// <summary>
-		/// Sorts the rows by their value in column int_0, using the default comparer for T.
+		/// Sorts the rows by their value in the given column, using the default comparer for T.
 		/// Array.Sort is not stable, so rows with equal keys can change order. Every row must have
-		/// an index int_0.
+		/// an entry at that column.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void Sort<T>(T[][] tt_1, int int_0)
+		public static void Sort<T>(T[][] rows, int column)
 		{
 			Comparer<T> comparer = Comparer<T>.Default;
-			Array.Sort<T[]>(tt_1, (first, second) => comparer.Compare(first[int_0], second[int_0]));
+			Array.Sort<T[]>(rows, (first, second) => comparer.Compare(first[column], second[column]));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void Sort(double[] double_0, double[] double_1)
+		public static void Sort(double[] keys, double[] items)
 		{
-			Array.Sort<double, double>(double_0, double_1);
+			Array.Sort<double, double>(keys, items);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void Sort(float[] float_0, float[] float_1)
+		public static void Sort(float[] keys, float[] items)
 		{
-			Array.Sort<float, float>(float_0, float_1);
+			Array.Sort<float, float>(keys, items);
 		}
 
 		/// <summary>
-		/// Sorts double_0 in place together with a copy of int_0, leaving int_0 itself untouched.
+		/// Sorts keys in place together with a copy of values, leaving values itself untouched.
 		/// For example, keys {3, 1, 2} with {0, 1, 2} become {1, 2, 3}, and the method returns {1,
 		/// 2, 0}. Array.Sort throws when there are fewer ints than keys.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static int[] Sort(double[] double_0, int[] int_0)
+		public static int[] Sort(double[] keys, int[] values)
 		{
-		    int[] items = new int[int_0.Length - 1 + 1];
+		    int[] items = new int[values.Length];
 			for (int i = 0; i <= items.Length - 1; i += 1)
 			{
-				items[i] = int_0[i];
+				items[i] = values[i];
 			}
 
-			Array.Sort<double, int>(double_0, items);
+			Array.Sort<double, int>(keys, items);
 			return items;
 		}
 
 		/// <summary>
-		/// The file name is string_1 + "_" + string_0 + ".csv". StreamWriter replaces any existing
+		/// The file name is prefix + "_" + name + ".csv". StreamWriter replaces any existing
 		/// file. One value is written per line.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void WriteMatrix(int[] int_0, string string_0, string string_1)
+		public static void WriteMatrix(int[] values, string name, string prefix)
 		{
-			using (var streamWriter = new StreamWriter(string_1 + "_" + string_0 + ".csv"))
+			using (var streamWriter = new StreamWriter(prefix + "_" + name + ".csv"))
 			{
-			    var num = int_0.Length - 1;
-				for (int i = 0; i <= num; i += 1)
+				for (int i = 0; i <= values.Length - 1; i += 1)
 				{
-					streamWriter.WriteLine(int_0[i]);
+					streamWriter.WriteLine(values[i]);
 				}
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void WriteMatrix(double[] double_0, string string_0, string string_1)
+		public static void WriteMatrix(double[] values, string name, string prefix)
 		{
-			using (StreamWriter streamWriter = new StreamWriter(string_1 + "_" + string_0 + ".csv"))
+			using (StreamWriter streamWriter = new StreamWriter(prefix + "_" + name + ".csv"))
 			{
-				int num = double_0.Length - 1;
-				for (int i = 0; i <= num; i += 1)
+				for (int i = 0; i <= values.Length - 1; i += 1)
 				{
-					streamWriter.WriteLine(double_0[i]);
+					streamWriter.WriteLine(values[i]);
 				}
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void WriteMatrix(double[,] double_0, string string_0, string string_1)
+		public static void WriteMatrix(double[,] matrix, string name, string prefix)
 		{
-			using (var streamWriter = new StreamWriter(string_1 + "_" + string_0 + ".csv"))
+			using (var streamWriter = new StreamWriter(prefix + "_" + name + ".csv"))
 			{
 			    // Length / GetLength(1) is the row count. A matrix with zero columns divides by
 			    // zero here.
-			    var num = double_0.Length/double_0.GetLength(1) - 1;
-				for (var i = 0; i <= num; i += 1)
+			    var lastRow = matrix.Length/matrix.GetLength(1) - 1;
+				for (var i = 0; i <= lastRow; i += 1)
 				{
-					var text = "";
-					var num2 = double_0.Length/double_0.GetLength(0) - 1;
-					for (var j = 0; j <= num2; j += 1)
+					var line = "";
+					var lastColumn = matrix.Length/matrix.GetLength(0) - 1;
+					for (var j = 0; j <= lastColumn; j += 1)
 					{
 						// Invariant culture, so a decimal comma never runs into the field commas.
-						text = text + double_0[i, j].ToString(CultureInfo.InvariantCulture) + ",";
+						line = line + matrix[i, j].ToString(CultureInfo.InvariantCulture) + ",";
 					}
-					streamWriter.WriteLine(text.Substring(0, text.Length - 1));
+					streamWriter.WriteLine(line.Substring(0, line.Length - 1));
 				}
 				// Each call writes "\n" plus a line terminator, leaving blank lines after the
 				// matrix.
@@ -1749,9 +1747,9 @@ namespace quaralin
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string WriteLine(string string_0)
+		public static string WriteLine(string text)
 		{
-		    return string_0;
+		    return text;
 		}
 
 		/// <summary>
