@@ -1386,7 +1386,7 @@ namespace quaralin
 		{
 			table[row, 0] = label;
 			table[row, 1] = Convert.ToString(first);
-			// A nonzero replacement replaces column 1. Column 2 is then (second - first)/1.325 +
+			// A nonzero replacement goes into column 1. Column 2 is then (second - first)/1.325 +
 			// first, so 10 and 23.25 give 20. Otherwise it is second/1.318065, so 13.18065
 			// gives 10.
 			if (replacement != 0)
