@@ -1143,71 +1143,71 @@ namespace quaralin
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static int ConvertToInt(string string_0)
+		public static int ConvertToInt(string text)
 		{
 		    // Math.Round sends halves to the even neighbour: "2.5" gives 2 and "3.5" gives 4.
-		    return Convert.ToInt32(Math.Round(Convert.ToDouble(GeneralUtilities.ProcessAndRemoveProblem(string_0, null))));
+		    return Convert.ToInt32(Math.Round(Convert.ToDouble(GeneralUtilities.ProcessAndRemoveProblem(text, null))));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static int ConvertToInt(string string_0, StreamWriter streamWriter_0)
+		public static int ConvertToInt(string text, StreamWriter log)
 		{
-		    return Convert.ToInt32(Math.Round(Convert.ToDouble(GeneralUtilities.ProcessAndRemoveProblem(string_0, streamWriter_0))));
+		    return Convert.ToInt32(Math.Round(Convert.ToDouble(GeneralUtilities.ProcessAndRemoveProblem(text, log))));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float ConvertToSingle(string string_0)
+		public static float ConvertToSingle(string text)
 		{
-		    return Convert.ToSingle(GeneralUtilities.ProcessAndRemoveProblem(string_0, null));
+		    return Convert.ToSingle(GeneralUtilities.ProcessAndRemoveProblem(text, null));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static double ConvertToDouble(string string_0)
+		public static double ConvertToDouble(string text)
 		{
-			return Convert.ToDouble(GeneralUtilities.ProcessAndRemoveProblem(string_0, null));
+			return Convert.ToDouble(GeneralUtilities.ProcessAndRemoveProblem(text, null));
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float ConvertToSingle(string string_0, StreamWriter streamWriter_0)
+		public static float ConvertToSingle(string text, StreamWriter log)
 		{
-		    return Convert.ToSingle(GeneralUtilities.ProcessAndRemoveProblem(string_0, streamWriter_0));
+		    return Convert.ToSingle(GeneralUtilities.ProcessAndRemoveProblem(text, log));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float ConvertToSingle(string string_0, NumberFormatInfo numberFormatInfo_0, StreamWriter streamWriter_0)
+		public static float ConvertToSingle(string text, NumberFormatInfo numberFormat, StreamWriter log)
 		{
 		    // Parsing uses the given NumberFormatInfo. The overloads without it use the current
 		    // culture.
 		    return
 		        Convert.ToSingle(
-		            Convert.ToDouble(GeneralUtilities.ProcessAndRemoveProblem(string_0, streamWriter_0),
-		                numberFormatInfo_0));
+		            Convert.ToDouble(GeneralUtilities.ProcessAndRemoveProblem(text, log),
+		                numberFormat));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float ConvertToSingle(string string_0, NumberFormatInfo numberFormatInfo_0)
+		public static float ConvertToSingle(string text, NumberFormatInfo numberFormat)
 		{
 		    return
 		        Convert.ToSingle(
-		            Convert.ToDouble(GeneralUtilities.ProcessAndRemoveProblem(string_0, null), numberFormatInfo_0));
+		            Convert.ToDouble(GeneralUtilities.ProcessAndRemoveProblem(text, null), numberFormat));
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static double ConvertToDouble(string string_0, NumberFormatInfo numberFormatInfo_0)
+		public static double ConvertToDouble(string text, NumberFormatInfo numberFormat)
 		{
-			return Convert.ToDouble(GeneralUtilities.ProcessAndRemoveProblem(string_0, null), numberFormatInfo_0);
+			return Convert.ToDouble(GeneralUtilities.ProcessAndRemoveProblem(text, null), numberFormat);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string ConvertToHEX(string string_0)
+		public static string ConvertToHEX(string text)
 		{
 			try
 			{
 				// Values that do not fit a uint, and text that is not a number, are caught and
 				// give "". A null string converts to 0.
-				uint num = Convert.ToUInt32(string_0);
-				byte byte1 = (byte)(num >> 24);
-				byte byte2 = (byte)(num >> 16);
-				byte byte3 = (byte)(num >> 8);
-				byte byte4 = (byte)num;
+				uint value = Convert.ToUInt32(text);
+				byte byte1 = (byte)(value >> 24);
+				byte byte2 = (byte)(value >> 16);
+				byte byte3 = (byte)(value >> 8);
+				byte byte4 = (byte)value;
 				// Bytes are listed from most significant to least: 258 gives "{00, 00, 01, 02}".
 				return "{" + GeneralUtilities.IntToHex(byte1) + ", " + GeneralUtilities.IntToHex(byte2) + ", " + GeneralUtilities.IntToHex(byte3) + ", " + GeneralUtilities.IntToHex(byte4) + "}";
 			}
@@ -1218,58 +1218,58 @@ namespace quaralin
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string ChangeDotToRtfDot(string string_0)
+		public static string ChangeDotToRtfDot(string text)
 		{
-		    string_0 = GeneralUtilities.RtfTokens[0] + "rm " + string_0;
-		    string_0 = string_0.Replace(" ", "");
-		    string_0 = string_0.Replace("\r", "");
+		    text = GeneralUtilities.RtfTokens[0] + "rm " + text;
+		    text = text.Replace(" ", "");
+		    text = text.Replace("\r", "");
 		    // Line breaks are first marked as "##" and turned back into "\r\n" after the dot
 		    // replacement. Any "##" already in the input also becomes a line break.
-		    string_0 = string_0.Replace("\n", "##");
-		    string_0 = string_0.Replace(".", "." + GeneralUtilities.RtfTokens[0] + "rm ");
-		    string_0 = string_0.Replace("##", "\r\n" + GeneralUtilities.RtfTokens[0] + "rm ");
-		    return string_0;
+		    text = text.Replace("\n", "##");
+		    text = text.Replace(".", "." + GeneralUtilities.RtfTokens[0] + "rm ");
+		    text = text.Replace("##", "\r\n" + GeneralUtilities.RtfTokens[0] + "rm ");
+		    return text;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static int Triangular(int int_0)
+		public static int Triangular(int value)
 		{
 			// Integer division truncates toward zero: 25 gives 2, and -25 gives -2.
-			return int_0 / 10;
+			return value / 10;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string shaftMaterial(string string_0)
+		public static string shaftMaterial(string text)
 		{
-		    string str4;
-		    var str = ".(";
+		    string rest;
+		    var marker = ".(";
 		    // ".(" at index 0 is not matched. At least two characters must follow the last ")", or
 		    // the Substring on the next lines throws.
-		    if (string_0.IndexOf(str, StringComparison.Ordinal) > 0)
+		    if (text.IndexOf(marker, StringComparison.Ordinal) > 0)
 		    {
-		        var num = string_0.LastIndexOf(str, StringComparison.Ordinal) + 1;
-		        var num2 = string_0.LastIndexOf(")", StringComparison.Ordinal) + 1;
-		        string str2 = string_0.Substring(num, num2 - num);
-		        string str3 = string_0.Substring(num2, str.Length);
-		        if (string_0.Length > num2 + str.Length)
+		        var openIndex = text.LastIndexOf(marker, StringComparison.Ordinal) + 1;
+		        var afterClose = text.LastIndexOf(")", StringComparison.Ordinal) + 1;
+		        string bracketed = text.Substring(openIndex, afterClose - openIndex);
+		        string afterBracket = text.Substring(afterClose, marker.Length);
+		        if (text.Length > afterClose + marker.Length)
 		        {
-		            str4 = string_0.Substring(num2 + str.Length);
+		            rest = text.Substring(afterClose + marker.Length);
 		        }
 		        else
 		        {
-		            str4 = "";
+		            rest = "";
 		        }
-		        return str3 + str2 + str4;
+		        return afterBracket + bracketed + rest;
 		    }
-		    return string_0;
+		    return text;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string GetTextNumberFromValue(int int_0)
+		public static string GetTextNumberFromValue(int value)
 		{
 		    // Values 1 to 19 map to slot value - 1, 200 maps to slot 19, and anything else maps to
 		    // slot 20. TextNumbers must hold 21 entries.
-		    switch (int_0)
+		    switch (value)
 		    {
 		        case 1:
 		            return GeneralUtilities.TextNumbers[0];
@@ -1317,439 +1317,426 @@ namespace quaralin
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static int CountSubStringInString(string string_0, string string_1)
+		public static int CountSubStringInString(string text, string part)
 		{
 			// Without this guard, IndexOf of an empty string would return the start index and the
 			// loop would never end.
-			if (string.IsNullOrEmpty(string_1))
+			if (string.IsNullOrEmpty(part))
 			{
 				return 0;
 			}
-			int num = 0;
-			int num2 = string_1.Length;
+			int count = 0;
+			int partLength = part.Length;
 			int start = 0;
 			for (;;)
 			{
-				int num4 = string_0.IndexOf(string_1, start);
-				if (num4 < 0)
+				int index = text.IndexOf(part, start);
+				if (index < 0)
 				{
 					break;
 				}
-				num++;
+				count++;
 				// Advancing by the match length counts non-overlapping matches: "aaaa" contains
 				// "aa" twice. This IndexOf overload compares using the current culture.
-				start = num4 + num2;
+				start = index + partLength;
 			}
-			return num;
+			return count;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float scale1(float float_0)
+		public static float scale1(float x)
 		{
 		    float result;
 		    // A positive x gives (x - 1)/4 + 1, so 5 gives 2. Otherwise the reciprocal of the same
 		    // form on |x| is used, so -5 gives 0.5, and 0 gives 1/0.75 = 1.333.
-		    if (float_0 > 0.0)
+		    if (x > 0f)
 		    {
-		        result = (float_0 - 1f)/4f + 1f;
+		        result = (x - 1f)/4f + 1f;
 		    }
 		    else
 		    {
-		        result = 1f/((((float) Math.Abs(float_0) - 1f)/4f) + 1f);
+		        result = 1f/(((Math.Abs(x) - 1f)/4f) + 1f);
 		    }
 		    return result;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static bool isPulley(int int_0)
+		public static bool isPulley(int typeCode)
 		{
-			return int_0 == 5 || int_0 == 6 || int_0 == 20 || int_0 == 21;
+			return typeCode == 5 || typeCode == 6 || typeCode == 20 || typeCode == 21;
 		}
 
 		/// <summary>
-		/// The table needs at least five columns and a row int_0. Floats are written in the current
+		/// The table needs at least five columns and the given row. Floats are written in the current
 		/// culture.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void addTableLine(int int_0, string string_0, float float_0, float float_1, string string_1, string string_2, ref string[,] string_3)
+		public static void addTableLine(int row, string label, float first, float second, string third, string fourth, ref string[,] table)
 		{
-			string_3[int_0, 0] = string_0;
-			string_3[int_0, 1] = Convert.ToString(float_0);
-			string_3[int_0, 2] = Convert.ToString(float_1);
-			string_3[int_0, 3] = Convert.ToString(string_1);
-			string_3[int_0, 4] = Convert.ToString(string_2);
+			table[row, 0] = label;
+			table[row, 1] = Convert.ToString(first);
+			table[row, 2] = Convert.ToString(second);
+			table[row, 3] = Convert.ToString(third);
+			table[row, 4] = Convert.ToString(fourth);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void addTableLine(int int_0, string string_0, float float_0, int int_1, float float_1, string string_1, string string_2, ref string[,] string_3)
+		public static void addTableLine(int row, string label, float first, int replacement, float second, string third, string fourth, ref string[,] table)
 		{
-			string_3[int_0, 0] = string_0;
-			string_3[int_0, 1] = Convert.ToString(float_0);
-			// A nonzero int_1 replaces column 1. Column 2 is then (float_1 - float_0)/1.325 +
-			// float_0, so 10 and 23.25 give 20. Otherwise it is float_1/1.318065, so 13.18065
+			table[row, 0] = label;
+			table[row, 1] = Convert.ToString(first);
+			// A nonzero replacement goes into column 1. Column 2 is then (second - first)/1.325 +
+			// first, so 10 and 23.25 give 20. Otherwise it is second/1.318065, so 13.18065
 			// gives 10.
-			if (int_1 != 0)
+			if (replacement != 0)
 			{
-				string_3[int_0, 1] = Convert.ToString(int_1);
+				table[row, 1] = Convert.ToString(replacement);
 			}
-			if (int_1 != 0)
+			if (replacement != 0)
 			{
-			    string_3[int_0, 2] = Convert.ToString((float_1 - float_0)/1.325f + float_0);
-			}
-			else
-			{
-			    string_3[int_0, 2] = Convert.ToString(float_1/1.318065f);
-			}
-			string_3[int_0, 3] = Convert.ToString(string_1);
-			string_3[int_0, 4] = Convert.ToString(string_2);
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void addTableLine(int int_0, string string_0, string string_1, string string_2, ref string[,] string_3)
-		{
-			string_3[int_0, 0] = string_0;
-			string_3[int_0, 1] = Convert.ToString(string_1);
-			string_3[int_0, 2] = Convert.ToString(string_2);
-			string_3[int_0, 3] = "";
-			string_3[int_0, 4] = "";
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void addTableLine(int int_0, string string_0, string string_1, int int_1, string string_2, ref string[,] string_3)
-		{
-			string_3[int_0, 0] = string_0;
-			string_3[int_0, 1] = Convert.ToString(string_1);
-			if (int_1 != 0)
-			{
-				string_3[int_0, 1] = Convert.ToString(int_1);
-			}
-			if (int_1 != 0)
-			{
-			    string_3[int_0, 2] = Convert.ToString((Convert.ToSingle(string_2) - Convert.ToSingle(string_1))/1.325f +
-			                          Convert.ToSingle(string_1));
+			    table[row, 2] = Convert.ToString((second - first)/1.325f + first);
 			}
 			else
 			{
-				string_3[int_0, 2] = Convert.ToString(Convert.ToSingle(string_2) / 1.318065f);
+			    table[row, 2] = Convert.ToString(second/1.318065f);
 			}
-			string_3[int_0, 3] = "";
-			string_3[int_0, 4] = "";
+			table[row, 3] = Convert.ToString(third);
+			table[row, 4] = Convert.ToString(fourth);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static void addTableLine(int row, string label, string first, string second, ref string[,] table)
+		{
+			table[row, 0] = label;
+			table[row, 1] = Convert.ToString(first);
+			table[row, 2] = Convert.ToString(second);
+			table[row, 3] = "";
+			table[row, 4] = "";
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static void addTableLine(int row, string label, string first, int replacement, string second, ref string[,] table)
+		{
+			table[row, 0] = label;
+			table[row, 1] = Convert.ToString(first);
+			if (replacement != 0)
+			{
+				table[row, 1] = Convert.ToString(replacement);
+			}
+			if (replacement != 0)
+			{
+			    table[row, 2] = Convert.ToString((Convert.ToSingle(second) - Convert.ToSingle(first))/1.325f +
+			                          Convert.ToSingle(first));
+			}
+			else
+			{
+				table[row, 2] = Convert.ToString(Convert.ToSingle(second) / 1.318065f);
+			}
+			table[row, 3] = "";
+			table[row, 4] = "";
 		}
 
 		/// <summary>
-		/// Rotates (float_0, float_1) counter-clockwise about the origin by float_2 degrees. For
+		/// Rotates (x, y) counter-clockwise about the origin by the given degrees. For
 		/// example, (1, 0) turned by 90 gives about (0, 1).
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void rotatePt(ref float float_0, ref float float_1, float float_2)
+		public static void rotatePt(ref float x, ref float y, float degrees)
 		{
-		    // The new x is held in num2 because the new y on the next line still needs the
+		    // The new x is held in newX because the new y on the next line still needs the
 		    // original x.
-		    var num2 = (float) (Math.Cos((double) float_2*Math.PI/180.0)*float_0) -
-		               (float) (Math.Sin((double) float_2*Math.PI/180.0)*float_1);
-		    float_1 = (float) (Math.Sin((double) float_2*Math.PI/180.0)*float_0) +
-		              (float) (Math.Cos((double) float_2*Math.PI/180.0)*float_1);
-		    float_0 = num2;
+		    var newX = (float) (Math.Cos((double) degrees*Math.PI/180.0)*x) -
+		               (float) (Math.Sin((double) degrees*Math.PI/180.0)*y);
+		    y = (float) (Math.Sin((double) degrees*Math.PI/180.0)*x) +
+		              (float) (Math.Cos((double) degrees*Math.PI/180.0)*y);
+		    x = newX;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static double Convertdb(string string_0)
+		public static double Convertdb(string text)
 		{
-		    return Convert.ToDouble(GeneralUtilities.ProcessAndRemoveProblem(string_0, null));
+		    return Convert.ToDouble(GeneralUtilities.ProcessAndRemoveProblem(text, null));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static int ConvertInt(string string_0)
+		public static int ConvertInt(string text)
 		{
-		    return Convert.ToInt32(Math.Round(Convert.ToDouble(GeneralUtilities.ProcessAndRemoveProblem(string_0, null))));
+		    return Convert.ToInt32(Math.Round(Convert.ToDouble(GeneralUtilities.ProcessAndRemoveProblem(text, null))));
 		}
 
 		/// <summary>
-		/// Multiplies double_0 (int_0 rows, with as many columns as double_0 has) by the vector
-		/// double_1 into double_2. The product is built in a separate buffer first, so double_2 may
-		/// be the same array as double_1. double_2 needs at least int_0 entries.
+		/// Multiplies the first rows of matrix (all its columns) by vector into result. The
+		/// product is built in a separate buffer first, so result may be the same array as vector.
+		/// result needs at least that many entries.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void MatdotAb(int int_0, double[,] double_0, double[] double_1, double[] double_2)
+		public static void MatdotAb(int rows, double[,] matrix, double[] vector, double[] result)
 		{
-			double[] array = new double[double_2.GetUpperBound(0) + 1];
-		    var num = (uint) int_0;
-			for (uint num2 = 0u; num2 < num; num2 += 1u)
-			    array[(int) num2] = 0;
+			double[] product = new double[result.GetUpperBound(0) + 1];
+		    var limit = (uint) rows;
+			for (uint i = 0u; i < limit; i += 1u)
+			    product[(int) i] = 0;
 
-			int num4 = double_0.GetLength(1);
-			num = (uint)(num4 - 1);
-			for (uint j = 0u; j <= num; j += 1u)
+			int columns = matrix.GetLength(1);
+			limit = (uint)(columns - 1);
+			for (uint j = 0u; j <= limit; j += 1u)
 			{
-				for (int num5 = 0; num5 <= int_0 - 1; num5++)
+				for (int i = 0; i <= rows - 1; i++)
 				{
-					array[num5] += double_0[num5, (int)j] * double_1[(int)j];
+					product[i] += matrix[i, (int)j] * vector[(int)j];
 				}
 			}
-		    var num6 = int_0 - 1;
-		    for (var num7 = 0; num7 <= num6; num7 += 1)
-		        double_2[num7] = array[num7];
+		    for (var i = 0; i <= rows - 1; i += 1)
+		        result[i] = product[i];
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string mPaToPSI_string(float float_0)
+		public static string mPaToPSI_string(float mpa)
 		{
 		    // The result is truncated, not rounded, to two decimals: 100 gives 14.5038, written as
 		    // "14.5".
-		    var asDouble = float_0/6.89476;
-		    asDouble = Math.Floor(asDouble * 100.0) / 100.0;
-		    return asDouble.ToString();
+		    var psi = mpa/6.89476;
+		    psi = Math.Floor(psi * 100.0) / 100.0;
+		    return psi.ToString();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string figNumber(int int_0, int int_1, int int_2)
+		public static string figNumber(int first, int second, int third)
 		{
-		    return GeneralUtilities.FigureLabels[0] + int_0.ToString() + "." + int_1.ToString() + "." + int_2.ToString();
+		    return GeneralUtilities.FigureLabels[0] + first.ToString() + "." + second.ToString() + "." + third.ToString();
 		}
 
 		/// <summary>
-		/// Multiplies double_0 (int_0 rows) by double_1 (int_2 columns). The inner size comes from
-		/// the column count of double_0. The result is buffered, so double_2 may share an array
-		/// with an input whose size fits. double_2 needs at least int_0 rows and int_2 columns.
+		/// Multiplies left by right for the first rows × columns entries of the product. The inner
+		/// size comes from the column count of left, not from inner. The result is buffered, so
+		/// result may share an array with an input whose size fits. result needs at least that size.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void Matdotdifsize(int int_0, int int_1, int int_2, double[,] double_0, double[,] double_1, double[,] double_2)
+		public static void Matdotdifsize(int rows, int inner, int columns, double[,] left, double[,] right, double[,] result)
 		{
-			double[,] array = new double[double_2.GetUpperBound(0) + 1, double_2.GetUpperBound(1) + 1];
-			uint num = (uint)int_0;
-			for (uint i = 0u; i < num; i += 1u)
+			double[,] product = new double[result.GetUpperBound(0) + 1, result.GetUpperBound(1) + 1];
+			uint limit = (uint)rows;
+			for (uint i = 0u; i < limit; i += 1u)
 			{
-				uint num2 = (uint)int_2;
-				for (uint num3 = 0u; num3 < num2; num3 += 1u)
+				for (uint j = 0u; j < (uint)columns; j += 1u)
 				{
-					array[(int)i, (int)num3] = 0.0;
+					product[(int)i, (int)j] = 0.0;
 				}
 			}
-			int num4 = double_0.GetLength(1);
-			num = (uint)(num4 - 1);
-			for (uint num5 = 0u; num5 <= num; num5 += 1u)
+			int innerSize = left.GetLength(1);
+			limit = (uint)(innerSize - 1);
+			for (uint k = 0u; k <= limit; k += 1u)
 			{
-				for (int num6 = 0; num6 <= int_0 - 1; num6++)
+				for (int i = 0; i <= rows - 1; i++)
 				{
-					for (int num7 = 0; num7 <= int_2 - 1; num7++)
+					for (int j = 0; j <= columns - 1; j++)
 					{
-						array[num6, num7] += double_0[num6, (int)num5] * double_1[(int)num5, num7];
+						product[i, j] += left[i, (int)k] * right[(int)k, j];
 					}
 				}
 			}
-		    var num8 = int_0 - 1;
-		    for (var num9 = 0; num9 <= num8; num9 += 1)
+		    for (var i = 0; i <= rows - 1; i += 1)
 		    {
-		        var num10 = int_2 - 1;
-		        for (var num11 = 0; num11 <= num10; num11 += 1)
-		            double_2[num9, num11] = array[num9, num11];
+		        for (var j = 0; j <= columns - 1; j += 1)
+		            result[i, j] = product[i, j];
 		    }
 		}
 
 		/// <summary>
-		/// Multiplies the int_0 × int_1 matrix double_0 by the vector double_1. The result is
-		/// buffered, so double_2 may be double_1 when the sizes allow it.
+		/// Multiplies the rows × columns matrix by vector. The result is buffered, so result may
+		/// be vector when the sizes allow it.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void Matdotdifsize1(int int_0, int int_1, double[,] double_0, double[] double_1, double[] double_2)
+		public static void Matdotdifsize1(int rows, int columns, double[,] matrix, double[] vector, double[] result)
 		{
-		    var arrOut = new double[int_0];
-			for (var i = 0; i <= int_0 - 1; i += 1)
+		    var arrOut = new double[rows];
+			for (var i = 0; i <= rows - 1; i += 1)
 			{
 				arrOut[i] = 0.0;
-				for (var j = 0; j <= int_1 - 1; j += 1)
+				for (var j = 0; j <= columns - 1; j += 1)
 				{
-					arrOut[i] += double_0[i, j]*double_1[j];
+					arrOut[i] += matrix[i, j]*vector[j];
 				}
 			}
-			for (var num4 = 0; num4 <= int_0 - 1; num4 += 1)
-			    double_2[num4] = arrOut[num4];
+			for (var i = 0; i <= rows - 1; i += 1)
+			    result[i] = arrOut[i];
 		}
 
 		/// <summary>
-		/// Transposes the int_0 × int_1 matrix double_0 into the int_1 × int_0 matrix double_1. The
+		/// Transposes the rows × columns matrix into the columns × rows matrix result. The
 		/// copy goes through a buffer, so a square matrix can be transposed in place by passing the
 		/// same array twice.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void Transpose(int int_0, int int_1, double[,] double_0, double[,] double_1)
+		public static void Transpose(int rows, int columns, double[,] matrix, double[,] result)
 		{
-			double[,] array = new double[int_1 - 1 + 1, int_0 - 1 + 1];
-			int num = int_1 - 1;
-			int num2 = 0;
-			while (num2 <= num)
+			double[,] transposed = new double[columns, rows];
+			int column = 0;
+			while (column <= columns - 1)
 			{
-				int num3 = int_0 - 1;
-				for (int num4 = 0; num4 <= num3; num4++)
+				for (int row = 0; row <= rows - 1; row++)
 				{
-					array[num2, num4] = double_0[num4, num2];
+					transposed[column, row] = matrix[row, column];
 				}
-				num2++;
+				column++;
 			}
-		    var num5 = int_0 - 1;
-		    for (var num6 = 0; num6 <= num5; num6 += 1)
+		    for (var i = 0; i <= rows - 1; i += 1)
 		    {
-		        var num7 = int_1 - 1;
-		        for (var num8 = 0; num8 <= num7; num8 += 1)
-		            double_1[num8, num6] = array[num8, num6];
+		        for (var j = 0; j <= columns - 1; j += 1)
+		            result[j, i] = transposed[j, i];
 		    }
 		}
 
 		/// <summary>
-		/// Scales the int_0 × int_0 block of double_0 by double_1. The result is buffered, so
-		/// double_2 may be double_0.
+		/// Scales the size × size block of matrix by factor. The result is buffered, so result
+		/// may be matrix.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void MatdotAscalarb(int int_0, double[,] double_0, double double_1, double[,] double_2)
+		public static void MatdotAscalarb(int size, double[,] matrix, double factor, double[,] result)
 		{
-			var array = new double[int_0 - 1 + 1,int_0 - 1 + 1];
-			uint num = (uint)(int_0 - 1);
-			uint num2 = 0u;
-			while (num2 <= num)
+			var scaled = new double[size, size];
+			uint limit = (uint)(size - 1);
+			uint row = 0u;
+			while (row <= limit)
 			{
-				uint num3 = (uint)(int_0 - 1);
-				for (uint num4 = 0u; num4 <= num3; num4 += 1u)
+				for (uint column = 0u; column <= (uint)(size - 1); column += 1u)
 				{
-					array[(int)num2, (int)num4] = double_0[(int)num2, (int)num4] * double_1;
+					scaled[(int)row, (int)column] = matrix[(int)row, (int)column] * factor;
 				}
-				num2 += 1u;
+				row += 1u;
 			}
-		    var num5 = int_0 - 1;
-		    for (var num6 = 0; num6 <= num5; num6 += 1)
+		    for (var i = 0; i <= size - 1; i += 1)
 		    {
-		        var num7 = int_0 - 1;
-		        for (var num8 = 0; num8 <= num7; num8 += 1)
-		            double_2[num6, num8] = array[num6, num8];
+		        for (var j = 0; j <= size - 1; j += 1)
+		            result[i, j] = scaled[i, j];
 		    }
 		}
 
 		/// <summary>
-		/// This is the rectangular form of the scaling, for int_0 rows and int_1 columns.
+		/// This is the rectangular form of the scaling, for a rows × columns matrix.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void MatdotAscalarb1(int int_0, int int_1, double[,] double_0, double double_1, double[,] double_2)
+		public static void MatdotAscalarb1(int rows, int columns, double[,] matrix, double factor, double[,] result)
 		{
-		    var arrOut = new double[int_0 - 1 + 1, int_1 - 1 + 1];
-			for (var i = 0; i <= int_0 - 1; i += 1)
+		    var arrOut = new double[rows, columns];
+			for (var i = 0; i <= rows - 1; i += 1)
 			{
-				for (var j = 0; j <= int_1 - 1; j += 1)
+				for (var j = 0; j <= columns - 1; j += 1)
 				{
-					arrOut[i, j] = double_0[i, j]*double_1;
+					arrOut[i, j] = matrix[i, j]*factor;
 				}
 			}
 
-		    for (var num3 = 0; num3 <= int_0 - 1; num3 += 1)
-		        for (var num4 = 0; num4 <= int_1 - 1; num4 += 1)
-		            double_2[num3, num4] = arrOut[num3, num4];
+		    for (var i = 0; i <= rows - 1; i += 1)
+		        for (var j = 0; j <= columns - 1; j += 1)
+		            result[i, j] = arrOut[i, j];
 		}
 
 		/// <summary>
-		/// Scales the first int_0 entries of a vector. The output array may be the input.
+		/// Scales the first count entries of a vector. The output array may be the input.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void Matdotascalarb(int int_0, double[] double_0, double double_1, double[] double_2)
+		public static void Matdotascalarb(int count, double[] vector, double factor, double[] result)
 		{
-			double[] array = new double[int_0 - 1 + 1];
-			for (int i = 0; i <= int_0 - 1; i += 1)
+			double[] scaled = new double[count];
+			for (int i = 0; i <= count - 1; i += 1)
 			{
-				array[i] = double_0[i] * double_1;
+				scaled[i] = vector[i] * factor;
 			}
-			for (int num2 = 0; num2 <= int_0 - 1; num2 += 1)
+			for (int i = 0; i <= count - 1; i += 1)
 			{
-				double_2[num2] = array[num2];
+				result[i] = scaled[i];
 			}
 		}
 
 		/// <summary>
-		/// Sorts the rows by their value in column int_0, using the default comparer for T.
+		/// Sorts the rows by their value in the given column, using the default comparer for T.
 		/// Array.Sort is not stable, so rows with equal keys can change order. Every row must have
-		/// an index int_0.
+		/// an entry at that column.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void Sort<T>(T[][] tt_1, int int_0)
+		public static void Sort<T>(T[][] rows, int column)
 		{
 			Comparer<T> comparer = Comparer<T>.Default;
-			Array.Sort<T[]>(tt_1, (first, second) => comparer.Compare(first[int_0], second[int_0]));
+			Array.Sort<T[]>(rows, (first, second) => comparer.Compare(first[column], second[column]));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void Sort(double[] double_0, double[] double_1)
+		public static void Sort(double[] keys, double[] items)
 		{
-			Array.Sort<double, double>(double_0, double_1);
+			Array.Sort<double, double>(keys, items);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void Sort(float[] float_0, float[] float_1)
+		public static void Sort(float[] keys, float[] items)
 		{
-			Array.Sort<float, float>(float_0, float_1);
+			Array.Sort<float, float>(keys, items);
 		}
 
 		/// <summary>
-		/// Sorts double_0 in place together with a copy of int_0, leaving int_0 itself untouched.
+		/// Sorts keys in place together with a copy of values, leaving values itself untouched.
 		/// For example, keys {3, 1, 2} with {0, 1, 2} become {1, 2, 3}, and the method returns {1,
 		/// 2, 0}. Array.Sort throws when there are fewer ints than keys.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static int[] Sort(double[] double_0, int[] int_0)
+		public static int[] Sort(double[] keys, int[] values)
 		{
-		    int[] items = new int[int_0.Length - 1 + 1];
+		    int[] items = new int[values.Length];
 			for (int i = 0; i <= items.Length - 1; i += 1)
 			{
-				items[i] = int_0[i];
+				items[i] = values[i];
 			}
 
-			Array.Sort<double, int>(double_0, items);
+			Array.Sort<double, int>(keys, items);
 			return items;
 		}
 
 		/// <summary>
-		/// The file name is string_1 + "_" + string_0 + ".csv". StreamWriter replaces any existing
+		/// The file name is prefix + "_" + name + ".csv". StreamWriter replaces any existing
 		/// file. One value is written per line.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void WriteMatrix(int[] int_0, string string_0, string string_1)
+		public static void WriteMatrix(int[] values, string name, string prefix)
 		{
-			using (var streamWriter = new StreamWriter(string_1 + "_" + string_0 + ".csv"))
+			using (var streamWriter = new StreamWriter(prefix + "_" + name + ".csv"))
 			{
-			    var num = int_0.Length - 1;
-				for (int i = 0; i <= num; i += 1)
+				for (int i = 0; i <= values.Length - 1; i += 1)
 				{
-					streamWriter.WriteLine(int_0[i]);
+					streamWriter.WriteLine(values[i]);
 				}
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void WriteMatrix(double[] double_0, string string_0, string string_1)
+		public static void WriteMatrix(double[] values, string name, string prefix)
 		{
-			using (StreamWriter streamWriter = new StreamWriter(string_1 + "_" + string_0 + ".csv"))
+			using (StreamWriter streamWriter = new StreamWriter(prefix + "_" + name + ".csv"))
 			{
-				int num = double_0.Length - 1;
-				for (int i = 0; i <= num; i += 1)
+				for (int i = 0; i <= values.Length - 1; i += 1)
 				{
-					streamWriter.WriteLine(double_0[i]);
+					streamWriter.WriteLine(values[i]);
 				}
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void WriteMatrix(double[,] double_0, string string_0, string string_1)
+		public static void WriteMatrix(double[,] matrix, string name, string prefix)
 		{
-			using (var streamWriter = new StreamWriter(string_1 + "_" + string_0 + ".csv"))
+			using (var streamWriter = new StreamWriter(prefix + "_" + name + ".csv"))
 			{
 			    // Length / GetLength(1) is the row count. A matrix with zero columns divides by
 			    // zero here.
-			    var num = double_0.Length/double_0.GetLength(1) - 1;
-				for (var i = 0; i <= num; i += 1)
+			    var lastRow = matrix.Length/matrix.GetLength(1) - 1;
+				for (var i = 0; i <= lastRow; i += 1)
 				{
-					var text = "";
-					var num2 = double_0.Length/double_0.GetLength(0) - 1;
-					for (var j = 0; j <= num2; j += 1)
+					var line = "";
+					var lastColumn = matrix.Length/matrix.GetLength(0) - 1;
+					for (var j = 0; j <= lastColumn; j += 1)
 					{
 						// Invariant culture, so a decimal comma never runs into the field commas.
-						text = text + double_0[i, j].ToString(CultureInfo.InvariantCulture) + ",";
+						line = line + matrix[i, j].ToString(CultureInfo.InvariantCulture) + ",";
 					}
-					streamWriter.WriteLine(text.Substring(0, text.Length - 1));
+					streamWriter.WriteLine(line.Substring(0, line.Length - 1));
 				}
 				// Each call writes "\n" plus a line terminator, leaving blank lines after the
 				// matrix.
@@ -1759,9 +1746,9 @@ namespace quaralin
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string WriteLine(string string_0)
+		public static string WriteLine(string text)
 		{
-		    return string_0;
+		    return text;
 		}
 
 		/// <summary>
