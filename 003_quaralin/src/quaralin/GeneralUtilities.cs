@@ -122,10 +122,10 @@ namespace quaralin
 		public static float CoefFriction(float angle, float value)
 		{
 		    // angle is in degrees, and half of it goes through tan. The bracketed value
-		    // passes through SquareDouble, so it is treated as degrees and converted to radians
+		    // passes through DegreesToRadiansDouble, so it is treated as degrees and converted to radians
 		    // before being subtracted from π/2. For example, angle = 90 and value = 1 give tan
 		    // = 1, a bracket of 1, and a result of 1.5708 - 0.01745 = 1.5533.
-		    return Convert.ToSingle(Math.PI / 2 - GeneralUtilities.SquareDouble( value / (value + Math.Tan(Math.PI / 180.0 * angle / 2)) *  2*Math.Tan(Math.PI / 180.0 * angle / 2)));
+		    return Convert.ToSingle(Math.PI / 2 - GeneralUtilities.DegreesToRadiansDouble( value / (value + Math.Tan(Math.PI / 180.0 * angle / 2)) *  2*Math.Tan(Math.PI / 180.0 * angle / 2)));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -261,27 +261,27 @@ namespace quaralin
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float Square(float degrees)
+		public static float DegreesToRadians(float degrees)
 		{
 			// Converts degrees to radians: 180 gives 3.14159.
 			return (float)(degrees * Math.PI / 180.0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float Cube(float radians)
+		public static float RadiansToDegrees(float radians)
 		{
 			// Converts radians to degrees: π gives 180.
 			return (float)(radians * 180.0 / Math.PI);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static double SquareDouble(double degrees)
+		public static double DegreesToRadiansDouble(double degrees)
 		{
 			return degrees * Math.PI / 180.0;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static double CubeDouble(double radians)
+		public static double RadiansToDegreesDouble(double radians)
 		{
 			return radians * 180.0 / Math.PI;
 		}
@@ -299,7 +299,7 @@ namespace quaralin
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float ToRadians(float radians)
+		public static float ToDegrees(float radians)
 		{
 			// Multiplies by 180/π, so π in gives 180 out.
 			return radians * 180.0f / (float)Math.PI;
@@ -314,19 +314,19 @@ namespace quaralin
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static float asin(float value)
 		{
-			return (float)GeneralUtilities.CubeDouble(Math.Asin(value));
+			return (float)GeneralUtilities.RadiansToDegreesDouble(Math.Asin(value));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static float acos(float value)
 		{
-			return (float)GeneralUtilities.CubeDouble(Math.Acos(value));
+			return (float)GeneralUtilities.RadiansToDegreesDouble(Math.Acos(value));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static float atan(float value)
 		{
-		    return (float)GeneralUtilities.CubeDouble(Math.Atan(value));
+		    return (float)GeneralUtilities.RadiansToDegreesDouble(Math.Atan(value));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -339,7 +339,7 @@ namespace quaralin
 		        ? 89.9
 		        : ((y1 - y2 <= 1.0 && y1 - y2 > 0.0)
 		            ? -89.9
-		            : GeneralUtilities.CubeDouble(Math.Atan((x1 - x2 + 0.001f) / (y1 - y2 + 0.001f)))));
+		            : GeneralUtilities.RadiansToDegreesDouble(Math.Atan((x1 - x2 + 0.001f) / (y1 - y2 + 0.001f)))));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -347,7 +347,7 @@ namespace quaralin
 		{
 		    // This uses atan of a ratio, not of two arguments, so the result stays within ±90
 		    // degrees. A zero denominator gives ±90 through infinity, and 0 / 0 gives NaN.
-		    return (float)GeneralUtilities.CubeDouble( Math.Atan(numerator / denominator));
+		    return (float)GeneralUtilities.RadiansToDegreesDouble( Math.Atan(numerator / denominator));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -369,7 +369,7 @@ namespace quaralin
 		{
 		    // x / sqrt(x² + 1) is then multiplied by π/180. For example, 1 gives 0.7071, then
 		    // 0.01234.
-		    return (float)GeneralUtilities.SquareDouble( x / Math.Sqrt((x * x) + 1.0));
+		    return (float)GeneralUtilities.DegreesToRadiansDouble( x / Math.Sqrt((x * x) + 1.0));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -396,7 +396,7 @@ namespace quaralin
 		public static float Hypotenuse(float x, float y)
 		{
 		    // x / sqrt(x² + y²) multiplied by π/180. Both inputs zero give 0 / 0, which is NaN.
-		    return (float)GeneralUtilities.SquareDouble( x / Math.Sqrt((x * x) + (y * y)));
+		    return (float)GeneralUtilities.DegreesToRadiansDouble( x / Math.Sqrt((x * x) + (y * y)));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -411,7 +411,7 @@ namespace quaralin
 		public static float Difference(float x, float y)
 		{
 		    // y / sqrt(x² + y²) multiplied by π/180. Both inputs zero give NaN.
-		    return (float)GeneralUtilities.SquareDouble( y / Math.Sqrt((x * x) + (y * y)));
+		    return (float)GeneralUtilities.DegreesToRadiansDouble( y / Math.Sqrt((x * x) + (y * y)));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1932,12 +1932,12 @@ namespace quaralin
 		    float pointX = (float) (x2 + Math.Cos(normals[1])*radius1);
 		    centerY = (float) (pointY - Math.Sin(normals[2])*radius2);
 		    centerX = (float) (pointX - Math.Cos(normals[2])*radius2);
-		    // ToRadians turns radians into degrees, and the next lines multiply by π/180 again, so
+		    // ToDegrees turns radians into degrees, and the next lines multiply by π/180 again, so
 		    // the sine and cosine see normals[1] in radians.
-		    float tangent1Degrees = GeneralUtilities.ToRadians(normals[1]);
+		    float tangent1Degrees = GeneralUtilities.ToDegrees(normals[1]);
 		    tangent1Y = (float) (y2 + Math.Sin((double) tangent1Degrees*Math.PI/180.0)*radius1);
 		    tangent1X = (float) (x2 + Math.Cos((double) tangent1Degrees*Math.PI/180.0)*radius1);
-		    float tangent2Degrees = GeneralUtilities.ToRadians(normals[0]);
+		    float tangent2Degrees = GeneralUtilities.ToDegrees(normals[0]);
 		    tangent2Y = (float) (y2 + Math.Sin((double) tangent2Degrees*Math.PI/180.0)*radius1);
 		    tangent2X = (float) (x2 + Math.Cos((double) tangent2Degrees*Math.PI/180.0)*radius1);
 		}
@@ -1997,7 +1997,7 @@ namespace quaralin
 		    {
 		        angles[0] = (angle1 - angle2)*4f/5f + angle2;
 		        angles[1] = (angle3 - angle2)*4f/5f + angle2;
-		        angles[2] = GeneralUtilities.Square(angleDifference);
+		        angles[2] = GeneralUtilities.DegreesToRadians(angleDifference);
 		        angles[3] = 0f;
 		        angles[4] = 0f;
 		        angles[5] = 0f;
@@ -2255,10 +2255,10 @@ namespace quaralin
 		    out2 = (float) (pointX - Math.Cos(normal2)*radius2);
 		    // As in the first variant, this converts to degrees and back, so the sine and cosine
 		    // receive normals[1] and normals[0] in radians.
-		    float tangent1Degrees = GeneralUtilities.ToRadians(normals[1]);
+		    float tangent1Degrees = GeneralUtilities.ToDegrees(normals[1]);
 		    out3 = (float) (y2 + Math.Sin((double) tangent1Degrees*Math.PI/180.0)*radius1);
 		    out4 = (float) (x2 + Math.Cos((double) tangent1Degrees*Math.PI/180.0)*radius1);
-		    float tangent2Degrees = GeneralUtilities.ToRadians(normals[0]);
+		    float tangent2Degrees = GeneralUtilities.ToDegrees(normals[0]);
 		    out5 = (float) (y2 + Math.Sin((double) tangent2Degrees*Math.PI/180.0)*radius1);
 		    out6 = (float) (x2 + Math.Cos((double) tangent2Degrees*Math.PI/180.0)*radius1);
 		}
