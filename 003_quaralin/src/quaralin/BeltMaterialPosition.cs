@@ -18,7 +18,7 @@ namespace quaralin
         {
         }
 
-        public void readwrite(BinaryReadWrite e, float value)
+        public void readwrite(BinaryReadWrite rw, float version)
         {
         }
     }
@@ -49,7 +49,7 @@ namespace quaralin
         {
         }
 
-        public void readwrite(BinaryReadWrite e, float value)
+        public void readwrite(BinaryReadWrite rw, float version)
         {
         }
     }

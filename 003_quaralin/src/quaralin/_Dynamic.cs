@@ -71,7 +71,7 @@ namespace quaralin
 		{
 		}
 
-		public void readwrite(BinaryReadWrite e, float o)
+		public void readwrite(BinaryReadWrite rw, float version)
 		{
 		}
 	}

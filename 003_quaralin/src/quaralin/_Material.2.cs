@@ -28,7 +28,7 @@ namespace quaralin
 
         #endregion Initialization
 
-        public void readwrite( BinaryReadWrite e, float o)
+        public void readwrite( BinaryReadWrite rw, float version)
         {
         }
     }

@@ -27,7 +27,7 @@ namespace quaralin
         }
         #endregion
 
-        public void readwrite( BinaryReadWrite e, float o)
+        public void readwrite( BinaryReadWrite rw, float version)
         {
         }
     }

@@ -72,7 +72,7 @@ namespace quaralin
 		{
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public void readwrite(BinaryReadWrite e, float o)
+		public void readwrite(BinaryReadWrite rw, float version)
 		{
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

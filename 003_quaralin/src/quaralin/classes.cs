@@ -31,7 +31,7 @@ namespace quaralin{
 		{
 		
 		}
-		public void readwrite(BinaryReadWrite e, float o)
+		public void readwrite(BinaryReadWrite rw, float version)
 		{
 
 		}
@@ -71,7 +71,7 @@ namespace quaralin{
 		{
 		
 		}
-		public void readwrite(BinaryReadWrite e, float o)
+		public void readwrite(BinaryReadWrite rw, float version)
 		{
 
 		}
@@ -109,7 +109,7 @@ namespace quaralin{
 		{
 		
 		}
-		public void readwrite(BinaryReadWrite e, float o)
+		public void readwrite(BinaryReadWrite rw, float version)
 		{
 	
 		}
@@ -184,7 +184,7 @@ namespace quaralin{
 		{
 		
 		}
-		public void readwrite(BinaryReadWrite e, float o)
+		public void readwrite(BinaryReadWrite rw, float version)
 		{
 	
 		}
@@ -218,7 +218,7 @@ namespace quaralin{
 			
 			}
 			
-			public void readwrite(BinaryReadWrite e, float o)
+			public void readwrite(BinaryReadWrite rw, float version)
 			{
 		
 			}
@@ -263,7 +263,7 @@ namespace quaralin{
 		{
 		
 		}
-		public void readwrite(BinaryReadWrite e, float o)
+		public void readwrite(BinaryReadWrite rw, float version)
 		{
 	
 		}
@@ -308,7 +308,7 @@ namespace quaralin{
 		
 		}
 		
-		public void readwrite(BinaryReadWrite e, float o)
+		public void readwrite(BinaryReadWrite rw, float version)
 		{
 	
 		}
@@ -401,7 +401,7 @@ namespace quaralin{
 		
 		}
 		
-		public void readwrite(BinaryReadWrite e, float o)
+		public void readwrite(BinaryReadWrite rw, float version)
 		{
 	
 		}
@@ -454,7 +454,7 @@ namespace quaralin{
 		
 		}
 		
-		public void readwrite(BinaryReadWrite e, float o)
+		public void readwrite(BinaryReadWrite rw, float version)
 		{
 	
 		}
@@ -510,7 +510,7 @@ namespace quaralin{
 		
 		}
 		
-		public void readwrite(BinaryReadWrite e, float o)
+		public void readwrite(BinaryReadWrite rw, float version)
 		{
 	
 		}		
@@ -665,11 +665,11 @@ namespace quaralin{
 		{
 		
 		}
-		public void readwriteOld(BinaryReadWrite e, float o)
+		public void readwriteOld(BinaryReadWrite rw, float version)
 		{
 
 		}
-		public void readwrite(BinaryReadWrite e, float o)
+		public void readwrite(BinaryReadWrite rw, float version)
 		{
 	
 		}
