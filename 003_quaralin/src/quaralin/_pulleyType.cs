@@ -608,44 +608,44 @@ namespace quaralin
             e.rw_int(ref plottingIndex);
             // Outer loop over rows, inner over columns, so the file holds row 0 then row 1.
             // Swapping the loops would transpose values read from existing files.
-            for (int num = 0; num < 2; num++)
+            for (int row = 0; row < 2; row++)
             {
                 for (int i = 0; i < 4; i++)
                 {
-                    e.rw_float(ref plottingMaxMin[num, i]);
+                    e.rw_float(ref plottingMaxMin[row, i]);
                 }
             }
 
-            for (int num = 0; num < 2; num++)
+            for (int row = 0; row < 2; row++)
             {
                 for (int i = 0; i < 4; i++)
                 {
-                    e.rw_int(ref autoGridMesh[num, i]);
+                    e.rw_int(ref autoGridMesh[row, i]);
                 }
             }
             // Three columns here against four above; each bound follows the array's declared
             // shape.
-            for (int num = 0; num < 2; num++)
+            for (int row = 0; row < 2; row++)
             {
                 for (int i = 0; i < 3; i++)
                 {
 
-                    e.rw_float(ref yeildRatioCriteria[num, i]);
+                    e.rw_float(ref yeildRatioCriteria[row, i]);
                 }
             }
-            for (int num = 0; num < 2; num++)
+            for (int row = 0; row < 2; row++)
             {
                 for (int i = 0; i < 3; i++)
                 {
-                    e.rw_float(ref goodmanRatioCriteria[num, i]);
+                    e.rw_float(ref goodmanRatioCriteria[row, i]);
                 }
             }
 
-            for (int num = 0; num < 2; num++)
+            for (int row = 0; row < 2; row++)
             {
                 for (int i = 0; i < 2; i++)
                 {
-                    e.rw_float(ref resultPointXY[num, i]);
+                    e.rw_float(ref resultPointXY[row, i]);
                 }
             }
 

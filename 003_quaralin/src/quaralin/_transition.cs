@@ -29,8 +29,7 @@ namespace quaralin
             elevation[0] = -1400;
             elevationBeckley = new int[5];
             // Bounded by Length here, while readwrite uses the literal 5.
-            int num = elevationBeckley.Length;
-            for (int i = 0; i < num; i++)
+            for (int i = 0; i < elevationBeckley.Length; i++)
             {
                 elevationBeckley[i] = 0;
             }
