@@ -71,16 +71,16 @@ namespace quaralin
         {
         }
 
-        public static int AddHcPoint(float e, bool o)
+        public static int AddHcPoint(float a, bool b)
         {
             return 0;
         }
 
-        public static void InsertCpRow(int e)
+        public static void InsertCpRow(int index)
         {
         }
 
-        public static int DetermineRadiusSections(int e)
+        public static int DetermineRadiusSections(int index)
         {
             return 0;
         }
@@ -97,16 +97,16 @@ namespace quaralin
         {
         }
 
-        public static void UpdateTypePulley(float[] e, float[] o, int[] x, float[] y, int z)
+        public static void UpdateTypePulley(float[] a, float[] b, int[] c, float[] d, int e)
         {
         }
 
-        public static void UpdateTypeElement(float e, float o, float x, float y, float z, float @as,
-            float by, int @do)
+        public static void UpdateTypeElement(float a, float b, float c, float d, float e, float f,
+            float g, int h)
         {
         }
 
-        public static float PulleyPrintRadius(int e)
+        public static float PulleyPrintRadius(int index)
         {
             return 0;
         }
@@ -115,7 +115,7 @@ namespace quaralin
         {
         }
 
-        public static void SaveStData(int e)
+        public static void SaveStData(int index)
         {
         }
 
@@ -135,7 +135,7 @@ namespace quaralin
         {
         }
 
-        public static void GetSurfaceData(string e, bool o)
+        public static void GetSurfaceData(string a, bool b)
         {
         }
 
@@ -155,8 +155,8 @@ namespace quaralin
         {
         }
 
-        public static void IdlerSpacing(bool e, bool o, bool x, bool y, int z, float @as,
-            float by, float @do, float @if, float @in, int @is, int on)
+        public static void IdlerSpacing(bool a, bool b, bool c, bool d, int e, float f,
+            float g, float h, float i, float j, int k, int l)
         {
         }
 
@@ -168,151 +168,151 @@ namespace quaralin
         {
         }
 
-        public static void Empty(int e)
+        public static void Empty(int index)
         {
         }
 
-        public static void LoadCarry(int e)
+        public static void LoadCarry(int index)
         {
         }
 
-        public static void LoadInclinesOnly(int e)
+        public static void LoadInclinesOnly(int index)
         {
         }
 
-        public static void LoadInclinesAndFlats(int e)
+        public static void LoadInclinesAndFlats(int index)
         {
         }
 
-        public static void LoadLargestIncline(int e)
+        public static void LoadLargestIncline(int index)
         {
         }
 
-        public static void TwoLoadLargestInclines(int e)
+        public static void TwoLoadLargestInclines(int index)
         {
         }
 
-        public static void FindIncline(ref int e, ref int o, int x)
+        public static void FindIncline(ref int a, ref int b, int c)
         {
         }
 
-        public static void LoadDeclines(int e)
+        public static void LoadDeclines(int index)
         {
         }
 
-        public static void LoadDeclinesAndFlats(int e)
+        public static void LoadDeclinesAndFlats(int index)
         {
         }
 
-        public static void LoadLargestDecline(int e)
+        public static void LoadLargestDecline(int index)
         {
         }
 
-        public static void TwoLoadLargestDeclines(int e)
+        public static void TwoLoadLargestDeclines(int index)
         {
         }
 
-        public static void FindDecline(ref int e, ref int o, int x)
+        public static void FindDecline(ref int a, ref int b, int c)
         {
         }
 
-        public static void LoadFullExceptDecline(int e)
+        public static void LoadFullExceptDecline(int index)
         {
         }
 
-        public static void LoadFullExceptIncline(int e)
+        public static void LoadFullExceptIncline(int index)
         {
         }
 
-        public static void GetElemPower(ref float[] e)
+        public static void GetElemPower(ref float[] values)
         {
         }
 
-        public static void LoadOnMax(int e)
+        public static void LoadOnMax(int index)
         {
         }
 
-        public static void LoadOnMax(int e, float[] o)
+        public static void LoadOnMax(int index, float[] values)
         {
         }
 
-        public static void LoadOnMin(int e)
+        public static void LoadOnMin(int index)
         {
         }
 
-        public static void LoadOnMin(int e, float[] o)
+        public static void LoadOnMin(int index, float[] values)
         {
         }
 
-        public static void UnloadMin(int e)
+        public static void UnloadMin(int index)
         {
         }
 
-        public static void UnloadMin(int e, float[] o)
+        public static void UnloadMin(int index, float[] values)
         {
         }
 
-        public static void UnloadMax(int e)
+        public static void UnloadMax(int index)
         {
         }
 
-        public static void UnloadMax(int e, float[] o)
+        public static void UnloadMax(int index, float[] values)
         {
         }
 
-        public static void LoadElevationMinMax(int e)
+        public static void LoadElevationMinMax(int index)
         {
         }
 
-        public static void LoadElevationMaxMin(int e)
+        public static void LoadElevationMaxMin(int index)
         {
         }
 
-        public static void ReverseFull(int e)
+        public static void ReverseFull(int index)
         {
         }
 
-        public static void ReverseInclinesOnly(int e)
+        public static void ReverseInclinesOnly(int index)
         {
         }
 
-        public static void ReverseInclinesAndFlats(int e)
+        public static void ReverseInclinesAndFlats(int index)
         {
         }
 
-        public static void ReverseDeclines(int e)
+        public static void ReverseDeclines(int index)
         {
         }
 
-        public static void ReturnSide(int e)
+        public static void ReturnSide(int index)
         {
         }
 
-        public static void ReturnCarrySide(int e)
+        public static void ReturnCarrySide(int index)
         {
         }
 
-        public static void ReturnSideInclines(int e)
+        public static void ReturnSideInclines(int index)
         {
         }
 
-        public static void ReturnSideDeclines(int e)
+        public static void ReturnSideDeclines(int index)
         {
         }
 
-        public static void ReturnCarryInclines(int e)
+        public static void ReturnCarryInclines(int index)
         {
         }
 
-        public static void ReturnCarryDeclines(int e)
+        public static void ReturnCarryDeclines(int index)
         {
         }
 
-        public static void MaxRadius(int e, ref float o, ref string x)
+        public static void MaxRadius(int a, ref float b, ref string c)
         {
         }
 
-        public static void MaxRadiusHC(int e, ref float o, ref string x)
+        public static void MaxRadiusHC(int a, ref float b, ref string c)
         {
         }
 
