@@ -30,11 +30,11 @@ namespace quaralin
         /// </summary>
         public static bool showBasicPlot = false;
         public static bool isPipeCarry = true;
-        public static float Plot(ChartControl e, Chart o, BeltMaterialPosition x, bool y)
+        public static float Plot(ChartControl control, Chart chart, BeltMaterialPosition bmp, bool option)
         {
             return 0;
         }
-        public static float Plot2(ChartControl e, Chart o, BeltMaterialPosition x, BeltMaterialPosition y, bool z)
+        public static float Plot2(ChartControl control, Chart chart, BeltMaterialPosition bmp, BeltMaterialPosition bmp2, bool option)
         {
             return 0;
         }
@@ -46,36 +46,36 @@ namespace quaralin
             
         }
 
-        public static void PlotHC(ChartControl e, Chart o, BeltMaterialPositionHC x, bool y, bool inverted, bool diag)
+        public static void PlotHC(ChartControl control, Chart chart, BeltMaterialPositionHC bmp, bool option, bool inverted, bool diag)
         {
            
         }
-        public static void PlotHCwithLabel(ChartControl e, Chart o, BeltMaterialPositionHC x, bool y, bool inverted, bool diag)
+        public static void PlotHCwithLabel(ChartControl control, Chart chart, BeltMaterialPositionHC bmp, bool option, bool inverted, bool diag)
         {
            
         }
-        public static void PlotSmallLabel(ChartControl e, Chart o, BeltMaterialPosition x, bool y, bool diag)
+        public static void PlotSmallLabel(ChartControl control, Chart chart, BeltMaterialPosition bmp, bool option, bool diag)
         {
            
         }
-        public static void PlotBottomLabel(ChartControl e, Chart o, BeltMaterialPosition x, bool y)
+        public static void PlotBottomLabel(ChartControl control, Chart chart, BeltMaterialPosition bmp, bool option)
         {
             
         }
-        public static void PlotMaterialSMH(ChartControl e, Chart o)
+        public static void PlotMaterialSMH(ChartControl control, Chart chart)
         {
            
         }
-        public static void PlotFeeder(ChartControl e, Chart o, BeltMaterialPosition x, bool y, int k, int feederBorderIncrement, Color feederColor)
+        public static void PlotFeeder(ChartControl control, Chart chart, BeltMaterialPosition bmp, bool option, int k, int feederBorderIncrement, Color feederColor)
         {
             
         }
 
-        public static void PlotMaterialFrameBlank(ChartControl e)
+        public static void PlotMaterialFrameBlank(ChartControl control)
         {
             
         }
-        public static void PlotMaterialFrame(ChartControl e)
+        public static void PlotMaterialFrame(ChartControl control)
         {
             
         }
