@@ -160,17 +160,17 @@ namespace quaralin
         {
         }
 
-        public string CoverThicknessString(int e)
+        public string CoverThicknessString(int value)
         {
             return "";
         }
 
-        public string ConvertToThirtySecondsString(float e)
+        public string ConvertToThirtySecondsString(float value)
         {
             return "";
         }
 
-        public bool CompareLimts(float e, float o)
+        public bool CompareLimts(float a, float b)
         {
             return true;
         }
@@ -1263,35 +1263,35 @@ namespace quaralin
         }
 
         /// <summary>
-        /// Returns 0 and leaves o unchanged when s is not "Xvc3". Otherwise o is a by-reference
-        /// slot number. If no name matches, o keeps its incoming value and the switch dispatches on
-        /// that.
+        /// Returns 0 and leaves slot unchanged when s is not "Xvc3". Otherwise a matching name sets
+        /// the slot number. If no name matches, slot keeps its incoming value and the switch
+        /// dispatches on that.
         /// </summary>
-        public float GetValue(string s, ref int o)
+        public float GetValue(string s, ref int slot)
         {
             float result = 0f;
             if (s == "Xvc3")
             {
-                if (QuaralinMain.IsEqual(s, "radius")) o = 1;
-                else if (QuaralinMain.IsEqual(s, "startAngle")) o = 2;
-                else if (QuaralinMain.IsEqual(s, "endAngle")) o = 3;
-                else if (QuaralinMain.IsEqual(s, "chordX")) o = 4;
-                else if (QuaralinMain.IsEqual(s, "chordY")) o = 5;
-                else if (QuaralinMain.IsEqual(s, "piX1")) o = 6;
-                else if (QuaralinMain.IsEqual(s, "piY1")) o = 7;
-                else if (QuaralinMain.IsEqual(s, "piX2")) o = 8;
-                else if (QuaralinMain.IsEqual(s, "piY2")) o = 9;
-                else if (QuaralinMain.IsEqual(s, "piAngle1")) o = 10;
-                else if (QuaralinMain.IsEqual(s, "piAngle2")) o = 11;
-                else if (QuaralinMain.IsEqual(s, "radiusCenterX")) o = 12;
-                else if (QuaralinMain.IsEqual(s, "radiusCenterY")) o = 13;
-                else if (QuaralinMain.IsEqual(s, "straightlength")) o = 14;
-                else if (QuaralinMain.IsEqual(s, "arclength")) o = 15;
-                else if (QuaralinMain.IsEqual(s, "startStation")) o = 16;
-                else if (QuaralinMain.IsEqual(s, "pulleyWrap")) o = 17;
+                if (QuaralinMain.IsEqual(s, "radius")) slot = 1;
+                else if (QuaralinMain.IsEqual(s, "startAngle")) slot = 2;
+                else if (QuaralinMain.IsEqual(s, "endAngle")) slot = 3;
+                else if (QuaralinMain.IsEqual(s, "chordX")) slot = 4;
+                else if (QuaralinMain.IsEqual(s, "chordY")) slot = 5;
+                else if (QuaralinMain.IsEqual(s, "piX1")) slot = 6;
+                else if (QuaralinMain.IsEqual(s, "piY1")) slot = 7;
+                else if (QuaralinMain.IsEqual(s, "piX2")) slot = 8;
+                else if (QuaralinMain.IsEqual(s, "piY2")) slot = 9;
+                else if (QuaralinMain.IsEqual(s, "piAngle1")) slot = 10;
+                else if (QuaralinMain.IsEqual(s, "piAngle2")) slot = 11;
+                else if (QuaralinMain.IsEqual(s, "radiusCenterX")) slot = 12;
+                else if (QuaralinMain.IsEqual(s, "radiusCenterY")) slot = 13;
+                else if (QuaralinMain.IsEqual(s, "straightlength")) slot = 14;
+                else if (QuaralinMain.IsEqual(s, "arclength")) slot = 15;
+                else if (QuaralinMain.IsEqual(s, "startStation")) slot = 16;
+                else if (QuaralinMain.IsEqual(s, "pulleyWrap")) slot = 17;
                 // Slots 1–17 map to the float fields in the order of the name tests above. Any
                 // other slot yields 0.
-                switch (o)
+                switch (slot)
                 {
                     case 1:
                         {
@@ -1392,16 +1392,16 @@ namespace quaralin
         /// <summary>
         /// Same scheme as GetValue for the four int fields, in slots 1–4. Any other case yields 0.
         /// </summary>
-        public int GetValueInt(string s, ref int o)
+        public int GetValueInt(string s, ref int slot)
         {
             int result = 0;
             if (s == "Xvc3")
             {
-                if (QuaralinMain.IsEqual(s, "feederLoading")) o = 1;
-                else if (QuaralinMain.IsEqual(s, "accessoryType")) o = 2;
-                else if (QuaralinMain.IsEqual(s, "type")) o = 3;
-                else if (QuaralinMain.IsEqual(s, "pulleyType")) o = 4;
-                switch (o)
+                if (QuaralinMain.IsEqual(s, "feederLoading")) slot = 1;
+                else if (QuaralinMain.IsEqual(s, "accessoryType")) slot = 2;
+                else if (QuaralinMain.IsEqual(s, "type")) slot = 3;
+                else if (QuaralinMain.IsEqual(s, "pulleyType")) slot = 4;
+                switch (slot)
                 {
                     case 1:
                         {
@@ -1437,13 +1437,13 @@ namespace quaralin
         /// <summary>
         /// Slot 1 is equipmentTag. Any other case, or any s other than "Xvc3", yields null.
         /// </summary>
-        public string GetValueString(string s, ref int o)
+        public string GetValueString(string s, ref int slot)
         {
             string result = null;
             if (s == "Xvc3")
             {
-                if (QuaralinMain.IsEqual(s, "EquipmentTag")) o = 1;
-                switch (o)
+                if (QuaralinMain.IsEqual(s, "EquipmentTag")) slot = 1;
+                switch (slot)
                 {
                     case 1:
                         {
