@@ -80,7 +80,7 @@ namespace quaralin
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static void SetInitalWindowProperties(Form e)
+        public static void SetInitalWindowProperties(Form form)
         {
         }
 

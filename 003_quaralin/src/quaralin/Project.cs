@@ -35,19 +35,19 @@ namespace quaralin
         public float[] reqdRadiusLiftOffwith15MatAndBelt_dr;
 
         /// <summary>
-        /// This sets the length of every array passed here to e. Array.Resize creates a zero-filled
+        /// This sets the length of every array passed here to length. Array.Resize creates a zero-filled
         /// array when the field is null, keeps the leading values when growing and drops the tail
-        /// when shrinking. A negative e throws.
+        /// when shrinking. A negative length throws.
         /// </summary>
-        public void Resize_dr(int e)
+        public void Resize_dr(int length)
             {
-            Array.Resize(ref this.tensionMax_dr, e); Array.Resize(ref this.tensionMin_dr, e);
-            Array.Resize(ref this.maxStress_dr, e); Array.Resize(ref this.minStress_dr, e);
-            Array.Resize(ref this.beltLiftOff100_dr, e); Array.Resize(ref this.beltLiftOffRed_dr, e);
-            Array.Resize(ref this.reqdRadiusForMaxStress_dr, e); Array.Resize(ref this.reqdRadiusForMinStress_dr, e);
-            Array.Resize(ref this.minAllowStressForReqdRadius_dr, e);
-            Array.Resize(ref this.reqdRadiusLiftOffwithMatAndBelt_dr, e); Array.Resize(ref this.reqdRadiusLiftOffwith100Belt_dr, e);
-            Array.Resize(ref this.reqdRadiusLiftOffwithRedBelt_dr, e); Array.Resize(ref this.reqdRadiusLiftOffwith15MatAndBelt_dr, e);
+            Array.Resize(ref this.tensionMax_dr, length); Array.Resize(ref this.tensionMin_dr, length);
+            Array.Resize(ref this.maxStress_dr, length); Array.Resize(ref this.minStress_dr, length);
+            Array.Resize(ref this.beltLiftOff100_dr, length); Array.Resize(ref this.beltLiftOffRed_dr, length);
+            Array.Resize(ref this.reqdRadiusForMaxStress_dr, length); Array.Resize(ref this.reqdRadiusForMinStress_dr, length);
+            Array.Resize(ref this.minAllowStressForReqdRadius_dr, length);
+            Array.Resize(ref this.reqdRadiusLiftOffwithMatAndBelt_dr, length); Array.Resize(ref this.reqdRadiusLiftOffwith100Belt_dr, length);
+            Array.Resize(ref this.reqdRadiusLiftOffwithRedBelt_dr, length); Array.Resize(ref this.reqdRadiusLiftOffwith15MatAndBelt_dr, length);
             }
 
         public void Initialize()

@@ -98,11 +98,8 @@ namespace quaralin
         /// <summary>
         /// Guess3
         /// </summary>
-        /// <param name="e">The e.</param>
-        /// <param name="o">The o.</param>
-        /// <param name="x">The x.</param>
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
-        public void Guess3(double e, double o, double x)
+        public void Guess3(double a, double b, double c)
         {
         }
     }

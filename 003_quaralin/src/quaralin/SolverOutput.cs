@@ -58,7 +58,7 @@ namespace quaralin
         {
         }
 
-        public void threadSetTabPage(System.Windows.Forms.TabControl o, int tabNum)
+        public void threadSetTabPage(System.Windows.Forms.TabControl tabControl, int tabNum)
         {
         }
         public void buttonSet(Button btn, bool enable)

@@ -133,11 +133,11 @@ namespace quaralin
 		public float CogFOS;
 		public float CogMotorSize;
 
-		public _Case(int e)
+		public _Case(int n)
 		{
 		}
 
-		public void Resize_dr(int e)
+		public void Resize_dr(int length)
 		{
 		}
 

@@ -25,7 +25,7 @@ namespace quaralin
 		{
 		}
 
-		public void Initialize(bool e)
+		public void Initialize(bool value)
 		{
 		}
 

@@ -282,9 +282,8 @@ namespace quaralin
         /// <summary>
         /// Initializes the arrays.
         /// </summary>
-        /// <param name="e">The e.</param>
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
-        public void InitializeArrays(int e)
+        public void InitializeArrays(int n)
         {
 
         }
