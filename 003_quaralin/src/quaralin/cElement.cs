@@ -1,5 +1,3 @@
-#region
-
 using System.Data;
 using System.Windows.Forms;
 using Microsoft.Office.Interop.Excel;
@@ -8,8 +6,6 @@ using Xceed.Grid;
 using DialogResult = System.Windows.Forms.DialogResult;
 using Application = Microsoft.Office.Interop.Excel.Application;
 using DataTable = System.Data.DataTable;
-
-#endregion
 
 namespace quaralin
 {
