@@ -271,10 +271,10 @@ namespace quaralin
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static void LayoutMcs(MainForm a)
+        public static void LayoutMcs(MainForm mainForm)
         {
-            McsWindow.mainFormPointer = a;
-            McsWindow.MdiParent = a;
+            McsWindow.mainFormPointer = mainForm;
+            McsWindow.MdiParent = mainForm;
             McsWindow.Show();
             McsWindow.GetData();
             // The label counts come from the last case opened; with none there is nothing to label.
@@ -347,25 +347,25 @@ namespace quaralin
         }
        
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static String ConvertS(int a, StreamReader b)
+        public static String ConvertS(int a, StreamReader reader)
         {
             return null;
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static String ConvertSLineOne(int a, StreamReader b, ref float age)
+        public static String ConvertSLineOne(int a, StreamReader reader, ref float age)
         {
             return null;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static float ConvertF(int a, StreamReader b)
+        public static float ConvertF(int a, StreamReader reader)
         {
             return 0;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static int ConvertI(int a, StreamReader b)
+        public static int ConvertI(int a, StreamReader reader)
         {
             return 0;
         }
