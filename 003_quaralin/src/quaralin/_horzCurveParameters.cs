@@ -91,42 +91,42 @@ namespace quaralin
         /// layout. Reordering, inserting or removing a call shifts every later value in existing
         /// project files.
         /// </summary>
-        public void readwrite(BinaryReadWrite e, float o)
+        public void readwrite(BinaryReadWrite rw, float version)
         {
-            e.rw_bool(ref hasHorizontalCurves);
-            e.rw_float(ref sideGuideForceMax);
-            e.rw_float(ref sideGuideDistance);
-            e.rw_float(ref beltIderFrictionRatio);
-            e.rw_float(ref materialFollowFactor);
-            e.rw_float(ref surchargeAngleLimit);
-            e.rw_float(ref beltTroughability);
+            rw.rw_bool(ref hasHorizontalCurves);
+            rw.rw_float(ref sideGuideForceMax);
+            rw.rw_float(ref sideGuideDistance);
+            rw.rw_float(ref beltIderFrictionRatio);
+            rw.rw_float(ref materialFollowFactor);
+            rw.rw_float(ref surchargeAngleLimit);
+            rw.rw_float(ref beltTroughability);
 
-            e.rw_bool(ref showWarning);
-            e.rw_bool(ref showTensionRange);
-            e.rw_bool(ref labelAtTop);
-            e.rw_int(ref tensionLabelOffset);
-            e.rw_int(ref numberTPHDivisions);
-            e.rw_int(ref calculationMethod);
-            e.rw_int(ref tensionTypeSelect);
-            e.rw_float(ref baIncrement);
-            e.rw_float(ref targetDisplacement);
-            e.rw_float(ref maxBankAngleFull);
-            e.rw_float(ref maxBankAngleEmpty);
-            e.rw_float(ref beltMassRatio);
+            rw.rw_bool(ref showWarning);
+            rw.rw_bool(ref showTensionRange);
+            rw.rw_bool(ref labelAtTop);
+            rw.rw_int(ref tensionLabelOffset);
+            rw.rw_int(ref numberTPHDivisions);
+            rw.rw_int(ref calculationMethod);
+            rw.rw_int(ref tensionTypeSelect);
+            rw.rw_float(ref baIncrement);
+            rw.rw_float(ref targetDisplacement);
+            rw.rw_float(ref maxBankAngleFull);
+            rw.rw_float(ref maxBankAngleEmpty);
+            rw.rw_float(ref beltMassRatio);
 
             // The twelve plot limits are saved as well, so axis settings travel with the project.
-            e.rw_float(ref plotDispMin);
-            e.rw_float(ref plotDispMax);
-            e.rw_float(ref plotSideGuideForceMin);
-            e.rw_float(ref plotSideGuideForceMax);
-            e.rw_float(ref plotIdlerForceMin);
-            e.rw_float(ref plotIdlerForceMax);
-            e.rw_float(ref plotCableStressMin);
-            e.rw_float(ref plotCableStressMax);
-            e.rw_float(ref plotSurchargeAngleMin);
-            e.rw_float(ref plotSurchargeAngleMax);
-            e.rw_float(ref plotMaterialEdgeDistMin);
-            e.rw_float(ref plotMaterialEdgeDistMax);
+            rw.rw_float(ref plotDispMin);
+            rw.rw_float(ref plotDispMax);
+            rw.rw_float(ref plotSideGuideForceMin);
+            rw.rw_float(ref plotSideGuideForceMax);
+            rw.rw_float(ref plotIdlerForceMin);
+            rw.rw_float(ref plotIdlerForceMax);
+            rw.rw_float(ref plotCableStressMin);
+            rw.rw_float(ref plotCableStressMax);
+            rw.rw_float(ref plotSurchargeAngleMin);
+            rw.rw_float(ref plotSurchargeAngleMax);
+            rw.rw_float(ref plotMaterialEdgeDistMin);
+            rw.rw_float(ref plotMaterialEdgeDistMax);
         }
     }
 }

@@ -43,20 +43,20 @@ namespace quaralin
         /// Call order is the file layout. The string type sits between tonnage and aspectRatio, so
         /// moving any call shifts the fields after it.
         /// </summary>
-        public void readwrite(BinaryReadWrite e, float o)
+        public void readwrite(BinaryReadWrite rw, float version)
         {
-            e.rw_float(ref CEMALoadingMaxAllowable);
-            e.rw_float(ref density);
-            e.rw_float(ref edgeDistanceMinAllowable);
-            e.rw_float(ref lumpSizeMax);
-            e.rw_float(ref percentLumps);
-            e.rw_float(ref repose);
-            e.rw_float(ref internalFricitonAngle);
-            e.rw_float(ref surcharge);
-            e.rw_float(ref surchargeMaxInHorzCurve);
-            e.rw_float(ref tonnage);
-            e.rw_string(ref type);
-            e.rw_float(ref aspectRatio);
+            rw.rw_float(ref CEMALoadingMaxAllowable);
+            rw.rw_float(ref density);
+            rw.rw_float(ref edgeDistanceMinAllowable);
+            rw.rw_float(ref lumpSizeMax);
+            rw.rw_float(ref percentLumps);
+            rw.rw_float(ref repose);
+            rw.rw_float(ref internalFricitonAngle);
+            rw.rw_float(ref surcharge);
+            rw.rw_float(ref surchargeMaxInHorzCurve);
+            rw.rw_float(ref tonnage);
+            rw.rw_string(ref type);
+            rw.rw_float(ref aspectRatio);
         }
     }
 }

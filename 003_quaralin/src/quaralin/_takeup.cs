@@ -76,26 +76,26 @@ namespace quaralin
         /// <summary>
         /// Call order is the file layout, shared by read and write.
         /// </summary>
-        public void readwrite(BinaryReadWrite e, float o)
+        public void readwrite(BinaryReadWrite rw, float version)
         {
-            e.rw_float(ref clearance);
-            e.rw_float(ref displacement);
-            e.rw_float(ref hysteresis);
-            e.rw_float(ref tension);
-            e.rw_float(ref preTension);
-            e.rw_int(ref type);
-            e.rw_int(ref reevingRatio);
-            e.rw_int(ref reevingRatio_X);
-            e.rw_int(ref reevingRatio_Y);
-            e.rw_int(ref spliceTensionMethod);
+            rw.rw_float(ref clearance);
+            rw.rw_float(ref displacement);
+            rw.rw_float(ref hysteresis);
+            rw.rw_float(ref tension);
+            rw.rw_float(ref preTension);
+            rw.rw_int(ref type);
+            rw.rw_int(ref reevingRatio);
+            rw.rw_int(ref reevingRatio_X);
+            rw.rw_int(ref reevingRatio_Y);
+            rw.rw_int(ref spliceTensionMethod);
 
-            e.rw_float(ref cableDiameter);
-            e.rw_float(ref cableSF);
-            e.rw_int(ref cableType);
-            e.rw_float(ref cableSheaveDiameter);
-            e.rw_string(ref winchType);
-            e.rw_string(ref equipmentTag);
-            e.rw_string(ref commodityCode);
+            rw.rw_float(ref cableDiameter);
+            rw.rw_float(ref cableSF);
+            rw.rw_int(ref cableType);
+            rw.rw_float(ref cableSheaveDiameter);
+            rw.rw_string(ref winchType);
+            rw.rw_string(ref equipmentTag);
+            rw.rw_string(ref commodityCode);
 
         }
     }

@@ -40,17 +40,17 @@ namespace quaralin
             transitionNextToConvex = false;
         }
 
-        public void readwrite(BinaryReadWrite e, float o)
+        public void readwrite(BinaryReadWrite rw, float version)
         {
-            for (int i = 0; i < 15; i++) { e.rw_float(ref length[i]); }
-            for (int i = 0; i < 15; i++) { e.rw_float(ref ElevationSpacing[i]); }
-            for (int i = 0; i < 15; i++) { e.rw_float(ref elevation[i]); }
-            for (int i = 0; i < 5; i++) { e.rw_int(ref elevationBeckley[i]); }
-            e.rw_int(ref solverMethod);
-            e.rw_bool(ref useEqualIdlerSpacing);
-            e.rw_float(ref edgeSafetyFactorRun);
-            e.rw_float(ref edgeSafetyFactorMomentary);
-            e.rw_bool(ref transitionNextToConvex);
+            for (int i = 0; i < 15; i++) { rw.rw_float(ref length[i]); }
+            for (int i = 0; i < 15; i++) { rw.rw_float(ref ElevationSpacing[i]); }
+            for (int i = 0; i < 15; i++) { rw.rw_float(ref elevation[i]); }
+            for (int i = 0; i < 5; i++) { rw.rw_int(ref elevationBeckley[i]); }
+            rw.rw_int(ref solverMethod);
+            rw.rw_bool(ref useEqualIdlerSpacing);
+            rw.rw_float(ref edgeSafetyFactorRun);
+            rw.rw_float(ref edgeSafetyFactorMomentary);
+            rw.rw_bool(ref transitionNextToConvex);
         }
     }
 }
