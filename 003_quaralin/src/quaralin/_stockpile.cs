@@ -130,49 +130,49 @@ namespace quaralin
         /// first, then seven reclaim arrays, five stockpile arrays and five wall arrays, each
         /// exchanged in full.
         /// </summary>
-        public void readwrite(BinaryReadWrite e, float o)
+        public void readwrite(BinaryReadWrite rw, float version)
         {
-            e.rw_int(ref radialSteps);
-            e.rw_float(ref radialSweepAngle);
-            e.rw_float(ref radialConveyorAngle);
-            e.rw_float(ref radialLeng1);
-            e.rw_float(ref radialLeng2);
-            e.rw_float(ref radialHeight);
-            e.rw_float(ref radialBaseZ);
-            e.rw_float(ref radialPullbackStepDist);
-            e.rw_int(ref radialPullbackIncrements);
-            e.rw_float(ref fillAngle);
-            e.rw_float(ref reclaimAngle);
-            e.rw_float(ref materialDensity);
-            e.rw_string(ref materialType);
+            rw.rw_int(ref radialSteps);
+            rw.rw_float(ref radialSweepAngle);
+            rw.rw_float(ref radialConveyorAngle);
+            rw.rw_float(ref radialLeng1);
+            rw.rw_float(ref radialLeng2);
+            rw.rw_float(ref radialHeight);
+            rw.rw_float(ref radialBaseZ);
+            rw.rw_float(ref radialPullbackStepDist);
+            rw.rw_int(ref radialPullbackIncrements);
+            rw.rw_float(ref fillAngle);
+            rw.rw_float(ref reclaimAngle);
+            rw.rw_float(ref materialDensity);
+            rw.rw_string(ref materialType);
 
-            e.rw_float(ref resolution);
-            e.rw_float(ref groundLevel);
-            e.rw_float(ref topLevel);
-            e.rw_int(ref nReclaims);
-            e.rw_float(ref ratHoleAngle);
+            rw.rw_float(ref resolution);
+            rw.rw_float(ref groundLevel);
+            rw.rw_float(ref topLevel);
+            rw.rw_int(ref nReclaims);
+            rw.rw_float(ref ratHoleAngle);
 
             // Each array goes out as one block of ten, not interleaved per reclaim: all X values,
             // then all Y, and so on.
-            for (int i = 0; i < 10; i++) { e.rw_float(ref reclaimX[i]); }
-            for (int i = 0; i < 10; i++) { e.rw_float(ref reclaimY[i]); }
-            for (int i = 0; i < 10; i++) { e.rw_float(ref reclaimZ[i]); }
-            for (int i = 0; i < 10; i++) { e.rw_float(ref reclaimDiam[i]); }
-            for (int i = 0; i < 10; i++) { e.rw_float(ref reclaimLength[i]); }
-            for (int i = 0; i < 10; i++) { e.rw_float(ref reclaimSlotAngle[i]); }
-            for (int i = 0; i < 10; i++) { e.rw_float(ref ratholeHeight[i]); }
+            for (int i = 0; i < 10; i++) { rw.rw_float(ref reclaimX[i]); }
+            for (int i = 0; i < 10; i++) { rw.rw_float(ref reclaimY[i]); }
+            for (int i = 0; i < 10; i++) { rw.rw_float(ref reclaimZ[i]); }
+            for (int i = 0; i < 10; i++) { rw.rw_float(ref reclaimDiam[i]); }
+            for (int i = 0; i < 10; i++) { rw.rw_float(ref reclaimLength[i]); }
+            for (int i = 0; i < 10; i++) { rw.rw_float(ref reclaimSlotAngle[i]); }
+            for (int i = 0; i < 10; i++) { rw.rw_float(ref ratholeHeight[i]); }
 
-            for (int i = 0; i < 10; i++) { e.rw_float(ref stockpileX[i]); }
-            for (int i = 0; i < 10; i++) { e.rw_float(ref stockpileY[i]); }
-            for (int i = 0; i < 10; i++) { e.rw_float(ref stockpileHeight[i]); }
-            for (int i = 0; i < 10; i++) { e.rw_float(ref stockpileDiameter[i]); }
-            for (int i = 0; i < 10; i++) { e.rw_float(ref stockpileLinearDisp[i]); }
+            for (int i = 0; i < 10; i++) { rw.rw_float(ref stockpileX[i]); }
+            for (int i = 0; i < 10; i++) { rw.rw_float(ref stockpileY[i]); }
+            for (int i = 0; i < 10; i++) { rw.rw_float(ref stockpileHeight[i]); }
+            for (int i = 0; i < 10; i++) { rw.rw_float(ref stockpileDiameter[i]); }
+            for (int i = 0; i < 10; i++) { rw.rw_float(ref stockpileLinearDisp[i]); }
 
-            for (int i = 0; i < 20; i++) { e.rw_float(ref wallX0[i]); }
-            for (int i = 0; i < 20; i++) { e.rw_float(ref wallY0[i]); }
-            for (int i = 0; i < 20; i++) { e.rw_float(ref wallAngle[i]); }
-            for (int i = 0; i < 20; i++) { e.rw_float(ref wallSlope[i]); }
-            for (int i = 0; i < 20; i++) { e.rw_float(ref wallRadius[i]); }
+            for (int i = 0; i < 20; i++) { rw.rw_float(ref wallX0[i]); }
+            for (int i = 0; i < 20; i++) { rw.rw_float(ref wallY0[i]); }
+            for (int i = 0; i < 20; i++) { rw.rw_float(ref wallAngle[i]); }
+            for (int i = 0; i < 20; i++) { rw.rw_float(ref wallSlope[i]); }
+            for (int i = 0; i < 20; i++) { rw.rw_float(ref wallRadius[i]); }
         }
     }
 }
