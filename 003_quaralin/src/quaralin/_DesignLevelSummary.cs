@@ -25,11 +25,11 @@ namespace quaralin
 		{
 		}
 
-		public void Initialize(bool e)
+		public void Initialize(bool value)
 		{
 		}
 
-		public void readwrite(BinaryReadWrite e, float o)
+		public void readwrite(BinaryReadWrite rw, float version)
 		{
 		}
 	}
