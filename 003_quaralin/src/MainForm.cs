@@ -8,7 +8,7 @@ using quaralin;
 /// </summary>
 public class MainForm : Form
 {
-	public static _units _units_0 = new _units();
+	public static _units units = new _units();
 	public static _iounits iounits = new _iounits();
 
 	/// <summary>

@@ -303,7 +303,7 @@ namespace quaralin
 
         /// <summary>
         /// Runs once per process, before the first instance is created or any static member is
-        /// read. MainForm._units_0 and MainForm.iounits must already hold their unit settings at
+        /// read. MainForm.units and MainForm.iounits must already hold their unit settings at
         /// that point. If this constructor throws, the exception comes back as a
         /// TypeInitializationException, and every later use of the type fails the same way.
         /// </summary>
@@ -315,9 +315,9 @@ namespace quaralin
             // The labels and the factor are copied once, here. If the unit system changes later in
             // MainForm, these fields keep the values from the first use, and range copies still
             // carry the old labels until the process restarts.
-            copyRangeLabel1and2 = MainForm._units_0.label_MPa_psi;
-            copyRangesLabel1and2Stress = MainForm._units_0.plabel_MPa_psi;
-            copyRangeLabel1and2Strain = MainForm._units_0.stringFormat_MPa_psi;
+            copyRangeLabel1and2 = MainForm.units.label_MPa_psi;
+            copyRangesLabel1and2Stress = MainForm.units.plabel_MPa_psi;
+            copyRangeLabel1and2Strain = MainForm.units.stringFormat_MPa_psi;
             // The factor is read together with the labels above, so labels and converted numbers
             // start out describing the same unit system. Anything that updates one of them at run
             // time has to update the other as well.
