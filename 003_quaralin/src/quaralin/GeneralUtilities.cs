@@ -936,18 +936,18 @@ namespace quaralin
 			    red = 255;
 			    green = 0;
 			    blue =
-			        Convert.ToInt32(255.0 - (-255.0/2.0 + 127.5*Math.Cos(3.1415926535897931/70.0*(75.0 - position) + 3.1415926535897931/2.0)));
+			        Convert.ToInt32(255.0 - (-255.0/2.0 + 127.5*Math.Cos(Math.PI/70.0*(75.0 - position) + Math.PI/2.0)));
 			}
 			else if (position < 145.0)
 			{
-			    red = Convert.ToInt32(255.0 - (-255.0/2.0 + 127.5*Math.Cos(3.1415926535897931/60.0*(105.0 - position) + 3.1415926535897931/2.0)));
+			    red = Convert.ToInt32(255.0 - (-255.0/2.0 + 127.5*Math.Cos(Math.PI/60.0*(105.0 - position) + Math.PI/2.0)));
 			    green = 0;
 			    blue = 255;
 			}
 			else if (position < 205.0)
 			{
 			    red = 0;
-			    green = Convert.ToInt32(255.0 - (-255.0/2.0 + 127.5*Math.Cos(3.1415926535897931/60.0*(175.0 - position) + 3.1415926535897931/2.0)));
+			    green = Convert.ToInt32(255.0 - (-255.0/2.0 + 127.5*Math.Cos(Math.PI/60.0*(175.0 - position) + Math.PI/2.0)));
 			    blue = 255;
 			}
 			else if ((position < 255.0) && (position + offset < 255.0))
@@ -955,11 +955,11 @@ namespace quaralin
 			    red = 0;
 			    green = 255;
 			    blue =
-			        Convert.ToInt32(255.0 - (-255.0/2.0 + 127.5*Math.Cos(3.1415926535897931/60.0*(235.0 - position) + 3.1415926535897931/2.0)));
+			        Convert.ToInt32(255.0 - (-255.0/2.0 + 127.5*Math.Cos(Math.PI/60.0*(235.0 - position) + Math.PI/2.0)));
 			}
 			else if ((position < 256.0) && (position + offset >= 255.0))
 			{
-			    red = Convert.ToInt32(255.0 - (-255.0 / 2.0 + 127.5 * Math.Cos(3.1415926535897931 / 60.0 * (255.0 - (position + offset)) + 3.1415926535897931 / 2.0)));
+			    red = Convert.ToInt32(255.0 - (-255.0 / 2.0 + 127.5 * Math.Cos(Math.PI / 60.0 * (255.0 - (position + offset)) + Math.PI / 2.0)));
 			    green = 255;
 			    blue = 0;
 			}
@@ -967,7 +967,7 @@ namespace quaralin
 			{
 			    red = 255;
 			    green = 0;
-                blue = Convert.ToInt32(255.0 - (-255.0 / 2.0 + 127.5 * Math.Cos(3.1415926535897931 / 20.0 * (275.0 - (position + offset)) + 3.1415926535897931 / 2.0)));
+                blue = Convert.ToInt32(255.0 - (-255.0 / 2.0 + 127.5 * Math.Cos(Math.PI / 20.0 * (275.0 - (position + offset)) + Math.PI / 2.0)));
 			}
 			// All three channels are clamped to 0..255 here, so a band formula may overshoot
 			// without producing an invalid component.
@@ -1780,16 +1780,16 @@ namespace quaralin
 		    float angle3 = (float) Math.Abs(Math.Atan(x3/radius1));
 		    if (x1 > 0f && y1 > 0f)
 		    {
-		        angle2 = 3.14159274f - angle2;
-		        angle3 = 6.28318548f - angle3;
+		        angle2 = SharedConstants.Pi - angle2;
+		        angle3 = SharedConstants.TwoPi - angle3;
 		    }
 		    if (x1 > 0f && y1 < 0f)
 		    {
-		        angle1 = 6.28318548f - angle1;
+		        angle1 = SharedConstants.TwoPi - angle1;
 		        if (x2 > 0f)
 		        {
-		            angle2 = 3.14159274f - angle2;
-		            angle3 = 6.28318548f - angle3;
+		            angle2 = SharedConstants.Pi - angle2;
+		            angle3 = SharedConstants.TwoPi - angle3;
 		        }
 		    }
 		    // This is computed before the branches for negative x1, so the changes those
@@ -1797,30 +1797,30 @@ namespace quaralin
 		    float angleDifference = (((angle1 - angle2) - (angle3 - angle2))*4f + (angle1 - angle3))/5f;
 		    if (x1 < 0f && y1 > 0f)
 		    {
-		        angle1 = 3.14159274f - angle1;
-		        angle2 -= 3.14159274f;
-		        angle3 -= 3.14159274f;
+		        angle1 = SharedConstants.Pi - angle1;
+		        angle2 -= SharedConstants.Pi;
+		        angle3 -= SharedConstants.Pi;
 		        if (x2 > 0f)
 		        {
-		            angle2 = 3.14159274f - angle2;
-		            angle3 = 6.28318548f - angle3;
+		            angle2 = SharedConstants.Pi - angle2;
+		            angle3 = SharedConstants.TwoPi - angle3;
 		        }
 		    }
 		    if (x1 < 0f && y1 < 0f)
 		    {
-		        angle1 = 3.14159274f - angle1;
-		        angle2 -= 3.14159274f;
-		        angle3 -= 3.14159274f;
+		        angle1 = SharedConstants.Pi - angle1;
+		        angle2 -= SharedConstants.Pi;
+		        angle3 -= SharedConstants.Pi;
 		        if (x2 > 0f)
 		        {
-		            angle2 = 3.14159274f + angle2;
-		            angle3 = 6.28318548f + angle3;
+		            angle2 = SharedConstants.Pi + angle2;
+		            angle3 = SharedConstants.TwoPi + angle3;
 		        }
 		    }
 		    if (GeneralUtilities.Hypotenuse(x1, y1) < 0f)
 		    {
-		        angles[0] = -1.57079637f;
-		        angles[1] = 1.57079637f;
+		        angles[0] = -SharedConstants.HalfPi;
+		        angles[1] = SharedConstants.HalfPi;
 		        angles[2] = 0f;
 		        angles[3] = 0f;
 		        angles[4] = 0f;
@@ -1837,27 +1837,27 @@ namespace quaralin
 		        angles[5] = 0f;
 		        angles[6] = 0f;
 		    }
-		    normals[0] = angles[0] + 3.14159274f/2f;
-		    normals[1] = angles[1] + 3.14159274f/2f;
-		    normals[2] = angles[2] + 3.14159274f/2f;
-		    normals[3] = y1 >= 0f ? Convert.ToSingle(3.14159274f/2f - Math.Abs(Math.Atan(y1/x1))) : Convert.ToSingle(Math.Abs(Math.Atan(y1/x1)) + 1.57079637f);
-		    normals[4] = y2 >= 0f ? Convert.ToSingle(3.1415926535897931/2.0 - Math.Abs(Math.Atan(y2/x2))) : Convert.ToSingle(Math.Abs(Math.Atan(y2/x2)) + 1.57079637f);
-		    normals[5] = x3 >= 0f ? Convert.ToSingle(3.1415926535897931/2.0 - Math.Abs(Math.Atan(x3/radius1))) : Convert.ToSingle(Math.Abs(Math.Atan(x3/radius1)) + 1.57079637f);
+		    normals[0] = angles[0] + SharedConstants.Pi/2f;
+		    normals[1] = angles[1] + SharedConstants.Pi/2f;
+		    normals[2] = angles[2] + SharedConstants.Pi/2f;
+		    normals[3] = y1 >= 0f ? Convert.ToSingle(SharedConstants.Pi/2f - Math.Abs(Math.Atan(y1/x1))) : Convert.ToSingle(Math.Abs(Math.Atan(y1/x1)) + SharedConstants.HalfPi);
+		    normals[4] = y2 >= 0f ? Convert.ToSingle(Math.PI/2.0 - Math.Abs(Math.Atan(y2/x2))) : Convert.ToSingle(Math.Abs(Math.Atan(y2/x2)) + SharedConstants.HalfPi);
+		    normals[5] = x3 >= 0f ? Convert.ToSingle(Math.PI/2.0 - Math.Abs(Math.Atan(x3/radius1))) : Convert.ToSingle(Math.Abs(Math.Atan(x3/radius1)) + SharedConstants.HalfPi);
 		    // Only the first two angles are normalised. For each one, angles[3] or angles[4]
 		    // records whether a π shift (1) or no shift or a 2π shift (2) was applied. The tests
 		    // below compare those two flags.
 		    for (int i = 0; i <= 1; i++)
 		    {
-		        if (normals[i] >= 3.1415926535897931 && angles[i] <= 6.2831853071795862)
+		        if (normals[i] >= Math.PI && angles[i] <= 6.2831853071795862)
 		        {
 		            angles[i + 3] = 1f;
 		            normals[i] -= (float) System.Math.PI;
 		        }
-		        if (normals[i] >= 0f && normals[i] <= 3.1415926535897931/2.0)
+		        if (normals[i] >= 0f && normals[i] <= Math.PI/2.0)
 		        {
 		            angles[i + 3] = 2f;
 		        }
-		        if (normals[i] >= 3.1415926535897931/2.0 && normals[i] <= 3.1415926535897931)
+		        if (normals[i] >= Math.PI/2.0 && normals[i] <= Math.PI)
 		        {
 		            angles[i + 3] = 1f;
 		            normals[i] -= (float) System.Math.PI;
@@ -1865,7 +1865,7 @@ namespace quaralin
 		        if (normals[i] >= 6.2831853071795862)
 		        {
 		            angles[i + 3] = 2f;
-		            normals[i] -= 6.28318548f;
+		            normals[i] -= SharedConstants.TwoPi;
 		        }
 		    }
 		    int angleCase = 0;
@@ -1926,7 +1926,7 @@ namespace quaralin
 		            normals[2] = (float) (normals[1] + gapComplement*0.8);
 		        }
 		        normals[2] = (float) (Math.Atan(normals[1] + Math.Sin(normals[2])/radius1) + 4.71238899f);
-		        normals[2] += -6.28318548f;
+		        normals[2] += -SharedConstants.TwoPi;
 		    }
 		    float pointY = (float) (y2 + Math.Sin(normals[1])*radius1);
 		    float pointX = (float) (x2 + Math.Cos(normals[1])*radius1);
@@ -1972,7 +1972,7 @@ namespace quaralin
 		    }
 		    else
 		    {
-		        angle1 = useDirectionAngles ? 3.14159274f + (float) Math.Atan(y1/x1) : (float) Math.Atan(y1/x1);
+		        angle1 = useDirectionAngles ? SharedConstants.Pi + (float) Math.Atan(y1/x1) : (float) Math.Atan(y1/x1);
 		    }
 		    float angle2;
 		    if (x2 > 0f)
@@ -1981,7 +1981,7 @@ namespace quaralin
 		    }
 		    else
 		    {
-		        angle2 = useDirectionAngles ? 3.14159274f + (float) Math.Atan(y2/x2) : (float) Math.Atan(y2/x2);
+		        angle2 = useDirectionAngles ? SharedConstants.Pi + (float) Math.Atan(y2/x2) : (float) Math.Atan(y2/x2);
 		    }
 		    float angle3;
 		    if (radius1 > 0f)
@@ -1990,7 +1990,7 @@ namespace quaralin
 		    }
 		    else
 		    {
-		        angle3 = useDirectionAngles ? 3.14159274f + (float) Math.Atan(x3/radius1) : (float) Math.Atan(x3/radius1);
+		        angle3 = useDirectionAngles ? SharedConstants.Pi + (float) Math.Atan(x3/radius1) : (float) Math.Atan(x3/radius1);
 		    }
 		    float angleDifference = (((angle1 - angle2) - (angle3 - angle2))*4f + (angle1 - angle3))/5f;
 		    if (GeneralUtilities.Hypotenuse(x1, y1) == 0f)
@@ -2013,12 +2013,12 @@ namespace quaralin
 		        angles[5] = 0f;
 		        angles[6] = 0f;
 		    }
-		    normals[0] = angles[0] + 3.14159274f/2f;
-		    normals[1] = angles[1] + 3.14159274f/2f;
-		    normals[2] = angles[2] + 3.14159274f/2f;
-		    normals[3] = y1 >= 0f ? Convert.ToSingle(3.14159274f/2f - Math.Abs(Math.Atan(y1/x1))) : Convert.ToSingle(Math.Abs(Math.Atan(y1/x1)) + 1.57079637f);
-		    normals[4] = y2 >= 0f ? Convert.ToSingle(3.14159274f/2f - Math.Abs(Math.Atan(y2/x2))) : Convert.ToSingle(Math.Abs(Math.Atan(y2/x2)) + 1.57079637f);
-		    normals[5] = x3 >= 0f ? Convert.ToSingle(3.14159274f/2f - Math.Abs(Math.Atan(x3/radius1))) : Convert.ToSingle(Math.Abs(Math.Atan(x3/radius1)) + 1.57079637f);
+		    normals[0] = angles[0] + SharedConstants.Pi/2f;
+		    normals[1] = angles[1] + SharedConstants.Pi/2f;
+		    normals[2] = angles[2] + SharedConstants.Pi/2f;
+		    normals[3] = y1 >= 0f ? Convert.ToSingle(SharedConstants.Pi/2f - Math.Abs(Math.Atan(y1/x1))) : Convert.ToSingle(Math.Abs(Math.Atan(y1/x1)) + SharedConstants.HalfPi);
+		    normals[4] = y2 >= 0f ? Convert.ToSingle(SharedConstants.Pi/2f - Math.Abs(Math.Atan(y2/x2))) : Convert.ToSingle(Math.Abs(Math.Atan(y2/x2)) + SharedConstants.HalfPi);
+		    normals[5] = x3 >= 0f ? Convert.ToSingle(SharedConstants.Pi/2f - Math.Abs(Math.Atan(x3/radius1))) : Convert.ToSingle(Math.Abs(Math.Atan(x3/radius1)) + SharedConstants.HalfPi);
 		    float normal0 = normals[0];
 		    float normal1 = normals[1];
 		    float normal2 = normals[2];
@@ -2036,16 +2036,16 @@ namespace quaralin
 		        // with its own flag, and hands them back as normal0 and normal1.
 		        for (int i = 0; i <= 1; i++)
 		        {
-		            if (normals[i] >= 3.1415926535897931 && angles[i] <= 6.2831853071795862)
+		            if (normals[i] >= Math.PI && angles[i] <= 6.2831853071795862)
 		            {
 		                angles[i + 3] = 1f;
 		                normals[i] -= (float) System.Math.PI;
 		            }
-		            if (normals[i] >= 0f && normals[i] <= 3.1415926535897931/2.0)
+		            if (normals[i] >= 0f && normals[i] <= Math.PI/2.0)
 		            {
 		                angles[i + 3] = 2f;
 		            }
-		            if (normals[i] >= 3.1415926535897931/2.0 && normals[i] <= 3.1415926535897931)
+		            if (normals[i] >= Math.PI/2.0 && normals[i] <= Math.PI)
 		            {
 		                angles[i + 3] = 1f;
 		                normals[i] -= (float) System.Math.PI;
@@ -2053,7 +2053,7 @@ namespace quaralin
 		            if (normals[i] >= 6.2831853071795862)
 		            {
 		                angles[i + 3] = 2f;
-		                normals[i] -= 6.28318548f;
+		                normals[i] -= SharedConstants.TwoPi;
 		            }
 		        }
 		        normal0 = normals[0];
@@ -2075,7 +2075,7 @@ namespace quaralin
 		        {
 		            float tenthsOfDegree = (int) (Math.Abs(normal1 - normal0)*180*10.0/Math.PI)%3600;
 		            float complement = 360 - Math.Abs(tenthsOfDegree);
-		            float differenceRadians = Convert.ToSingle((tenthsOfDegree < 0 ? complement : tenthsOfDegree)/10.0)*3.14159274f/
+		            float differenceRadians = Convert.ToSingle((tenthsOfDegree < 0 ? complement : tenthsOfDegree)/10.0)*SharedConstants.Pi/
 		                          180f;
 		            if (differenceRadians >= 179f)
 		            {
@@ -2133,25 +2133,25 @@ namespace quaralin
 		                 Math.Abs(Math.Cos(angle1) - Math.Cos(angle3)) < 0.0099999997764825821 ||
 		                 Math.Abs(Math.Sin(angle1) - Math.Sin(angle3)) < 0.0099999997764825821))
 		            {
-		                if (angles[2] < 3.1415926535897931/2.0)
+		                if (angles[2] < Math.PI/2.0)
 		                {
-		                    offsetAngle = (float) (3.1415926535897931 - Math.Tan(offsetAngle) + 4.712389);
+		                    offsetAngle = (float) (Math.PI - Math.Tan(offsetAngle) + 4.712389);
 		                }
 		                else
 		                {
-		                    offsetAngle = (float) (3.1415926535897931 + Math.Tan(offsetAngle) + 4.712389);
+		                    offsetAngle = (float) (Math.PI + Math.Tan(offsetAngle) + 4.712389);
 		                }
 		            }
 		        }
 		        else
 		        {
-		            if (angles[2] < 3.1415926535897931/2.0)
+		            if (angles[2] < Math.PI/2.0)
 		            {
-		                offsetAngle = (float) (3.1415926535897931 - Math.Tan(offsetAngle) + 4.712389);
+		                offsetAngle = (float) (Math.PI - Math.Tan(offsetAngle) + 4.712389);
 		            }
 		            else
 		            {
-		                offsetAngle = (float) (3.1415926535897931 + Math.Tan(offsetAngle) + 4.712389);
+		                offsetAngle = (float) (Math.PI + Math.Tan(offsetAngle) + 4.712389);
 		            }
 		        }
 		        out1 = y2 + (float) Math.Cos(-normal1)*radius1;
@@ -2167,16 +2167,16 @@ namespace quaralin
 		    }
 		    for (int j = 0; j <= 1; j++)
 		    {
-		        if (normals[j] >= 3.1415926535897931 && angles[j] <= 6.2831853071795862)
+		        if (normals[j] >= Math.PI && angles[j] <= 6.2831853071795862)
 		        {
 		            angles[j + 3] = 1f;
 		            normals[j] -= (float) System.Math.PI;
 		        }
-		        if (normals[j] > 0f && normals[j] < 3.1415926535897931/2.0)
+		        if (normals[j] > 0f && normals[j] < Math.PI/2.0)
 		        {
 		            angles[j + 3] = 2f;
 		        }
-		        if (normals[j] >= 3.1415926535897931/2.0 && normals[j] <= 3.1415926535897931)
+		        if (normals[j] >= Math.PI/2.0 && normals[j] <= Math.PI)
 		        {
 		            angles[j + 3] = 1f;
 		            normals[j] -= (float) System.Math.PI;
@@ -2184,7 +2184,7 @@ namespace quaralin
 		        if (normals[j] >= 6.2831853071795862)
 		        {
 		            angles[j + 3] = 2f;
-		            normals[j] -= 6.28318548f;
+		            normals[j] -= SharedConstants.TwoPi;
 		        }
 		    }
 		    int angleCase = 0;
@@ -2204,7 +2204,7 @@ namespace quaralin
 		    {
 		        float tenthsOfDegree = (int) (Math.Abs(normals[1] - normals[0])*180*10.0/Math.PI)%3600;
 		        float complement = 360 - Math.Abs(tenthsOfDegree);
-		        float differenceRadians = Convert.ToSingle((tenthsOfDegree < 0 ? complement : tenthsOfDegree)/10.0) * 3.14159274f / 180f;
+		        float differenceRadians = Convert.ToSingle((tenthsOfDegree < 0 ? complement : tenthsOfDegree)/10.0) * SharedConstants.Pi / 180f;
 		        if (differenceRadians >= 179f)
 		        {
 		            angleCase = 3;
@@ -2246,7 +2246,7 @@ namespace quaralin
 		            normal2 = (float) (normals[1] + gapComplement*0.8);
 		        }
 		        normal2 = (float) (Math.Atan(normals[1] + Math.Sin(normal2)/radius1) + 5.14159298);
-		        normal2 += -6.28318548f;
+		        normal2 += -SharedConstants.TwoPi;
 		        normals[2] = normal2;
 		    }
 		    float pointY = (float) (y2 + Math.Sin(normals[1])*radius1);
