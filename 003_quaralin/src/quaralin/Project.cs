@@ -73,10 +73,7 @@ namespace quaralin
                 this.reason = e.Read_string("reason", this.reason);
                 }
 
-            // The literal is the single-precision value of 1044.6, so a version stored as the
-            // float 1044.6 passes. Against the float version, the decimal literal 1044.6 would
-            // fail this test, because the float promotes to 1044.5999755859375.
-            if (o >= 1044.5999755859375)
+            if (o >= 1044.6f)
                 {
 
                 this.reqdRadiusSS = e.Read_float("reqdRadiusSS", this.reqdRadiusSS);
@@ -268,8 +265,7 @@ namespace quaralin
                 {
                 this.Initialize();
                 }
-            // The literal is the single-precision value of 1037.3.
-            if (o >= 1037.3000488281250)
+            if (o >= 1037.3f)
                 {
                 this.brakesOnWhenMotorOff = e.Read_bool("brakesOnWhenMotorOff", this.brakesOnWhenMotorOff);
                 this.nDigitalCalipers = e.Read_int("nDigitalCalipers", this.nDigitalCalipers);
@@ -452,11 +448,10 @@ namespace quaralin
                 this.controlMotor = 0;
                 }
 
-            if (o >= 1037.1999511718750)
+            if (o >= 1037.2f)
                 {
                 // Every motor setting is read only in stage 1, and only for versions from 1037.2
-                // on; the literal is the single-precision value of 1037.2. Older files keep the
-                // Initialize defaults.
+                // on. Older files keep the Initialize defaults.
                 if (e.Stage == 1)
                     {
                     this.isRegenerative = e.Read_bool("isRegenerative", this.isRegenerative);
@@ -983,7 +978,7 @@ namespace quaralin
                     }
                 }
             // This read happens in stage 7, while transferBeltSpeed above is read in stage 8.
-            if (o >= 1034.0999755859375)
+            if (o >= 1034.1f)
                 {
                 if (e.Stage == 7)
                     {
@@ -1069,7 +1064,7 @@ namespace quaralin
                         }
                     }
                 }
-            if (o >= 1037.1999511718750)
+            if (o >= 1037.2f)
                 {
                 if (e.Stage == 7)
                     {
@@ -1113,7 +1108,7 @@ namespace quaralin
                         }
                     }
                 }
-            if (o >= 1037.0999755859375)
+            if (o >= 1037.1f)
                 {
                 if (e.Stage == 7)
                     {
@@ -1145,9 +1140,8 @@ namespace quaralin
                 }
 
             // This block runs after every read of the five transition values, so for versions from
-            // 1049.3 on they always end at zero, whatever the file holds. The literal is the
-            // single-precision value of 1049.3.
-            if (o >= 1049.300048828125)
+            // 1049.3 on they always end at zero, whatever the file holds.
+            if (o >= 1049.3f)
                 {
                     this.transisitionBasicHeadElevated = 0;
                     this.transisitionBasicHeadFlat = 0;
@@ -1209,9 +1203,9 @@ namespace quaralin
                 {
                 this.Initialize();
                 }
-            // The literal is the single-precision value of 1037.8. Initialize sets nothing, so for
-            // older files these fields keep whatever the object already held.
-            if (o >= 1037.8000488281250)
+            // Initialize sets nothing, so for older files these fields keep whatever the object
+            // already held.
+            if (o >= 1037.8f)
                 {
                 this.clampingForce = e.Read_float("clampingForce", this.clampingForce);
                 this.clampingForceMax = e.Read_float("clampingForceMax", this.clampingForceMax);

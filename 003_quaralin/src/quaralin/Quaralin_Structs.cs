@@ -411,9 +411,7 @@ namespace quaralin
             i.Int(rampType);
             i.Float(onTime);
             i.Float(rampTime);
-            // 1.3999999761581421 is 1.4f widened to double, so a stored version of 1.4f passes
-            // this test. The file version argument is a float.
-            if (version >= 1.3999999761581421 || !i.isRead())
+            if (version >= 1.4f || !i.isRead())
             {
                 i.Float(rampTimeRegen);
             }
@@ -880,9 +878,8 @@ namespace quaralin
                 capstanReleaseActuationTime = capstanActuationTime;
             }
             i.Float(capstanBeltTensionBand);
-            // 2.9200000762939453 is 2.92f widened to double, so a file saved at 2.92 passes. The
-            // three take-up type fields are read or written together.
-            if (version >= 2.9200000762939453f || !i.isRead())
+            // The three take-up type fields are read or written together.
+            if (version >= 2.92f || !i.isRead())
             {
                 i.Int(capstanTuType);
                 i.Float(capstanGravityTuMass);
@@ -894,7 +891,7 @@ namespace quaralin
                 capstanGravityTuMass = 0.1f;
                 capstanTakeUpDashpot = 0f;
             }
-            if (version >= 2.9200000762939453f || !i.isRead())
+            if (version >= 2.92f || !i.isRead())
             {
                 i.Int(winchNumPoints);
                 i.Int(winchTargetTensionIsAutomatic);
