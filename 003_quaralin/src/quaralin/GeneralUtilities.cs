@@ -1848,7 +1848,7 @@ namespace quaralin
 		    // below compare those two flags.
 		    for (int i = 0; i <= 1; i++)
 		    {
-		        if (normals[i] >= Math.PI && angles[i] <= 6.2831853071795862)
+		        if (normals[i] >= Math.PI && angles[i] <= 2 * Math.PI)
 		        {
 		            angles[i + 3] = 1f;
 		            normals[i] -= (float) System.Math.PI;
@@ -1862,7 +1862,7 @@ namespace quaralin
 		            angles[i + 3] = 1f;
 		            normals[i] -= (float) System.Math.PI;
 		        }
-		        if (normals[i] >= 6.2831853071795862)
+		        if (normals[i] >= 2 * Math.PI)
 		        {
 		            angles[i + 3] = 2f;
 		            normals[i] -= SharedConstants.TwoPi;
@@ -2036,7 +2036,7 @@ namespace quaralin
 		        // with its own flag, and hands them back as normal0 and normal1.
 		        for (int i = 0; i <= 1; i++)
 		        {
-		            if (normals[i] >= Math.PI && angles[i] <= 6.2831853071795862)
+		            if (normals[i] >= Math.PI && angles[i] <= 2 * Math.PI)
 		            {
 		                angles[i + 3] = 1f;
 		                normals[i] -= (float) System.Math.PI;
@@ -2050,7 +2050,7 @@ namespace quaralin
 		                angles[i + 3] = 1f;
 		                normals[i] -= (float) System.Math.PI;
 		            }
-		            if (normals[i] >= 6.2831853071795862)
+		            if (normals[i] >= 2 * Math.PI)
 		            {
 		                angles[i + 3] = 2f;
 		                normals[i] -= SharedConstants.TwoPi;
@@ -2124,14 +2124,14 @@ namespace quaralin
 		        // The three tests with a 0.01 tolerance treat angle1 and angle3 as coinciding when their
 		        // tangents, cosines or sines nearly match.
 		        if (!(slope1 < slope2 && slope0 > slope2 &&
-		              (Math.Abs(Math.Tan(angle1) - Math.Tan(angle3)) < 0.0099999997764825821 ||
-		               Math.Abs(Math.Cos(angle1) - Math.Cos(angle3)) < 0.0099999997764825821 ||
-		               Math.Abs(Math.Sin(angle1) - Math.Sin(angle3)) < 0.0099999997764825821)))
+		              (Math.Abs(Math.Tan(angle1) - Math.Tan(angle3)) < 0.01f ||
+		               Math.Abs(Math.Cos(angle1) - Math.Cos(angle3)) < 0.01f ||
+		               Math.Abs(Math.Sin(angle1) - Math.Sin(angle3)) < 0.01f)))
 		        {
 		            if (slope2 < slope1 && slope0 > slope1 &&
-		                (Math.Abs(Math.Tan(angle1) - Math.Tan(angle3)) < 0.0099999997764825821 ||
-		                 Math.Abs(Math.Cos(angle1) - Math.Cos(angle3)) < 0.0099999997764825821 ||
-		                 Math.Abs(Math.Sin(angle1) - Math.Sin(angle3)) < 0.0099999997764825821))
+		                (Math.Abs(Math.Tan(angle1) - Math.Tan(angle3)) < 0.01f ||
+		                 Math.Abs(Math.Cos(angle1) - Math.Cos(angle3)) < 0.01f ||
+		                 Math.Abs(Math.Sin(angle1) - Math.Sin(angle3)) < 0.01f))
 		            {
 		                if (angles[2] < Math.PI/2.0)
 		                {
@@ -2167,7 +2167,7 @@ namespace quaralin
 		    }
 		    for (int j = 0; j <= 1; j++)
 		    {
-		        if (normals[j] >= Math.PI && angles[j] <= 6.2831853071795862)
+		        if (normals[j] >= Math.PI && angles[j] <= 2 * Math.PI)
 		        {
 		            angles[j + 3] = 1f;
 		            normals[j] -= (float) System.Math.PI;
@@ -2181,7 +2181,7 @@ namespace quaralin
 		            angles[j + 3] = 1f;
 		            normals[j] -= (float) System.Math.PI;
 		        }
-		        if (normals[j] >= 6.2831853071795862)
+		        if (normals[j] >= 2 * Math.PI)
 		        {
 		            angles[j + 3] = 2f;
 		            normals[j] -= SharedConstants.TwoPi;
